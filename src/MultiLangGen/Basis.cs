@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.Data.SQLite;
 using DevExpress.Utils;
 using System.Web;
 using System.Runtime.Serialization.Json;

@@ -1,7 +1,6 @@
 using DevExpress.Xpo;
-using DevExpress.Data.Linq;
-using BasisData;
-using static BrireTo;
+using static MultiLangGen.BasisData;
+using BrireTo;
 
 namespace MultiLangGen
 {

@@ -1,6 +1,5 @@
 using DevExpress.Xpo;
-using DevExpress.Data.Linq;
-using BasisData;
+using static MultiLangGen.BasisData;
 
 namespace MultiLangGen
 {

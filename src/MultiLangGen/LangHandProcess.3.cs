@@ -1,4 +1,4 @@
-using BasisData;
+using static MultiLangGen.BasisData;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using MultiLangGen.Qt;
