@@ -400,7 +400,7 @@ namespace BrireTo
             }
             catch (Exception ex)
             {
-                Module1.MLog("设置不可用的指令执行出错:" + ex.Message);
+                MultiLangGen.Module1.Mlog.WriteLog("设置不可用的指令执行出错:" + ex.Message);
             }
         }
 
@@ -434,12 +434,12 @@ namespace BrireTo
             try
             {
                 string VSystemInfo = "";
-                VSystemInfo += "OSFullName:" + My.MyProject.Computer.Info.OSFullName + "\r\n";
+                VSystemInfo += "OSFullName:" + MultiLangGen.My.MyProject.Computer.Info.OSFullName + "\r\n";
                 VSystemInfo += "Version:" + Environment.OSVersion.VersionString + "\r\n";
                 VSystemInfo += "LoginName:" + Environment.UserName + "\r\n";
-                VSystemInfo += "InstalledUICulture:" + My.MyProject.Computer.Info.InstalledUICulture.ToString() + "\r\n";
+                VSystemInfo += "InstalledUICulture:" + MultiLangGen.My.MyProject.Computer.Info.InstalledUICulture.ToString() + "\r\n";
                 VSystemInfo += "CPU NUM:" + Environment.ProcessorCount.ToString() + "\r\n";
-                VSystemInfo += "Memory:" + (Math.Ceiling(My.MyProject.Computer.Info.TotalPhysicalMemory / 1024.0 / 1024 / 1024)).ToString() + " Gb" + "\r\n";
+                VSystemInfo += "Memory:" + (Math.Ceiling(MultiLangGen.My.MyProject.Computer.Info.TotalPhysicalMemory / 1024.0 / 1024 / 1024)).ToString() + " Gb" + "\r\n";
                 try
                 {
                     HddCode.HardDiskInfo VHddInfo = HddCode.AtapiDevice.GetHddInfo(0);
@@ -453,7 +453,7 @@ namespace BrireTo
             }
             catch(Exception ex)
             {
-                Module1.MLog("获取系统信息出错:" + ex.Message);
+                MultiLangGen.Module1.Mlog.WriteLog("获取系统信息出错:" + ex.Message);
                 return "获取系统信息出错:" + ex.TargetSite.Name;
             }
         }
@@ -569,7 +569,7 @@ namespace BrireTo
             if (VNotes.Count() < 3) return false;
 
             string VMsg = VNotes[0] + this.RegisterCode_GetHddCode() + VNotes[1];        //对签名进行校验
-            return Velbevex.Security.RSA.verifydata(AppRegisterPublic, VMsg, VNotes[2]);
+            return Lh.Security.RSA.verifydata(AppRegisterPublic, VMsg, VNotes[2]);
         }
 
 

@@ -339,7 +339,7 @@ namespace MultiLangGen
                     w.VTypeName = vProperty.Substring(vProperty.IndexOf(".") + 1, vProperty.Length - vProperty.IndexOf(".") - 1);
             }
             var Collection = new XPCollection(new DevExpress.Xpo.Session(), typeof(UseLangInfo), DevExpress.Data.Filtering.CriteriaOperator.Parse(
-                "PropertyName = ? and TypeName = ?", VTemp.VPropertyName, VTemp.VTypeName));
+                "VPropertyName = ? and VTypeName = ?", VTemp.VPropertyName, VTemp.VTypeName));
             int Count = Collection.Count;
             Collection.Dispose();
             if (Count > 0)

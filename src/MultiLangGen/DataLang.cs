@@ -58,7 +58,7 @@ namespace MultiLangGen
         {
             get
             {
-                return GetCollection("");
+                return GetCollection("DataLangContent");
             }
         }
 

@@ -8,6 +8,9 @@ namespace MultiLangGen
     public partial class LangEngineInfoSet
     {
         public BasisData.LangEngineInfo VEngine = null;
+        public const string cBaidu = "百度翻译API";
+        public const string cAliyun = "阿里翻译API";
+        public const string cTencent = "腾讯翻译API";
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public LangEngineInfoSet(BasisData.LangEngineInfo Eng)

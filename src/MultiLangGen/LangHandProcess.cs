@@ -1,513 +1,1386 @@
-using System;
+#pragma warning disable CS0162
+#pragma warning disable CS0219
+#pragma warning disable CS1701
+#pragma warning disable CS1718
+#pragma warning disable CS1591
+#pragma warning disable CS8019
+#pragma warning disable CS1572
+
 using System.Diagnostics;
-using System.Drawing;
+using System.Runtime.CompilerServices;
+using DevExpress.XtraEditors;   //窗体使用这个   
+using System.Data;
+using DevExpress.XtraEditors.Repository;
+using System;
+using System.Collections.Generic;
+using System.Threading;
 using System.Windows.Forms;
-using MultiLangGen.My;
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using DevExpress.Utils;
+using DevExpress.XtraCharts;
+using MultiLangGen.QT.DevExpress_;
+using DevExpress.XtraBars.Docking2010.Views.Widget;
+using DevExpress.XtraGauges.Core.Model;
+using DevExpress.XtraGrid.Views.Grid;
+using static MultiLangGen.BasisData;
+using MultiLangGen.Qt;
+using MultiLangGen.QT.Computer;
+using DevExpress.Data;
+using DevExpress.XtraBars.Docking2010.Base;
+using DevExpress.XtraBars.Docking2010.Views;
+using DevExpress.XtraGrid.Views.Base;
+using System.Drawing;
+using System.Linq;
+using System.Web;
+using System.Xml;
+using System.IO;
+using System.Text;
+using DevExpress.Xpo;
+using MultiLangGen.QT;
+using MultiLangGen.Qt.Computer;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Linq;
 
 namespace MultiLangGen
 {
     public partial class LangHandProcess : DevExpress.XtraEditors.XtraForm
     {
+        #region 字段
+
+        DocumentManager_WidgetView_Sort VDocManager = null;
+        DocumentManager_WidgetView_SortCustom VDocManager_Custom = null;
 
         /// <summary>
-        /// Builds the 3x3 dashboard; every BeginInit here must pair with an EndInit below.
+        /// 是否窗体正在关闭
         /// </summary>
-        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-        [DebuggerStepThrough()]
-        private void InitializeComponent()
+
+        private bool VIsClose = false;
+
+
+
+        List<VOptionInfoInfo_> AddOptionInfo = new List<VOptionInfoInfo_>();
+        List<VOptionInfoInfo_> AddProcessInfo = new List<VOptionInfoInfo_>();
+        List<VOptionInfoInfo_> AddErrorInfo = new List<VOptionInfoInfo_>();
+
+
+        private List<ThInfoTh> VHandlerList = new List<ThInfoTh>();
+
+        List<SimpleButton> VButtonc = new List<SimpleButton>();
+
+        /// <summary>
+        /// 均分到线程的总任务数
+        /// </summary>
+        private int vThCount = 0;
+
+        /// <summary>
+        /// 线程已完成的任务数
+        /// </summary>
+        private int vThCountCurrent = 0;
+
+        /// <summary>
+        /// 翻译总数
+        /// </summary>
+        private int vFileCount = 0;
+
+
+        /// <summary>
+        /// 翻译总数完成数量
+        /// </summary>
+        private int vFileCountCurrent = 0;
+
+        /// <summary>
+        /// 对象的同步锁
+        /// </summary>
+        private object vThObj = new object();
+
+
+
+
+
+        /// <summary>
+        /// 线程资源类是否读完
+        /// </summary>
+        private bool VThIsReadComplate = false;
+        /// <summary>
+        /// 资源是否绑定
+        /// </summary>
+        private bool VThIsResoucesBind = false;
+
+        private string VErrorInfo = "";
+
+
+        /// <summary>
+        /// 操作对象
+        /// </summary>
+        private OpertionProcessShow VOper = null;
+
+        /// <summary>
+        /// 操作总数
+        /// </summary>
+        private int VOperCount = 0;
+
+        /// <summary>
+        /// 操作完成计数
+        /// </summary>
+        private int VOperCurrentCount = 0;
+
+        /// <summary>
+        /// 当前操作的程序集
+        /// </summary>
+        private string VOperAssemblyNmae = "";
+        /// <summary>
+        /// 当前操作的程序集基础命名空间
+        /// </summary>
+        private string VOperProjectRootNamespace = "";
+
+        /// <summary>
+        /// 是否生成资源
+        /// </summary>
+        private bool VOperIgGenDll = false;
+
+        private bool VOperIgGenDllB = false;
+
+
+        private object VOperObject = new object();
+
+
+        /// <summary>
+        /// 操作类型总数
+        /// </summary>
+        private int VOperTemCount = 0;
+
+        /// <summary>
+        /// 饼图表格
+        /// </summary>
+        private DataTable VCharPieTable;
+
+
+        /// <summary>
+        /// 翻译进度条集合
+        /// </summary>
+        private List<ProgressBarControl> VProess = new List<ProgressBarControl>();
+
+        private int Vindex = 0;
+        private int VTimer = 0;
+
+        private Dictionary<string, int> VLine = new Dictionary<string, int>();
+        private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, string>> VCustomTh;
+        public System.Collections.Generic.Dictionary<string, LangHandProcess.ThInfo> VHandlerDoc;
+        #endregion
+
+        public LangHandProcess()
         {
-            this.components = new System.ComponentModel.Container();
-            var resources = new System.ComponentModel.ComponentResourceManager(typeof(LangHandProcess));
-            var imageAnnotation2 = new DevExpress.XtraCharts.ImageAnnotation();
-            var chartAnchorPoint1 = new DevExpress.XtraCharts.ChartAnchorPoint();
-            var freePosition1 = new DevExpress.XtraCharts.FreePosition();
-            var xyDiagram = new DevExpress.XtraCharts.XYDiagram();
-            var series1 = new DevExpress.XtraCharts.Series();
-            var lineSeriesView1 = new DevExpress.XtraCharts.LineSeriesView();
-            var series2 = new DevExpress.XtraCharts.Series();
-            var pieSeriesLabel = new DevExpress.XtraCharts.PieSeriesLabel();
-            var pieSeriesView1 = new DevExpress.XtraCharts.PieSeriesView();
-            var pieGrowUpAnimation1 = new DevExpress.XtraCharts.PieGrowUpAnimation();
-            var quarticEasingFunction1 = new DevExpress.XtraCharts.QuarticEasingFunction();
-            this.DashboardBarAndDockingController1 = new DevExpress.DashboardWin.Native.DashboardBarAndDockingController(this.components);
-            this.DashboardBarController1 = new DevExpress.DashboardWin.Bars.DashboardBarController(this.components);
-            this.TextBoxEditorBarController1 = new DevExpress.DashboardWin.Bars.TextBoxEditorBarController(this.components);
-            this.TablePanel1 = new DevExpress.Utils.Layout.TablePanel();
-            this.XtraScrollableControl2 = new DevExpress.XtraEditors.XtraScrollableControl();
-            this.XtraScrollableControl1 = new DevExpress.XtraEditors.XtraScrollableControl();
-            this.XtraUserControl3 = new DevExpress.XtraEditors.XtraUserControl();
-            this.GridControl3 = new DevExpress.XtraGrid.GridControl();
-            this.ContextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(this.components);
-            this.导出TxtToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.导出XLSToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.GridView3 = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.GridColumn3 = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.GridControl2 = new DevExpress.XtraGrid.GridControl();
-            this.GridView2 = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.GridColumn2 = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.GridControl1 = new DevExpress.XtraGrid.GridControl();
-            this.GridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.GridColumn1 = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.ChartControl2 = new DevExpress.XtraCharts.ChartControl();
-            this.ChartControl1 = new DevExpress.XtraCharts.ChartControl();
-            this.GaugeControl1 = new DevExpress.XtraGauges.Win.GaugeControl();
-            this.circularGauge1 = new DevExpress.XtraGauges.Win.Gauges.Circular.CircularGauge();
-            this.LabelComponent1 = new DevExpress.XtraGauges.Win.Base.LabelComponent();
-            this.ArcScaleRangeBarComponent1 = new DevExpress.XtraGauges.Win.Gauges.Circular.ArcScaleRangeBarComponent();
-            this.ArcScaleComponent1 = new DevExpress.XtraGauges.Win.Gauges.Circular.ArcScaleComponent();
-            this.DocumentManager1 = new DevExpress.XtraBars.Docking2010.DocumentManager(this.components);
-            this.NoDocumentsView2 = new DevExpress.XtraBars.Docking2010.Views.NoDocuments.NoDocumentsView(this.components);
-            this.WidgetView1 = new DevExpress.XtraBars.Docking2010.Views.Widget.WidgetView(this.components);
-            this.Timer1 = new System.Windows.Forms.Timer(this.components);
-            this.RowDefinition1 = new DevExpress.XtraBars.Docking2010.Views.Widget.RowDefinition();
-            this.DocumentManager2 = new DevExpress.XtraBars.Docking2010.DocumentManager(this.components);
-            this.NoDocumentsView1 = new DevExpress.XtraBars.Docking2010.Views.NoDocuments.NoDocumentsView(this.components);
-            this.WidgetView2 = new DevExpress.XtraBars.Docking2010.Views.Widget.WidgetView(this.components);
-            this.RowDefinition2 = new DevExpress.XtraBars.Docking2010.Views.Widget.RowDefinition();
-            this.RowDefinition3 = new DevExpress.XtraBars.Docking2010.Views.Widget.RowDefinition();
-            this.RowDefinition4 = new DevExpress.XtraBars.Docking2010.Views.Widget.RowDefinition();
-            this.RowDefinition13 = new DevExpress.XtraBars.Docking2010.Views.Widget.RowDefinition();
-            this.RowDefinition14 = new DevExpress.XtraBars.Docking2010.Views.Widget.RowDefinition();
-            this.RowDefinition15 = new DevExpress.XtraBars.Docking2010.Views.Widget.RowDefinition();
-            this.DocumentManager3 = new DevExpress.XtraBars.Docking2010.DocumentManager(this.components);
-            this.WidgetView3 = new DevExpress.XtraBars.Docking2010.Views.Widget.WidgetView(this.components);
-            this.RowDefinition5 = new DevExpress.XtraBars.Docking2010.Views.Widget.RowDefinition();
-            this.RowDefinition6 = new DevExpress.XtraBars.Docking2010.Views.Widget.RowDefinition();
-            this.RowDefinition7 = new DevExpress.XtraBars.Docking2010.Views.Widget.RowDefinition();
-            this.RowDefinition8 = new DevExpress.XtraBars.Docking2010.Views.Widget.RowDefinition();
-            this.RowDefinition9 = new DevExpress.XtraBars.Docking2010.Views.Widget.RowDefinition();
-            this.RowDefinition10 = new DevExpress.XtraBars.Docking2010.Views.Widget.RowDefinition();
-            this.RowDefinition11 = new DevExpress.XtraBars.Docking2010.Views.Widget.RowDefinition();
-            this.RowDefinition12 = new DevExpress.XtraBars.Docking2010.Views.Widget.RowDefinition();
-            this.Timer_Float = new System.Windows.Forms.Timer(this.components);
-            this.Timer2 = new System.Windows.Forms.Timer(this.components);
-            ((System.ComponentModel.ISupportInitialize)this.DashboardBarAndDockingController1).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)this.DashboardBarController1).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)this.TextBoxEditorBarController1).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)this.TablePanel1).BeginInit();
-            this.TablePanel1.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)this.GridControl3).BeginInit();
-            this.ContextMenuStrip1.SuspendLayout();
-            ((System.ComponentModel.ISupportInitialize)this.GridView3).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)this.GridControl2).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)this.GridView2).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)this.GridControl1).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)this.GridView1).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)this.ChartControl2).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)imageAnnotation2).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)xyDiagram).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)series1).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)lineSeriesView1).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)this.ChartControl1).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)series2).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)pieSeriesLabel).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)pieSeriesView1).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)this.circularGauge1).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)this.LabelComponent1).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)this.ArcScaleRangeBarComponent1).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)this.ArcScaleComponent1).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)this.DocumentManager1).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)this.NoDocumentsView2).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)this.WidgetView1).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)this.RowDefinition1).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)this.DocumentManager2).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)this.NoDocumentsView1).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)this.WidgetView2).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)this.RowDefinition2).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)this.RowDefinition3).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)this.RowDefinition4).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)this.RowDefinition13).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)this.RowDefinition14).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)this.RowDefinition15).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)this.DocumentManager3).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)this.WidgetView3).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)this.RowDefinition5).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)this.RowDefinition6).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)this.RowDefinition7).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)this.RowDefinition8).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)this.RowDefinition9).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)this.RowDefinition10).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)this.RowDefinition11).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)this.RowDefinition12).BeginInit();
-            this.SuspendLayout();
-            // 
-            // DashboardBarAndDockingController1
-            // 
-            this.DashboardBarAndDockingController1.PropertiesBar.AllowLinkLighting = false;
-            // 
-            // TextBoxEditorBarController1
-            // 
-            this.TextBoxEditorBarController1.Designer = null;
-            // 
-            // TablePanel1
-            // 
-            this.TablePanel1.Columns.AddRange(new DevExpress.Utils.Layout.TablePanelColumn[] { new DevExpress.Utils.Layout.TablePanelColumn(DevExpress.Utils.Layout.TablePanelEntityStyle.Relative, 20f), new DevExpress.Utils.Layout.TablePanelColumn(DevExpress.Utils.Layout.TablePanelEntityStyle.Relative, 60f), new DevExpress.Utils.Layout.TablePanelColumn(DevExpress.Utils.Layout.TablePanelEntityStyle.Relative, 20f) });
-            this.TablePanel1.Controls.Add(this.XtraScrollableControl2);
-            this.TablePanel1.Controls.Add(this.XtraScrollableControl1);
-            this.TablePanel1.Controls.Add(this.XtraUserControl3);
-            this.TablePanel1.Controls.Add(this.GridControl3);
-            this.TablePanel1.Controls.Add(this.GridControl2);
-            this.TablePanel1.Controls.Add(this.GridControl1);
-            this.TablePanel1.Controls.Add(this.ChartControl2);
-            this.TablePanel1.Controls.Add(this.ChartControl1);
-            this.TablePanel1.Controls.Add(this.GaugeControl1);
-            resources.ApplyResources(this.TablePanel1, "TablePanel1");
-            this.TablePanel1.Name = "TablePanel1";
-            this.TablePanel1.Rows.AddRange(new DevExpress.Utils.Layout.TablePanelRow[] { new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Relative, 25f), new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Relative, 50f), new DevExpress.Utils.Layout.TablePanelRow(DevExpress.Utils.Layout.TablePanelEntityStyle.Relative, 25f) });
-            this.TablePanel1.SetColumn(this.XtraScrollableControl2, 0);
-            resources.ApplyResources(this.XtraScrollableControl2, "XtraScrollableControl2");
-            this.XtraScrollableControl2.Name = "XtraScrollableControl2";
-            this.TablePanel1.SetRow(this.XtraScrollableControl2, 1);
-            this.TablePanel1.SetColumn(this.XtraScrollableControl1, 2);
-            resources.ApplyResources(this.XtraScrollableControl1, "XtraScrollableControl1");
-            this.XtraScrollableControl1.Name = "XtraScrollableControl1";
-            this.TablePanel1.SetRow(this.XtraScrollableControl1, 1);
-            resources.ApplyResources(this.XtraUserControl3, "XtraUserControl3");
-            this.TablePanel1.SetColumn(this.XtraUserControl3, 0);
-            this.XtraUserControl3.Name = "XtraUserControl3";
-            this.TablePanel1.SetRow(this.XtraUserControl3, 2);
-            this.TablePanel1.SetColumn(this.GridControl3, 2);
-            this.GridControl3.ContextMenuStrip = this.ContextMenuStrip1;
-            resources.ApplyResources(this.GridControl3, "GridControl3");
-            this.GridControl3.EmbeddedNavigator.Margin = (Padding?)resources.GetObject("GridControl3.EmbeddedNavigator.Margin") ?? default(Padding);
-            this.GridControl3.MainView = this.GridView3;
-            this.GridControl3.Name = "GridControl3";
-            this.TablePanel1.SetRow(this.GridControl3, 2);
-            this.GridControl3.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.GridView3 });
-            // 
-            // ContextMenuStrip1
-            // 
-            this.ContextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { this.导出TxtToolStripMenuItem, this.导出XLSToolStripMenuItem });
-            this.ContextMenuStrip1.Name = "ContextMenuStrip1";
-            resources.ApplyResources(this.ContextMenuStrip1, "ContextMenuStrip1");
-            // 
-            // 导出TxtToolStripMenuItem
-            // 
-            this.导出TxtToolStripMenuItem.Image = My.Resources.Resources.exporttotxt_16x16;
-            this.导出TxtToolStripMenuItem.Name = "导出TxtToolStripMenuItem";
-            resources.ApplyResources(this.导出TxtToolStripMenuItem, "导出TxtToolStripMenuItem");
-            // 
-            // 导出XLSToolStripMenuItem
-            // 
-            this.导出XLSToolStripMenuItem.Image = My.Resources.Resources.exporttoxls_16x16;
-            this.导出XLSToolStripMenuItem.Name = "导出XLSToolStripMenuItem";
-            resources.ApplyResources(this.导出XLSToolStripMenuItem, "导出XLSToolStripMenuItem");
-            // 
-            // GridView3
-            // 
-            this.GridView3.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.GridColumn3 });
-            this.GridView3.DetailHeight = 425;
-            this.GridView3.GridControl = this.GridControl3;
-            this.GridView3.Name = "GridView3";
-            this.GridView3.OptionsBehavior.Editable = false;
-            this.GridView3.OptionsView.ShowGroupPanel = false;
-            // 
-            // GridColumn3
-            // 
-            this.GridColumn3.AppearanceCell.ForeColor = Color.FromArgb(255, 192, 128);
-            this.GridColumn3.AppearanceCell.Options.UseForeColor = true;
-            resources.ApplyResources(this.GridColumn3, "GridColumn3");
-            this.GridColumn3.Name = "GridColumn3";
-            this.TablePanel1.SetColumn(this.GridControl2, 1);
-            this.GridControl2.ContextMenuStrip = this.ContextMenuStrip1;
-            resources.ApplyResources(this.GridControl2, "GridControl2");
-            this.GridControl2.EmbeddedNavigator.Margin = (Padding?)resources.GetObject("GridControl2.EmbeddedNavigator.Margin") ?? default(Padding);
-            this.GridControl2.MainView = this.GridView2;
-            this.GridControl2.Name = "GridControl2";
-            this.TablePanel1.SetRow(this.GridControl2, 1);
-            this.GridControl2.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.GridView2 });
-            this.GridView2.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.GridColumn2 });
-            this.GridView2.DetailHeight = 425;
-            this.GridView2.GridControl = this.GridControl2;
-            this.GridView2.Name = "GridView2";
-            this.GridView2.OptionsBehavior.Editable = false;
-            this.GridView2.OptionsView.ShowGroupPanel = false;
-            // 
-            // GridColumn2
-            // 
-            this.GridColumn2.AppearanceCell.ForeColor = Color.Lime;
-            this.GridColumn2.AppearanceCell.Options.UseForeColor = true;
-            resources.ApplyResources(this.GridColumn2, "GridColumn2");
-            this.GridColumn2.Name = "GridColumn2";
-            this.TablePanel1.SetColumn(this.GridControl1, 1);
-            this.GridControl1.ContextMenuStrip = this.ContextMenuStrip1;
-            resources.ApplyResources(this.GridControl1, "GridControl1");
-            this.GridControl1.EmbeddedNavigator.Margin = (Padding?)resources.GetObject("GridControl1.EmbeddedNavigator.Margin") ?? default(Padding);
-            this.GridControl1.MainView = this.GridView1;
-            this.GridControl1.Name = "GridControl1";
-            this.TablePanel1.SetRow(this.GridControl1, 0);
-            this.GridControl1.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] { this.GridView1 });
-            this.GridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] { this.GridColumn1 });
-            this.GridView1.DetailHeight = 425;
-            this.GridView1.GridControl = this.GridControl1;
-            this.GridView1.Name = "GridView1";
-            this.GridView1.OptionsBehavior.Editable = false;
-            this.GridView1.OptionsView.ShowGroupPanel = false;
-            // 
-            // GridColumn1
-            // 
-            this.GridColumn1.AppearanceCell.ForeColor = Color.FromArgb(255, 224, 192);
-            this.GridColumn1.AppearanceCell.Options.UseForeColor = true;
-            resources.ApplyResources(this.GridColumn1, "GridColumn1");
-            this.GridColumn1.Name = "GridColumn1";
-            chartAnchorPoint1.X = 200;
-            chartAnchorPoint1.Y = 200;
-            imageAnnotation2.AnchorPoint = chartAnchorPoint1;
-            imageAnnotation2.Height = 97;
-            imageAnnotation2.Image.Image = (Image)resources.GetObject("resource.Image3");
-            imageAnnotation2.Name = "图标注释";
-            imageAnnotation2.ShapeKind = DevExpress.XtraCharts.ShapeKind.Rectangle;
-            freePosition1.InnerIndents.Left = 604;
-            freePosition1.InnerIndents.Top = 147;
-            imageAnnotation2.ShapePosition = freePosition1;
-            imageAnnotation2.SizeMode = DevExpress.XtraCharts.ChartImageSizeMode.Stretch;
-            imageAnnotation2.Visible = false;
-            imageAnnotation2.Width = 106;
-            this.ChartControl2.AnnotationRepository.AddRange(new DevExpress.XtraCharts.Annotation[] { imageAnnotation2 });
-            this.TablePanel1.SetColumn(this.ChartControl2, 1);
-            xyDiagram.AxisX.DateTimeScaleOptions.AutoGrid = false;
-            xyDiagram.AxisX.DateTimeScaleOptions.GridAlignment = DevExpress.XtraCharts.DateTimeGridAlignment.Second;
-            xyDiagram.AxisX.DateTimeScaleOptions.ScaleMode = DevExpress.XtraCharts.ScaleMode.Continuous;
-            xyDiagram.AxisX.LabelPosition = DevExpress.XtraCharts.AxisLabelPosition.Inside;
-            xyDiagram.AxisX.Visibility = DevExpress.Utils.DefaultBoolean.True;
-            xyDiagram.AxisX.VisibleInPanesSerializable = "-1";
-            xyDiagram.AxisY.Visibility = DevExpress.Utils.DefaultBoolean.True;
-            xyDiagram.AxisY.VisibleInPanesSerializable = "-1";
-            this.ChartControl2.Diagram = xyDiagram;
-            resources.ApplyResources(this.ChartControl2, "ChartControl2");
-            this.ChartControl2.Legend.Name = "图例";
-            this.ChartControl2.Legend.Visibility = DevExpress.Utils.DefaultBoolean.False;
-            this.ChartControl2.Name = "ChartControl2";
-            this.ChartControl2.PaletteName = "Green";
-            this.TablePanel1.SetRow(this.ChartControl2, 2);
-            series1.ArgumentScaleType = DevExpress.XtraCharts.ScaleType.DateTime;
-            series1.CrosshairLabelPattern = "{A:yyyy年MM月dd日 hh时mm分ss秒}";
-            series1.LabelsVisibility = DevExpress.Utils.DefaultBoolean.True;
-            series1.LegendName = "图例";
-            resources.ApplyResources(series1, "Series1");
-            series1.ToolTipEnabled = DevExpress.Utils.DefaultBoolean.False;
-            lineSeriesView1.Color = Color.FromArgb(227, 108, 9);
-            lineSeriesView1.LineMarkerOptions.Color = Color.FromArgb(227, 108, 9);
-            lineSeriesView1.MarkerVisibility = DevExpress.Utils.DefaultBoolean.True;
-            series1.View = lineSeriesView1;
-            this.ChartControl2.SeriesSerializable = new DevExpress.XtraCharts.Series[] { series1 };
-            this.TablePanel1.SetColumn(this.ChartControl1, 2);
-            resources.ApplyResources(this.ChartControl1, "ChartControl1");
-            this.ChartControl1.Legend.Name = "图例";
-            this.ChartControl1.Legend.Visibility = DevExpress.Utils.DefaultBoolean.False;
-            this.ChartControl1.Name = "ChartControl1";
-            this.TablePanel1.SetRow(this.ChartControl1, 0);
-            series2.CrosshairContentShowMode = DevExpress.XtraCharts.CrosshairContentShowMode.Default;
-            pieSeriesLabel.Position = DevExpress.XtraCharts.PieSeriesLabelPosition.Inside;
-            pieSeriesLabel.ResolveOverlappingMode = DevExpress.XtraCharts.ResolveOverlappingMode.Default;
-            pieSeriesLabel.TextPattern = "{V:n0}台";
-            series2.Label = pieSeriesLabel;
-            resources.ApplyResources(series2, "Series2");
-            series2.ToolTipEnabled = DevExpress.Utils.DefaultBoolean.True;
-            quarticEasingFunction1.EasingMode = DevExpress.XtraCharts.EasingMode.EaseInOut;
-            pieGrowUpAnimation1.EasingFunction = quarticEasingFunction1;
-            pieSeriesView1.Animation = pieGrowUpAnimation1;
-            series2.View = pieSeriesView1;
-            this.ChartControl1.SeriesSerializable = new DevExpress.XtraCharts.Series[] { series2 };
-            this.GaugeControl1.ColorScheme.TargetElements = DevExpress.XtraGauges.Core.Base.TargetElement.BackgroundLayers;
-            this.TablePanel1.SetColumn(this.GaugeControl1, 0);
-            resources.ApplyResources(this.GaugeControl1, "GaugeControl1");
-            this.GaugeControl1.Gauges.AddRange(new DevExpress.XtraGauges.Base.IGauge[] { this.circularGauge1 });
-            this.GaugeControl1.Name = "GaugeControl1";
-            this.TablePanel1.SetRow(this.GaugeControl1, 0);
-            this.circularGauge1.Bounds = new Rectangle(6, 6, 167, 144);
-            this.circularGauge1.Labels.AddRange(new DevExpress.XtraGauges.Win.Base.LabelComponent[] { this.LabelComponent1 });
-            this.circularGauge1.Name = "circularGauge1";
-            this.circularGauge1.RangeBars.AddRange(new DevExpress.XtraGauges.Win.Gauges.Circular.ArcScaleRangeBarComponent[] { this.ArcScaleRangeBarComponent1 });
-            this.circularGauge1.Scales.AddRange(new DevExpress.XtraGauges.Win.Gauges.Circular.ArcScaleComponent[] { this.ArcScaleComponent1 });
-            this.LabelComponent1.AppearanceText.Font = new Font("Tahoma", 27.75f);
-            this.LabelComponent1.Name = "labelComponent1";
-            this.LabelComponent1.Size = new System.Drawing.SizeF(140f, 60f);
-            resources.ApplyResources(this.LabelComponent1, "LabelComponent1");
-            this.LabelComponent1.ZOrder = -1001;
-            this.ArcScaleRangeBarComponent1.ArcScale = this.ArcScaleComponent1;
-            this.ArcScaleRangeBarComponent1.Name = "arcScaleRangeBarComponent1";
-            this.ArcScaleRangeBarComponent1.RoundedCaps = true;
-            this.ArcScaleRangeBarComponent1.ShowBackground = true;
-            this.ArcScaleRangeBarComponent1.StartOffset = 80f;
-            this.ArcScaleRangeBarComponent1.Value = 0f;
-            this.ArcScaleRangeBarComponent1.ZOrder = -10;
-            this.ArcScaleComponent1.AppearanceMajorTickmark.BorderBrush = new DevExpress.XtraGauges.Core.Drawing.SolidBrushObject(Color.Gainsboro);
-            this.ArcScaleComponent1.AppearanceMajorTickmark.ContentBrush = new DevExpress.XtraGauges.Core.Drawing.SolidBrushObject(Color.Gainsboro);
-            this.ArcScaleComponent1.AppearanceMinorTickmark.BorderBrush = new DevExpress.XtraGauges.Core.Drawing.SolidBrushObject(Color.Gainsboro);
-            this.ArcScaleComponent1.AppearanceMinorTickmark.ContentBrush = new DevExpress.XtraGauges.Core.Drawing.SolidBrushObject(Color.Gainsboro);
-            this.ArcScaleComponent1.AppearanceTickmarkText.Font = new Font("Tahoma", 8.5f);
-            this.ArcScaleComponent1.AppearanceTickmarkText.TextBrush = new DevExpress.XtraGauges.Core.Drawing.SolidBrushObject(Color.White);
-            this.ArcScaleComponent1.Center = new DevExpress.XtraGauges.Core.Base.PointF2D(125f, 125f);
-            this.ArcScaleComponent1.EndAngle = 100f;
-            this.ArcScaleComponent1.MajorTickCount = 0;
-            this.ArcScaleComponent1.MajorTickmark.FormatString = resources.GetString("resource.FormatString");
-            this.ArcScaleComponent1.MajorTickmark.ShapeOffset = -14f;
-            this.ArcScaleComponent1.MajorTickmark.ShapeType = DevExpress.XtraGauges.Core.Model.TickmarkShapeType.Circular15;
-            this.ArcScaleComponent1.MajorTickmark.TextOrientation = DevExpress.XtraGauges.Core.Model.LabelOrientation.AlongScaleSpiral;
-            this.ArcScaleComponent1.MaxValue = 100f;
-            this.ArcScaleComponent1.MinorTickCount = 0;
-            this.ArcScaleComponent1.MinorTickmark.ShapeOffset = -7f;
-            this.ArcScaleComponent1.MinorTickmark.ShapeType = DevExpress.XtraGauges.Core.Model.TickmarkShapeType.Circular16;
-            this.ArcScaleComponent1.Name = "arcScaleComponent1";
-            this.ArcScaleComponent1.StartAngle = -270f;
-            this.ArcScaleComponent1.Value = 20f;
-            // 
-            // DocumentManager1
-            // 
-            this.DocumentManager1.View = this.NoDocumentsView2;
-            this.DocumentManager1.ViewCollection.AddRange(new DevExpress.XtraBars.Docking2010.Views.BaseView[] { this.NoDocumentsView2, this.WidgetView1 });
-            // 
-            // WidgetView1
-            // 
-            this.WidgetView1.AllowDocumentStateChangeAnimation = DevExpress.Utils.DefaultBoolean.True;
-            this.WidgetView1.AllowDragDropWobbleAnimation = DevExpress.Utils.DefaultBoolean.True;
-            this.WidgetView1.AllowResetLayout = DevExpress.Utils.DefaultBoolean.True;
-            this.WidgetView1.AllowResizeAnimation = DevExpress.Utils.DefaultBoolean.True;
-            this.WidgetView1.AllowStartupAnimation = DevExpress.Utils.DefaultBoolean.True;
-            this.WidgetView1.DocumentProperties.AllowMaximize = false;
-            this.WidgetView1.DocumentProperties.AllowResize = false;
-            this.WidgetView1.DocumentProperties.ShowBorders = false;
-            this.WidgetView1.DocumentProperties.ShowCloseButton = false;
-            this.WidgetView1.DocumentProperties.ShowMaximizeButton = false;
-            this.WidgetView1.DocumentSelectorProperties.ItemSortMode = DevExpress.XtraBars.Docking2010.Customization.ItemSortMode.LastActivationTime;
-            this.WidgetView1.LayoutMode = DevExpress.XtraBars.Docking2010.Views.Widget.LayoutMode.Columns;
-            this.WidgetView1.RootContainer.Orientation = Orientation.Vertical;
-            this.WidgetView1.UseDocumentSelector = DevExpress.Utils.DefaultBoolean.True;
-            // 
-            // Timer1
-            // 
-            this.Timer1.Interval = 300;
-            // 
-            // DocumentManager2
-            // 
-            this.DocumentManager2.View = this.NoDocumentsView1;
-            this.DocumentManager2.ViewCollection.AddRange(new DevExpress.XtraBars.Docking2010.Views.BaseView[] { this.NoDocumentsView1, this.WidgetView2 });
-            // 
-            // WidgetView2
-            // 
-            this.WidgetView2.AllowDocumentStateChangeAnimation = DevExpress.Utils.DefaultBoolean.True;
-            this.WidgetView2.AllowDragDropWobbleAnimation = DevExpress.Utils.DefaultBoolean.True;
-            this.WidgetView2.AllowResizeAnimation = DevExpress.Utils.DefaultBoolean.True;
-            this.WidgetView2.AllowStartupAnimation = DevExpress.Utils.DefaultBoolean.True;
-            this.WidgetView2.DocumentProperties.AllowMaximize = false;
-            this.WidgetView2.DocumentProperties.AllowResize = false;
-            this.WidgetView2.DocumentProperties.ShowBorders = false;
-            this.WidgetView2.DocumentProperties.ShowCloseButton = false;
-            this.WidgetView2.DocumentProperties.ShowMaximizeButton = false;
-            this.WidgetView2.LayoutMode = DevExpress.XtraBars.Docking2010.Views.Widget.LayoutMode.Rows;
-            this.WidgetView2.RootContainer.Orientation = Orientation.Vertical;
-            this.WidgetView2.Rows.AddRange(new DevExpress.XtraBars.Docking2010.Views.Widget.RowDefinition[] { this.RowDefinition2, this.RowDefinition3, this.RowDefinition4, this.RowDefinition13, this.RowDefinition14, this.RowDefinition15 });
-            this.RowDefinition2.Length.UnitType = DevExpress.XtraBars.Docking2010.Views.Widget.LengthUnitType.Proportional;
-            this.RowDefinition2.Length.UnitValue = 50d;
-            this.RowDefinition3.Length.UnitType = DevExpress.XtraBars.Docking2010.Views.Widget.LengthUnitType.Proportional;
-            this.RowDefinition3.Length.UnitValue = 50d;
-            this.RowDefinition4.Length.UnitType = DevExpress.XtraBars.Docking2010.Views.Widget.LengthUnitType.Proportional;
-            this.RowDefinition4.Length.UnitValue = 50d;
-            this.RowDefinition13.Length.UnitType = DevExpress.XtraBars.Docking2010.Views.Widget.LengthUnitType.Proportional;
-            this.RowDefinition13.Length.UnitValue = 50d;
-            this.RowDefinition14.Length.UnitType = DevExpress.XtraBars.Docking2010.Views.Widget.LengthUnitType.Proportional;
-            this.RowDefinition14.Length.UnitValue = 50d;
-            this.RowDefinition15.Length.UnitType = DevExpress.XtraBars.Docking2010.Views.Widget.LengthUnitType.Proportional;
-            this.RowDefinition15.Length.UnitValue = 50d;
-            // 
-            // DocumentManager3
-            // 
-            this.DocumentManager3.ContainerControl = this.XtraUserControl3;
-            this.DocumentManager3.View = this.WidgetView3;
-            this.DocumentManager3.ViewCollection.AddRange(new DevExpress.XtraBars.Docking2010.Views.BaseView[] { this.WidgetView3 });
-            // 
-            // WidgetView3
-            // 
-            this.WidgetView3.AllowDocumentStateChangeAnimation = DevExpress.Utils.DefaultBoolean.True;
-            this.WidgetView3.AllowDragDropWobbleAnimation = DevExpress.Utils.DefaultBoolean.True;
-            this.WidgetView3.AllowResetLayout = DevExpress.Utils.DefaultBoolean.True;
-            this.WidgetView3.AllowStartupAnimation = DevExpress.Utils.DefaultBoolean.True;
-            this.WidgetView3.DocumentProperties.AllowMaximize = false;
-            this.WidgetView3.DocumentProperties.AllowResize = false;
-            this.WidgetView3.DocumentProperties.ShowBorders = false;
-            this.WidgetView3.DocumentProperties.ShowCloseButton = false;
-            this.WidgetView3.DocumentProperties.ShowMaximizeButton = false;
-            this.WidgetView3.LayoutMode = DevExpress.XtraBars.Docking2010.Views.Widget.LayoutMode.Rows;
-            this.WidgetView3.RootContainer.Orientation = Orientation.Vertical;
-            this.WidgetView3.Rows.AddRange(new DevExpress.XtraBars.Docking2010.Views.Widget.RowDefinition[] { this.RowDefinition5, this.RowDefinition6, this.RowDefinition7, this.RowDefinition8, this.RowDefinition9, this.RowDefinition10, this.RowDefinition11, this.RowDefinition12 });
-            this.WidgetView3.UseDocumentSelector = DevExpress.Utils.DefaultBoolean.True;
-            this.RowDefinition5.Length.UnitValue = 50d;
-            this.RowDefinition6.Length.UnitValue = 50d;
-            this.RowDefinition7.Length.UnitValue = 50d;
-            this.RowDefinition8.Length.UnitValue = 50d;
-            this.RowDefinition9.Length.UnitValue = 50d;
-            this.RowDefinition10.Length.UnitValue = 50d;
-            this.RowDefinition11.Length.UnitValue = 50d;
-            this.RowDefinition12.Length.UnitValue = 50d;
-            // 
-            // Timer_Float
-            // 
-            this.Timer_Float.Interval = 3000;
-            // 
-            // Timer2
-            // 
-            this.Timer2.Interval = 1000;
-            // 
-            // LangHandProcess
-            // 
-            resources.ApplyResources(this, "$this");
-            this.AutoScaleMode = AutoScaleMode.Font;
-            this.Controls.Add(this.TablePanel1);
-            this.FormBorderStyle = FormBorderStyle.FixedSingle;
-            this.IconOptions.Image = My.Resources.Resources._Default;
-            this.MinimizeBox = false;
-            this.Name = "LangHandProcess";
-            this.ShowInTaskbar = false;
-            ((System.ComponentModel.ISupportInitialize)this.DashboardBarAndDockingController1).EndInit();
-            ((System.ComponentModel.ISupportInitialize)this.DashboardBarController1).EndInit();
-            ((System.ComponentModel.ISupportInitialize)this.TextBoxEditorBarController1).EndInit();
-            ((System.ComponentModel.ISupportInitialize)this.TablePanel1).EndInit();
-            this.TablePanel1.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)this.GridControl3).EndInit();
-            this.ContextMenuStrip1.ResumeLayout(false);
-            ((System.ComponentModel.ISupportInitialize)this.GridView3).EndInit();
-            ((System.ComponentModel.ISupportInitialize)this.GridControl2).EndInit();
-            ((System.ComponentModel.ISupportInitialize)this.GridView2).EndInit();
-            ((System.ComponentModel.ISupportInitialize)this.GridControl1).EndInit();
-            ((System.ComponentModel.ISupportInitialize)this.GridView1).EndInit();
-            ((System.ComponentModel.ISupportInitialize)imageAnnotation2).EndInit();
-            ((System.ComponentModel.ISupportInitialize)xyDiagram).EndInit();
-            ((System.ComponentModel.ISupportInitialize)lineSeriesView1).EndInit();
-            ((System.ComponentModel.ISupportInitialize)series1).EndInit();
-            ((System.ComponentModel.ISupportInitialize)this.ChartControl2).EndInit();
-            ((System.ComponentModel.ISupportInitialize)pieSeriesLabel).EndInit();
-            ((System.ComponentModel.ISupportInitialize)pieSeriesView1).EndInit();
-            ((System.ComponentModel.ISupportInitialize)series2).EndInit();
-            ((System.ComponentModel.ISupportInitialize)this.ChartControl1).EndInit();
-            ((System.ComponentModel.ISupportInitialize)this.circularGauge1).EndInit();
-            ((System.ComponentModel.ISupportInitialize)this.LabelComponent1).EndInit();
-            ((System.ComponentModel.ISupportInitialize)this.ArcScaleRangeBarComponent1).EndInit();
-            ((System.ComponentModel.ISupportInitialize)this.ArcScaleComponent1).EndInit();
-            ((System.ComponentModel.ISupportInitialize)this.DocumentManager1).EndInit();
-            ((System.ComponentModel.ISupportInitialize)this.NoDocumentsView2).EndInit();
-            ((System.ComponentModel.ISupportInitialize)this.WidgetView1).EndInit();
-            ((System.ComponentModel.ISupportInitialize)this.RowDefinition1).EndInit();
-            ((System.ComponentModel.ISupportInitialize)this.DocumentManager2).EndInit();
-            ((System.ComponentModel.ISupportInitialize)this.NoDocumentsView1).EndInit();
-            ((System.ComponentModel.ISupportInitialize)this.WidgetView2).EndInit();
-            ((System.ComponentModel.ISupportInitialize)this.RowDefinition2).EndInit();
-            ((System.ComponentModel.ISupportInitialize)this.RowDefinition3).EndInit();
-            ((System.ComponentModel.ISupportInitialize)this.RowDefinition4).EndInit();
-            ((System.ComponentModel.ISupportInitialize)this.RowDefinition13).EndInit();
-            ((System.ComponentModel.ISupportInitialize)this.RowDefinition14).EndInit();
-            ((System.ComponentModel.ISupportInitialize)this.RowDefinition15).EndInit();
-            ((System.ComponentModel.ISupportInitialize)this.DocumentManager3).EndInit();
-            ((System.ComponentModel.ISupportInitialize)this.WidgetView3).EndInit();
-            ((System.ComponentModel.ISupportInitialize)this.RowDefinition5).EndInit();
-            ((System.ComponentModel.ISupportInitialize)this.RowDefinition6).EndInit();
-            ((System.ComponentModel.ISupportInitialize)this.RowDefinition7).EndInit();
-            ((System.ComponentModel.ISupportInitialize)this.RowDefinition8).EndInit();
-            ((System.ComponentModel.ISupportInitialize)this.RowDefinition9).EndInit();
-            ((System.ComponentModel.ISupportInitialize)this.RowDefinition10).EndInit();
-            ((System.ComponentModel.ISupportInitialize)this.RowDefinition11).EndInit();
-            ((System.ComponentModel.ISupportInitialize)this.RowDefinition12).EndInit();
-            this.ResumeLayout(false);
+            // Handlers are attached before InitializeComponent. Load fires only when the form is
+            // first shown, after every control has been created.
+            this.Load += LangHandProcess_Load;
+            this.FormClosed += LangHandProcess_FormClosed;
+            // The pie table is built before InitializeComponent, so it already exists while the
+            // designer code runs.
+            VCharPieTable = VCharPieCreate();
+            InitializeComponent();
+            // This runs after InitializeComponent, so it overrides any WindowState the designer
+            // sets and the form always opens maximized.
+            base.WindowState = FormWindowState.Maximized;
+        }
+
+        #region 事件
+        private void LangHandProcess_Load(object sender, EventArgs e)
+        {
+            // StartHnadler is started from Load rather than from the constructor, so the form's
+            // handle and all designer controls already exist when it runs.
+            StartHnadler();
+        }
+
+
+        #endregion
+
+
+        /// <summary>
+        /// Type 1 is the operation log, 2 the process log and 3 the error log. Any other type is
+        /// ignored. Each grid scrolls to and focuses the row just added.
+        /// </summary>
+        public void AddInfo(int VType, string VContent)
+        {
+            try
+            {
+                switch (VType)
+                {
+                    case 1:
+                        {
+                            AddOptionInfo.Add(new VOptionInfoInfo_(VContent));
+                            GridView1.RefreshData();
+                            GridView1.TopRowIndex = GridView1.RowCount - 1;
+                            GridView1.FocusedRowHandle = GridView1.RowCount - 1;
+                            break;
+                        }
+
+                    case 2:
+                        {
+                            AddProcessInfo.Add(new VOptionInfoInfo_(VContent));
+                            GridView2.RefreshData();
+                            GridView2.TopRowIndex = GridView2.RowCount - 1;
+                            GridView2.FocusedRowHandle = GridView2.RowCount - 1;
+                            break;
+                        }
+
+                    case 3:
+                        {
+                            AddErrorInfo.Add(new VOptionInfoInfo_(VContent));
+                            GridView3.RefreshData();
+                            GridView3.TopRowIndex = GridView3.RowCount - 1;
+                            GridView3.FocusedRowHandle = GridView3.RowCount - 1;
+                            break;
+                        }
+                }
+            }
+            catch (Exception ex)
+            {
+                var argvLog1 = vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21128);
+                Module1.Mlog.WriteLog(argvLog1, ref ex);
+            }
+        }
+
+        public void AddProcessDoc(ref int Wid, string FilePath, int VCount)
+        {
+            try
+            {
+                if (VIsClose)
+                    return;
+                switch (Wid)
+                {
+                    case 1:
+                        {
+                            var TProc = VDocManager_Custom.Process_Add(FilePath, VCount, 0);
+                            break;
+                        }
+
+                    case 2:
+                        {
+                            // Documents are keyed by the 32-character MD5 of the path, which must
+                            // match the key SetFileProcess computes.
+                            var key = Qt.Security.MD5_.GetMd5(FilePath, 32);
+                            var VProcess = VDocManager.Process_Add(key, VCount, 0);
+                            // The caption shows the path with the project directory removed
+                            // wherever it occurs in the string.
+                            VProcess.Properties.DisplayFormat.FormatString = $@"{vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(7986)}{FilePath.Replace(Module1.MAppConfigSet.LangProjectDir, "")}";
+                            break;
+                        }
+
+                    case 3:
+                        {
+                            // The panel height is split evenly across engines, for example 300 / 3
+                            // − 6 = 94. With no engines the division gives infinity and the
+                            // checked cast throws into the catch.
+                            int TRowsS = checked((int)Math.Round((double)XtraUserControl3.Size.Height / Module1.MLangEngineList.Count - 6d));
+                            foreach (LangEngineInfo Item in Module1.MLangEngineList)
+                            {
+                                var engineButton = new SimpleButton();
+                                {
+                                    var withBlock = engineButton;
+                                    withBlock.Margin = new Padding(3, 0, 0, 3);
+                                    withBlock.Size = new Size(XtraUserControl3.Size.Width - 6, TRowsS);
+                                    // Engine types other than these three get a button with no
+                                    // image, text or Tag.
+                                    switch (Item.EngineType)
+                                    {
+                                        case LangEngineInfo.EngineTypeEn.Baidu:
+                                            {
+                                                withBlock.ImageOptions.Image = My.Resources.Resources.ico_baidu;
+                                                withBlock.Tag = Item;
+                                                withBlock.Text = vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21160);
+                                                break;
+                                            }
+                                        case LangEngineInfo.EngineTypeEn.Aliyun:
+                                            {
+                                                withBlock.ImageOptions.Image = My.Resources.Resources.Ico_ali;
+                                                withBlock.Tag = Item;
+                                                withBlock.Text = vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21204);
+                                                break;
+                                            }
+                                        case LangEngineInfo.EngineTypeEn.Tencent:
+                                            {
+                                                withBlock.ImageOptions.Image = My.Resources.Resources.ico_ten;
+                                                withBlock.Tag = Item;
+                                                withBlock.Text = vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21182);
+                                                break;
+                                            }
+                                    }
+
+                                    withBlock.ImageOptions.ImageToTextAlignment = ImageAlignToText.LeftCenter;
+                                }
+
+                                WidgetView3.Rows.Add(new RowDefinition());
+                                var Wdoc = (Document)WidgetView3.AddDocument(engineButton);
+                                Wdoc.Caption = FilePath;
+                                Wdoc.Width = XtraUserControl3.Size.Width - 6;
+                                // The document height always divides by 3, whatever the engine
+                                // count. A height of 300 gives 94.
+                                Wdoc.Height = checked((int)Math.Round(XtraUserControl3.Size.Height / 3d - 6d));
+                                Wdoc.ControlName = Item.EngineName;
+                                WidgetView3.Documents.Add(Wdoc);
+                            }
+
+                            break;
+                        }
+                }
+            }
+            catch (Exception ex)
+            {
+                Module1.Mlog.WriteLog(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21226), ref ex);
+            }
+        }
+
+        private void WidgetView_QueryControl(object sender, QueryControlEventArgs e)
+        {
+
+        }
+
+        /// <summary>
+        /// Returns true if any of the three markers occurs anywhere in Content. A null Content
+        /// throws.
+        /// </summary>
+        public bool IsExistsInfo(string Content)
+        {
+            string[] TstrIgnore = new[] { vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(3932), vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(3946), vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(3966) };
+            foreach (string Item in TstrIgnore)
+            {
+                if (Content.IndexOf(Item) > -1)
+                    return true;
+            }
+
+            return false;
+        }
+
+        public void VHandler_(ThInfoTh info)
+        {
+            try
+            {
+                if (VIsClose)
+                    return;
+                // This runs on a worker thread. Invoke marshals each report to the UI thread, and
+                // state 6 logs the start before any translation is attempted.
+                var AddInfoDelegate = new VHandler__(VHandler___);
+                Invoke(AddInfoDelegate, 6, info);
+                // Unregistered use waits 800 ms per item before translating.
+                if (!Module1.MIsRegister)
+                {
+                    // 如果未注册 一定要等待1秒
+                    Thread.Sleep(800);
+                }
+
+                try
+                {
+                    string XmlContent;
+                    XmlContent = HttpUtility.HtmlDecode(info.XmlNode.Attributes[vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(5126)].Value);
+                    XmlContent = XmlContent.Replace(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(5094), "").Replace(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21258), "").Replace(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(4792), "").Trim();
+
+                    // 如果为空直接返回成功
+                    if (string.IsNullOrWhiteSpace(XmlContent))
+                    {
+                        info.VIsSucceed = true;
+                        info.vResult = info.XmlNodeInnerText;
+                        Invoke(AddInfoDelegate, 2, info);
+                        // Each early return invokes state 2 itself and skips the final Invoke
+                        // below. Every item must reach the completion handler exactly once, or
+                        // vThCountCurrent never reaches vThCount.
+                        return;
+                    }
+
+                    if (Module1.MAppConfigSet.IsCustomLang)
+                    {
+                        // 先判断自定义语料中是否有
+                        if (VCustomTh.ContainsKey(info.VTagLang) && VCustomTh[info.VTagLang].ContainsKey(XmlContent))
+                        {
+                            info.vResult = VCustomTh[info.VTagLang][XmlContent];
+                            info.VIsSucceed = true;
+                            Invoke(AddInfoDelegate, 2, info);
+                            return;
+                        }
+                    }
+
+                    var TIsHand = false;
+                    var vTxt = "";
+                    var vErr = "";
+
+                    // On success vTxt carries the translation. On failure vErr carries the message
+                    // that becomes the result.
+                    TIsHand = Th.Translation_en_zhchs(XmlContent, info.VSourcesLang, info.VTagLang, ref vTxt, ref vErr);
+
+                    if (TIsHand)
+                    {
+                        info.VIsSucceed = true;
+                        info.vResult = vTxt;
+                    }
+                    else
+                    {
+                        info.VIsSucceed = false;
+                        info.vResult = vErr;
+                    }
+
+                    Thread.Sleep(10);
+                }
+                catch (Exception ex)
+                {
+                    // The success flag is not touched here, so whatever value it already held is
+                    // reported with the exception message as the result.
+                    info.vResult = ex.Message;
+                }
+
+                Invoke(AddInfoDelegate, 2, info);
+            }
+            catch (Exception ex)
+            {
+            }
+        }
+
+        public void VHandler___(int VState, ref ThInfoTh Info)
+        {
+            if (VIsClose)
+                return;
+            try
+            {
+                switch (VState)
+                {
+                    case 6:
+                        {
+                            // Blank text, once the three markers are stripped, is not logged, and
+                            // the return skips DoEvents.
+                            if (!string.IsNullOrWhiteSpace(Info.XmlNode.InnerText.Replace(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(5094), "").Replace(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21258), "").Replace(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(4792), "").Trim()))
+                                AddInfo(2, $@"{DateTime.Now.ToString(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21264))}{vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21284)}{Info.XmlNodeInnerText}");
+                            return;
+                        }
+
+                    default:
+                        {
+                            // Th翻译完成
+                            lock (vThObj)
+                            {
+                                vThCountCurrent += 1;
+                                Timer2Add();
+                                // CurrentCount is an object, so late-bound VB operators do the add
+                                // and the comparisons.
+                                VHandlerDoc[Info.FilePath].CurrentCount = Operators.AddObject(VHandlerDoc[Info.FilePath].CurrentCount, 1);
+                                if (Info.VIsSucceed)
+                                {
+                                    if (!string.IsNullOrWhiteSpace(Info.XmlNode.InnerText.Replace(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(5094), "").Replace(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21258), "").Replace(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(4792), "").Trim()))
+                                    {
+                                        AddInfo(2, $@"{DateTime.Now.ToString(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21264))}{vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21284)}{Info.XmlNodeInnerText}{vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(4302)}{Info.vResult}");
+                                        AddInfo(3, $@"{DateTime.Now.ToString(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21264))}{vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21300)}");
+                                    }
+                                    // The node is marked through the attribute call before its
+                                    // text is replaced with the translation.
+                                    Qt.Computer.LanguageGen.ResxXmlFileSyn_AddSetAttr(ref Info.XmlNode, true);
+                                    Info.XmlNode.InnerText = Info.vResult;
+                                }
+                                else
+                                {
+                                    AddInfo(3, $@"{vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21310)}{Info.vResult}");
+                                }
+
+                                // Only the first chart row whose first column equals the file path
+                                // is updated. Column 2 holds the running count.
+                                int addrInt1 = VCharPieTable.Rows.Count - 1;
+                                for (int addrLoop1 = 0; addrLoop1 <= addrInt1; addrLoop1++)
+                                {
+                                    if (Operators.ConditionalCompareObjectEqual(VCharPieTable.Rows[addrLoop1][0], Info.FilePath, false))
+                                    {
+                                        VCharPieTable.Rows[addrLoop1][2] = VHandlerDoc[Info.FilePath].CurrentCount;
+                                        break;
+                                    }
+                                }
+
+                                SetFileProcess(1, Info.FilePath, Conversions.ToInteger(VHandlerDoc[Info.FilePath].CurrentCount), VHandlerDoc[Info.FilePath].Count);
+                                SetFileProcess(2, Info.FilePath, Conversions.ToInteger(VHandlerDoc[Info.FilePath].CurrentCount), VHandlerDoc[Info.FilePath].Count);
+
+                                // '// 最后翻译
+                                if (Operators.ConditionalCompareObjectEqual(VHandlerDoc[Info.FilePath].CurrentCount, VHandlerDoc[Info.FilePath].Count, false))
+                                {
+                                    BasisData.SavXmlFilePath(Info.FilePath, ref VHandlerDoc[Info.FilePath].XmlDoc);
+
+                                    // 设置文件完成
+                                    vFileCountCurrent += 1;
+                                    // Math.Round uses banker's rounding, so 1 of 8 files (12.5)
+                                    // shows 12% while 3 of 8 (37.5) shows 38%.
+                                    LabelComponent1.Text = $@"{checked((int)Math.Round(vFileCountCurrent / (double)vFileCount * 100d)).ToString()}%";
+                                    ArcScaleRangeBarComponent1.Value = (float)Math.Round(vFileCountCurrent / (double)vFileCount * 100d);
+                                }
+
+                                // Resource generation starts only once every queued item has
+                                // completed, reading has finished, and it has not already started.
+                                // The flag is set before StartGenResources because DoEvents below
+                                // can re-enter this handler.
+                                if (vThCountCurrent == vThCount && VThIsReadComplate &&
+                                    !VThIsResoucesBind/* 避免重复绑定 */)
+                                {
+                                    VThIsResoucesBind = true;
+                                    Timer2.Enabled = false;
+                                    AddInfo(1, vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21026));
+                                    AddInfo(1, vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21062));
+                                    StartGenResources();
+                                }
+
+                                break;
+                            }
+                        }
+                }
+
+                // Pumps pending messages so the grids repaint between items. It can also run other
+                // handlers re-entrantly.
+                Application.DoEvents();
+            }
+            catch (Exception ex)
+            {
+                Module1.Mlog.WriteLog(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21330), ref ex);
+            }
+        }
+
+        private void SetFileProcess(int vTypeIndex, string FileName, int VCurrent, int VCount)
+        {
+            try
+            {
+                switch (vTypeIndex)
+                {
+                    case 1:
+                        {
+                            // 自定义
+                            var key = Qt.Security.MD5_.GetMd5(FileName, 32);
+                            VDocManager_Custom.Process_Set(key, VCurrent);
+                            break;
+                        }
+
+                    case 2:
+                        {
+                            // '// DevExpress
+                            var key = Qt.Security.MD5_.GetMd5(FileName, 32);
+                            VDocManager.Process_Set(key, VCurrent);
+                            break;
+                        }
+                }
+            }
+            catch (Exception ex)
+            {
+                Module1.Mlog.WriteLog(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21362), ref ex);
+            }
+        }
+
+        /// <summary>
+        /// Each tick empties the document list and refills it in reverse, so the widgets flip order
+        /// every tick. Failures are silently ignored.
+        /// </summary>
+        private void Timer_Float_Tick(object sender, EventArgs e)
+        {
+            try
+            {
+                WidgetView2.BeginUpdateAnimation();
+                var TDocuments = WidgetView2.Documents.ToList();
+                WidgetView2.Documents.Clear();
+                TDocuments.Reverse();
+                WidgetView2.BeginUpdateAnimation();
+                foreach (BaseDocument o in TDocuments)
+                {
+                    WidgetView2.Documents.Add(o);
+                }
+
+                WidgetView2.EndUpdateAnimation();
+            }
+            catch (Exception ex)
+            {
+            }
+        }
+
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		private void StartHnadler()
+		{
+			try
+			{
+				VIsClose = false;
+				TablePanel1.Dock = System.Windows.Forms.DockStyle.Fill;
+				Show();
+				LabelComponent1.Text = "校验资源...";
+				ArcScaleRangeBarComponent1.Value = 0f;
+				ArcScaleRangeBarComponent1.AnchorValue = 0f;
+                Module1.MLang_Baidu = 0;
+                Module1.MLang_ay = 0;
+                Module1.MLang_tn = 0;
+				WidgetView1.Documents.Clear();
+				WidgetView2.Documents.Clear();
+				WidgetView3.Documents.Clear();
+				WidgetView1.LayoutMode = DevExpress.XtraBars.Docking2010.Views.Widget.LayoutMode.TableLayout;
+				WidgetView2.LayoutMode = DevExpress.XtraBars.Docking2010.Views.Widget.LayoutMode.TableLayout;
+				WidgetView3.LayoutMode = DevExpress.XtraBars.Docking2010.Views.Widget.LayoutMode.TableLayout;
+				WidgetView1.Columns.Clear();
+				WidgetView2.Columns.Clear();
+				WidgetView3.Columns.Clear();
+				WidgetView1.Columns.AddColumn(1.0d, DevExpress.XtraBars.Docking2010.Views.Widget.LengthUnitType.Star);
+				WidgetView2.Columns.AddColumn(1.0d, DevExpress.XtraBars.Docking2010.Views.Widget.LengthUnitType.Star);
+				WidgetView3.Columns.AddColumn(1.0d, DevExpress.XtraBars.Docking2010.Views.Widget.LengthUnitType.Star);
+				WidgetView1.Rows.Clear();
+				WidgetView2.Rows.Clear();
+				WidgetView3.Rows.Clear();
+				WidgetView1.DocumentProperties.ShowBorders = true;
+				WidgetView2.DocumentProperties.ShowBorders = false;
+				WidgetView3.DocumentProperties.ShowBorders = false;
+				WidgetView1.DocumentSpacing = 3;
+				WidgetView2.DocumentSpacing = 3;
+				WidgetView3.DocumentSpacing = 3;
+				ChartControl1.DataSource = VCharPieTable;
+				ChartControl1.Series[0].ArgumentDataMember = "文件名";
+				ChartControl1.Series[0].ValueScaleType = DevExpress.XtraCharts.ScaleType.Numerical;
+				ChartControl1.Series[0].ValueDataMembers.AddRange(new string[] { "条数" });
+				GridControl1.DataSource = AddOptionInfo;
+				GridControl2.DataSource = AddProcessInfo;
+				GridControl3.DataSource = AddErrorInfo;
+				GridView1.Columns[0].Caption = "工作内容";
+				GridView2.Columns[0].Caption = "处理情况";
+				GridView3.Columns[0].Caption = "错误描述";
+				GridView1.Columns[0].FieldName = "描述";
+				GridView2.Columns[0].FieldName = "描述";
+				GridView3.Columns[0].FieldName = "描述";
+				AddInfo(1, "读取语言工程配置...");
+				AddInfo(1, "加载替换词资源...");
+				BasisData.VSynUseSoucresTypeInfoList_();
+				AddInfo(1, "加载特定别名资源...");
+				VCustomTh = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.Dictionary<string, string>>();
+				XPCollection Dats = new XPCollection(new Session(), typeof(DataLang));
+				foreach (DataLang item in Dats)
+				{
+					if (!VCustomTh.ContainsKey(item.LangName))
+					{
+						VCustomTh.Add(item.LangName, new System.Collections.Generic.Dictionary<string, string>());
+						foreach (DataLangContent item1 in item.DataLangContent)
+						{
+							if (VCustomTh[item.LangName].ContainsKey(item1.SourcesContent))
+							{
+							}
+							else
+							{
+								VCustomTh[item.LangName].Add(item1.SourcesContent, item1.CustomContent);
+							}
+						}
+					}
+				}
+				AddInfo(1, "初始化文档浏览器...");
+				VDocManager = new DocumentManager_WidgetView_Sort(XtraScrollableControl1, false);
+				VDocManager_Custom = new DocumentManager_WidgetView_SortCustom(XtraScrollableControl2, true);
+				VErrorInfo = "";
+				VLine = new System.Collections.Generic.Dictionary<string, int>();
+				VHandlerDoc = new System.Collections.Generic.Dictionary<string, ThInfo>();
+				vThCountCurrent = 0;
+				vThCount = 0;
+				string[] VFilPatList = new string[] { "简体中文", "英语", "泰语", "孟加拉语", "艾尔巴尼亚语", "波兰语", "御荷兰语", "波斯尼亚语", "冰岛", "波兰", "缅甸语", "保加利亚", "贝叶里亚语", "葡萄牙", "捷克", "丹麦", "德语", "俄罗斯", "芬兰", "菲律宾", "法国", "斯费里亚", "菲洲斯拉伏亚", "哈萨克", "格鲁吉亚", "希腊", "海地", "荷兰", "克罗得亚", "匈牙利", "咯那达", "捷克", "柬埔寨", "老挝", "立陶宛", "罗马尼亚", "卢森堡", "法鲁语", "黎巴嫩", "林吉亚", "玛其顿", "马来语", "马来亚拉姆", "尼泊尔语", "挪威", "日本", "僧伽罗", "法语", "塔吉克语", "乌兹别克语", "乌克兰", "西班牙", "瑞士", "希腊", "瑞典", "泰卢固", "土耳其", "泰国", "塔桑里亚", "塔塔尔", "土库曼", "突尼斯", "立克区", "乌尔都", "越南", "威尔士", "希克利", "简体中文2", "盖尔语", "苏格兰盖尔", "土耳其", "塞尔维亚", "捷克", "西班牙", "索马里", "印尼语", "左加地亚", "意驼利", "匈牙利", "印度", "爱沙尼亚", "冰岛", "Eesti", "法语", "德语", "格鲁吉亚", "哈萨克", "拉脱维亚", "爱尔兰", "荷兰", "斯洛伐尼亚", "彼路西" };
+				string[] VFilPatList2 = Module1.MAppConfigSet.LangGenLang.Split(new string[] { "|" }, StringSplitOptions.RemoveEmptyEntries);
+				System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<string>> VFilPatInfoList = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<string>>();
+				foreach (string item in System.IO.Directory.GetDirectories(Module1.MAppConfigSet.LangProjectDir + "\\ress\\values"))
+				{
+					string hf = System.IO.Path.GetFileNameWithoutExtension(item);
+					if (!VFilPatList.Contains(hf.ToLower()) || !VFilPatList2.Contains(hf.ToLower()))
+					{
+						AddErrorInfo.Add(new VOptionInfoInfo_(hf.ToLower() + "未在工具内置语言列表中，所以不作处理。"));
+					}
+					else
+					{
+						System.Collections.Generic.List<string> FilPatInfoList = new System.Collections.Generic.List<string>();
+						foreach (string item2 in System.IO.Directory.GetFiles(item, "*.xml", System.IO.SearchOption.AllDirectories))
+						{
+							FilPatInfoList.Add(item2);
+						}
+						VFilPatInfoList.Add(hf, FilPatInfoList);
+						vFileCount = checked(vFileCount + FilPatInfoList.Count);
+					}
+				}
+				Application.DoEvents();
+				AddInfo(1, "开始处理文档...");
+				Application.DoEvents();
+                int VProcess = 3;
+				AddProcessDoc(ref VProcess, "", 0);
+				AddInfo(1, "文档处理启动完毕，等待资源处理...");
+				Application.DoEvents();
+				Timer2.Enabled = true;
+				AddInfo(2, "处理中...");
+				Timer_Float.Enabled = true;
+				VThIsReadComplate = false;
+				int i = 0;
+				foreach (System.Collections.Generic.KeyValuePair<string, System.Collections.Generic.List<string>> item in VFilPatInfoList)
+				{
+					i = checked(i + 1);
+					int c = 0;
+					foreach (string item1 in item.Value)
+					{
+						if (VIsClose)
+						{
+							return;
+						}
+						c = checked(c + 1);
+						var thNodeList = new System.Collections.Generic.List<XmlNode>();
+						var _ThInfo = new ThInfo();
+						_ThInfo.XmlDoc = new XmlDocument();
+						_ThInfo.XmlDoc.LoadXml(System.IO.File.ReadAllText(item1, Encoding.UTF8));
+						thNodeList = BasisData.GetXmlList(ref _ThInfo.XmlDoc);
+						_ThInfo.Count = thNodeList.Count;
+						VHandlerDoc.Add(item1, _ThInfo);
+						vThCount = checked(vThCount + thNodeList.Count);
+						System.Collections.Generic.List<ThInfoTh> _ThInfoThLis = new System.Collections.Generic.List<ThInfoTh>();
+						foreach (XmlNode item2 in thNodeList)
+						{
+							if (VIsClose)
+							{
+								return;
+							}
+							var _ThInfoTh = new ThInfoTh();
+							_ThInfoTh.FilePath = item1;
+							_ThInfoTh.XmlNode = item2;
+						_ThInfoTh.XmlNodeInnerText = HttpUtility.HtmlDecode(item2.Attributes["name"].Value);
+						_ThInfoTh.VSourcesLang = Module1.MAppConfigSet.LangSourcesLang;
+						_ThInfoTh.VTagLang = item.Key;
+						VHandlerList.Add(_ThInfoTh);
+						_ThInfoThLis.Add(_ThInfoTh);
+						}
+						Application.DoEvents();
+						AddInfo(1, "文件【" + item1.Replace(Module1.MAppConfigSet.LangProjectDir, "") + "】处理完成，正在处理资源...");
+						Application.DoEvents();
+						if (thNodeList.Count > 0)
+						{
+							VCharPieTable.Rows.Add(new object[] { item1, System.IO.Path.GetFileNameWithoutExtension(item1), 0 });
+							Application.DoEvents();
+							VProcess = 1;
+							AddProcessDoc(ref VProcess, item1, thNodeList.Count);
+							Application.DoEvents();
+							VProcess = 2;
+							AddProcessDoc(ref VProcess, item1, thNodeList.Count);
+							Application.DoEvents();
+							foreach (ThInfoTh item2 in _ThInfoThLis)
+							{
+								if (VIsClose)
+								{
+									return;
+								}
+								ThreadPool.QueueUserWorkItem(new WaitCallback(o => VHandler_((ThInfoTh)o)), item2);
+								Application.DoEvents();
+							}
+						}
+						else if (thNodeList.Count <= 0)
+						{
+							vFileCountCurrent = checked(vFileCountCurrent + 1);
+						}
+						Application.DoEvents();
+					}
+					Application.DoEvents();
+				}
+				VThIsReadComplate = true;
+				if (vThCount == 0)
+				{
+					AddInfo(1, "没有文件可生成资源！");
+					AddInfo(2, "没有文件可生成资源！");
+				}
+				else
+				{
+					int MinWorkerThread = 0;
+					int CurWorkerThread = 0;
+					int MaxWorkerThread = 0;
+					ThreadPool.GetAvailableThreads(out MinWorkerThread, out CurWorkerThread);
+					ThreadPool.GetMaxThreads(out MaxWorkerThread, out CurWorkerThread);
+					if (CurWorkerThread == MaxWorkerThread && (vThCount == vThCountCurrent && VThIsResoucesBind == false))
+					{
+						VThIsResoucesBind = true;
+						Timer2.Enabled = false;
+						AddInfo(1, "资源文档处理完成...");
+						AddInfo(1, "开始处理资源文件...");
+						StartGenResources();
+					}
+				}
+			}
+			catch (Exception ex)
+			{
+				Module1.Mlog.WriteLog("Proc程序发生错误！", ref ex);
+			}
+		}
+
+        /// <summary>
+        /// Runs on a worker thread for one job and reports to the form through Invoke, so the
+        /// handler and its counters only ever run on the UI thread.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void GenResourcesThread(GenResourcesInfo VInfo)
+        {
+            try
+            {
+                if (VIsClose == true) return;
+
+                GenResourcesReturn_ VDelegateGenResourcesReturnFirst = new GenResourcesReturn_(GenResourcesReturn__);
+                Invoke(VDelegateGenResourcesReturnFirst, new object[] { 0, VInfo });
+
+                //生成之前先生成一个空
+                if (Directory.Exists(Path.GetDirectoryName(VInfo.SavePath)) == false)
+                {
+                    Directory.CreateDirectory(Path.GetDirectoryName(VInfo.SavePath));
+                }
+                // Any mode other than 0 or 1 generates nothing and leaves VIsSucceed as it came
+                // in.
+                switch (VInfo.Mode)
+                {
+                    case 0:
+                        if (LanguageGen.GenResourcesFile(VInfo.FileName, VInfo.SavePath) == false)
+                        {
+                            VInfo.VIsSucceed = false;
+                            VInfo.VErrorInfo = "生成文件出错:" + VInfo.SavePath + "  " + VInfo.FileName;
+                        }
+                        else
+                        {
+                            VInfo.VIsSucceed = true;
+                        }
+                        break;
+                    case 1:
+                        if (LanguageGen.GenAtttachResourcesDll(VInfo.VFileList.ToArray(), VInfo.vzhName, VInfo.SavePath, Module1.MAppConfigSet.LangGenVersion,BasisData.SnkSngFilePath) == false)
+                        {
+                            VInfo.VIsSucceed = false;
+                            VInfo.VErrorInfo = "生成文件出错:" + VInfo.SavePath + "  " + VInfo.FileName;
+                        }
+                        else
+                        {
+                            VInfo.VIsSucceed = true;
+                        }
+                        break;
+                }
+
+                // Only this state-2 report advances the shared counter; if an exception is thrown
+                // above, it is logged and this job never reports.
+                Invoke(VDelegateGenResourcesReturnFirst, new object[] { 2, VInfo });
+            }
+            catch (System.Exception ex)
+            {
+                var EEx = ex;
+                Module1.Mlog.WriteLog("生成多语言-过程中出现异常！", ref EEx);
+            }
+        }
+
+        /// <summary>
+        /// Only state 2 does any work; the other states are accepted and ignored.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void GenResourcesReturn__(int VState, GenResourcesInfo VInfo)
+        {
+            //0线程开启，1其中线程进度，状态更新，2线程结束，3出错，4开始，5成功
+            try
+            {
+                switch (VState)
+                {
+                    case 0:
+                        break;
+                    case 1:
+                        break;
+                    case 2:
+                        //生成完语言文件
+                        if (VInfo.VIsSucceed == false)
+                        {
+                            AddInfo(3, "出现错误：" + VInfo.VErrorInfo);
+                        }
+                        lock (VOperObject)
+                        {
+                            VOperCurrentCount++;
+                            // Math.Round rounds halves to even, so 1 of 8 jobs gives 12.5, which
+                            // shows as 12%.
+                            int Cbk = (int)Math.Round(VOperCurrentCount / (double)VOperTemCount * 100);
+                            AddInfo(2, Cbk + "%，生成完成" + Path.GetFileName(VInfo.SavePath));
+                            // DoEvents can run queued Invoke calls back into this handler on the
+                            // same thread, and the lock does not block them because that thread
+                            // already holds it.
+                            Application.DoEvents();
+                            // VOperIgGenDll makes the DLL stage start once, after the first
+                            // VOperCount jobs finish.
+                            if (VOperCurrentCount == VOperCount && VOperIgGenDll == false)
+                            {
+                                VOperIgGenDll = true;
+                                GenResourcesDll();
+                            }
+                            //判断算法识别是否运行完,生成完毕并且没有运行
+                            if (VOperCurrentCount == VOperTemCount && VOperIgGenDll == true && VOperIgGenDllB == false)
+                            {
+                                VOperIgGenDllB = true;
+                                if (string.IsNullOrWhiteSpace(VErrorInfo) == true)
+                                {
+                                    AddInfo(2, "生成完成");
+                                    if (Interaction.MsgBox("生成多语言文件全部完成，是否打开生成文件的目录。", MsgBoxStyle.YesNo, "") == MsgBoxResult.Yes)
+                                    {
+                                        Process.Start(Module1.MAppConfigSet.LangProjectDir + "\\编译\\Debug\\");
+                                    }
+                                }
+                                else
+                                {
+                                    if (Interaction.MsgBox("生成多语言文件 出现错误，是否打开错误日志。", MsgBoxStyle.YesNo, "") == MsgBoxResult.Yes)
+                                    {
+                                        // The timestamp in the name, down to the second, gives
+                                        // each saved log its own file on the desktop.
+                                        var VFileName = Environment.GetFolderPath(System.Environment.SpecialFolder.Desktop) + "\\" + DateAndTime.Now.ToString("yyyy-MM-dd-HH-mm-ss") + ".txt";
+                                        File.WriteAllText(VFileName, VErrorInfo);
+                                        Process.Start(VFileName);
+                                    }
+                                }
+                            }
+                        }
+                        break;
+                    case 3:
+                        break;
+                    case 4:
+                        break;
+                    case 5:
+                        break;
+                    default:
+                        break;
+                }
+            }
+            catch (Exception ex)
+            {
+            }
+        
+        }
+
+
+
+    [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+    private void StartGenResources()
+    {
+        try
+        {
+            VOperIgGenDll = false;
+            VOperIgGenDllB = false;
+            System.Windows.Forms.Application.DoEvents();
+            System.Windows.Forms.Application.DoEvents();
+            VOperAssemblyNmae = Qt.Computer.LanguageGen.GetProjectAssemblyName(Module1.MAppConfigSet.SourcesProjectFilePath);
+            VOperProjectRootNamespace = Qt.Computer.LanguageGen.GetProjectRootNamespace(Module1.MAppConfigSet.SourcesProjectFilePath);
+            VErrorInfo = "";
+            string[] AppConfigFilterPath = new[] { @"assets", @"fonts", @"images", @"translations", @"public", @"static", @"imgs", @"items", @"json", @"login", @"sound", @"weapon", @"icon", @"impact", @"prop", @"ui", @"ai", @"na", @"combat" };
+            string[] AppConfigRootCanGenDir = Module1.MAppConfigSet.LangGenLang.Split(new[] { @"," }, StringSplitOptions.RemoveEmptyEntries);
+            string OutDir = Module1.MAppConfigSet.LangProjectDir + @"\gen\";
+            if (!System.IO.Directory.Exists(System.IO.Path.GetDirectoryName(OutDir)))
+            {
+                System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(OutDir));
+            }
+
+            string ProjectAssemblyName = Qt.Computer.LanguageGen.GetProjectAssemblyName(Module1.MAppConfigSet.SourcesProjectFilePath);
+            string ProjectRootNamespace = Qt.Computer.LanguageGen.GetProjectRootNamespace(Module1.MAppConfigSet.SourcesProjectFilePath);
+            var TotalLen = 0;
+            var TDirArr = System.IO.Directory.GetDirectories(Module1.MAppConfigSet.LangProjectDir + @"\images\");
+
+            foreach (var item in TDirArr)
+            {
+                var TItemDirName = System.IO.Path.GetFileNameWithoutExtension(item);
+                if (!AppConfigFilterPath.Contains(TItemDirName.ToLower()) || !AppConfigRootCanGenDir.Contains(TItemDirName.ToLower()))
+                {
+                    continue;
+                }
+
+                TotalLen += System.IO.Directory.GetFiles(item, @"*", System.IO.SearchOption.AllDirectories).Count();
+            }
+
+            VOperCount = TotalLen;
+            VOperTemCount = TotalLen;
+            var DirArr = System.IO.Directory.GetDirectories(Module1.MAppConfigSet.LangProjectDir + @"\images\");
+            foreach (var item in DirArr)
+            {
+                var ItemDirName = System.IO.Path.GetFileNameWithoutExtension(item);
+                if (!AppConfigFilterPath.Contains(ItemDirName.ToLower()) || !AppConfigRootCanGenDir.Contains(ItemDirName.ToLower()))
+                {
+                    continue;
+                }
+
+                VOperTemCount += 1;
+                var FileArr = System.IO.Directory.GetFiles(item, @"*", System.IO.SearchOption.AllDirectories);
+                foreach (var itemFile in FileArr)
+                {
+                    var SaveFilePath = OutDir + System.IO.Path.GetDirectoryName(itemFile).Replace(Module1.MAppConfigSet.LangProjectDir + @"\images\", "");
+                    if (!string.IsNullOrWhiteSpace(ProjectRootNamespace))
+                    {
+                        SaveFilePath += @"\" + ProjectRootNamespace + @"\" + System.IO.Path.GetFileNameWithoutExtension(itemFile);
+                        SaveFilePath += @"\" + ItemDirName.Trim() +  @".resx";
+                    }
+                    else
+                    {
+                        SaveFilePath += System.IO.Path.GetFileNameWithoutExtension(itemFile) + @"\" + ItemDirName.Trim() +  @".resx";
+                    }
+
+                    GenResourcesInfo ThreadPoolObj = new();
+                    ThreadPoolObj.Mode = 0;
+                    ThreadPoolObj.FileName = itemFile;
+                    ThreadPoolObj.SavePath = SaveFilePath;
+                    System.Threading.ThreadPool.QueueUserWorkItem(o => GenResourcesThread((GenResourcesInfo)o), ThreadPoolObj);
+                }
+            }
+        }
+        catch (Exception EX)
+        {
+            Exception LocalEXLog = EX;
+            Module1.Mlog.WriteLog("开始生成图片资源失败", ref LocalEXLog);
+        }
+    }
+
+        /// <summary>
+        /// Holds one text value. The constructor's empty assignment is replaced at once by the
+        /// argument, so a null argument leaves VContetn null.
+        /// </summary>
+        public class VOptionInfoInfo_
+        {
+            private string _VContetn;
+
+            public string VContetn
+            {
+                [MethodImpl(MethodImplOptions.NoInlining)]
+                get
+                {
+                    string VContetnRet = default;
+                    VContetnRet = _VContetn;
+                    return VContetnRet;
+                }
+
+                [MethodImpl(MethodImplOptions.NoInlining)]
+                set
+                {
+                    _VContetn = value;
+                }
+            }
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            public VOptionInfoInfo_(string Vinfo)
+            {
+                VContetn = "";
+                VContetn = Vinfo;
+            }
+        }
+
+        /// <summary>
+        /// Record for one translation item: its file, XML node and text, source and target
+        /// language, result and success flag. Every string starts empty and VIsSucceed starts
+        /// false, so a record that is never filled in reads as not succeeded.
+        /// </summary>
+        public class ThInfoTh
+        {
+            public string FilePath;
+
+            public System.Xml.XmlNode XmlNode;
+            public string XmlNodeInnerText;
+            public string VSourcesLang;
+            public string VTagLang;
+            public string vResult;
+            public bool VIsSucceed;
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            public ThInfoTh()
+            {
+                FilePath = "";
+                XmlNode = null;
+                XmlNodeInnerText = "";
+                VSourcesLang = "";
+                VTagLang = "";
+                vResult = "";
+                VIsSucceed = false;
+            }
+        }
+
+        public class ThInfo
+        {
+            /// <summary>
+            /// Declared as object, so it starts as a boxed int 0 and readers must convert it before
+            /// doing arithmetic.
+            /// </summary>
+            public object CurrentCount;
+            public int Count;
+            public System.Xml.XmlDocument XmlDoc;
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            public ThInfo()
+            {
+                CurrentCount = 0;
+                Count = 0;
+                XmlDoc = null;
+            }
+        }
+
+        /// <summary>
+        /// The record is passed by ref, so a handler can replace the caller's ThInfoTh, not only
+        /// change its fields.
+        /// </summary>
+        public delegate void VHandler__(int VState, ref LangHandProcess.ThInfoTh info);
+
+        public class GenResourcesInfo
+        {
+            public int Mode;
+            public int VIdIndex;
+
+            public string FileName;
+            public string SavePath;
+            public bool VIsSucceed;
+            public string VErrorInfo;
+            /// <summary>
+            /// The constructor does not set this, so it stays null until assigned.
+            /// </summary>
+            public List<string> VFileList;
+            public string vzhName;
+
+            [MethodImpl(MethodImplOptions.NoInlining)]
+            public GenResourcesInfo()
+            {
+                Mode = 0;
+                VIdIndex = 0;
+                FileName = "";
+                SavePath = "";
+                VIsSucceed = false;
+                VErrorInfo = "";
+                vzhName = "";
+            }
+        }
+
+        private delegate void GenResourcesReturn_(int VState, GenResourcesInfo VInfo);
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void Initial()
+        {
+        }
+
+        /// <summary>
+        /// Returns an empty table with three columns, two strings followed by an int. Rows are
+        /// added by the caller.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private DataTable VCharPieCreate()
+        {
+            DataTable VReturn;
+
+            var vDataTable = new DataTable(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21772));
+            vDataTable.Columns.Add(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21788), typeof(string));
+            vDataTable.Columns.Add(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(18106), typeof(string));
+            vDataTable.Columns.Add(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(12902), typeof(int));
+
+            VReturn = vDataTable;
+            return VReturn;
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void SimpleButton1_Click(object sender, EventArgs e)
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        public void InitialTest()
+        {
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void Timer1_Tick(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Counts calls per second in VLine, keyed by the formatted current time. Any exception is
+        /// swallowed, so a failed count is silently lost.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void Timer2Add()
+        {
+            try
+            {
+                DateTime vNow = DateAndTime.Now;
+                string vStrNow = vNow.ToString(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21808));
+                // Once 20 or more keys are held, the key for 19 seconds earlier is removed before
+                // the current second is recorded.
+                if (VLine.Count >= 20)
+                {
+                    VLine.Remove(Conversions.ToString(vNow.AddSeconds(-19d)));
+                }
+
+                // The first call in a second stores 1, and each later call in that second adds 1.
+                if (!VLine.ContainsKey(vStrNow))
+                    VLine.Add(vStrNow, 1);
+                else
+                {
+                    // This chain of aliases amounts to VLine[vStrNow] = VLine[vStrNow] + 1.
+                    var argsource = VLine;
+                    var argindex = vStrNow;
+                    string argkey = argindex;
+                    var argtarget = argsource;
+                    string argkey1 = argkey;
+                    argtarget[argkey1] = Conversions.ToInteger(argsource[argkey] + 1);
+                }
+            }
+
+            catch (Exception ex)
+            {
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void Timer2_Tick(object sender, EventArgs e)
+        {
+            try
+            {
+                DateTime vNow = DateAndTime.Now;
+                string vStrNow = vNow.ToString(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21808));
+
+                // If nothing was counted under the current second, the tick ends here. No point is
+                // plotted and the engine buttons are not relabelled either.
+                if (!VLine.ContainsKey(vStrNow))
+                {
+                    return;
+                }
+
+                ChartControl2.Series[0].Points.AddPoint(vNow, VLine[vStrNow]);
+                // The chart keeps at most 20 points. The oldest is dropped after each add.
+                if (ChartControl2.Series[0].Points.Count > 20)
+                {
+                    ChartControl2.Series[0].Points.Remove(ChartControl2.Series[0].Points[0]);
+                }
+
+                // Each widget's control is cast to SimpleButton and its Tag to LangEngineInfo. A
+                // failed cast ends the whole tick in the catch. Engine types not listed keep their
+                // old text.
+                foreach (DevExpress.XtraBars.Docking2010.Views.BaseDocument VItem in WidgetView3.Documents)
+                {
+                    var VDocument = (DevExpress.XtraBars.Docking2010.Views.Widget.Document)VItem;
+                    switch (((BasisData.LangEngineInfo)VDocument.Control.Tag).EngineType)
+                    {
+                        case BasisData.LangEngineInfo.EngineTypeEn.Baidu:
+                            {
+                                ((DevExpress.XtraEditors.SimpleButton)VDocument.Control).Text = vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21828) + Module1.MLang_Baidu.ToString() + vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(13358);
+                                break;
+                            }
+
+                        case BasisData.LangEngineInfo.EngineTypeEn.Aliyun:
+                            {
+                                ((DevExpress.XtraEditors.SimpleButton)VDocument.Control).Text = vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21864) + Module1.MLang_ay.ToString() + vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(13358);
+                                break;
+                            }
+
+                        case BasisData.LangEngineInfo.EngineTypeEn.Tencent:
+                            {
+                                ((DevExpress.XtraEditors.SimpleButton)VDocument.Control).Text = vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21846) + Module1.MLang_tn.ToString() + vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(13358);
+                                break;
+                            }
+                    }
+                }
+            }
+
+            catch (Exception ex)
+            {
+            }
+        }
+
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void LangHandProcess_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            // Other code can check this flag to learn that the form is gone.
+            VIsClose = true;
+        }
+
+        /// <summary>
+        /// The sender must be an item of a ContextMenuStrip opened over a GridControl. This lets
+        /// one handler export whichever grid the menu was shown on. Cancelling the dialog writes
+        /// nothing.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void 导出TxtToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                var VItem = (ToolStripMenuItem)sender;
+                var VMenu = (ContextMenuStrip)VItem.Owner;
+                var vGridControl = (DevExpress.XtraGrid.GridControl)VMenu.SourceControl;
+                var vGridView = (DevExpress.XtraGrid.Views.Grid.GridView)vGridControl.DefaultView;
+                var vSaveFileDialog = new SaveFileDialog();
+                vSaveFileDialog.Filter = vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(13618);
+                // The suggested file name is the current time, so repeated exports get different
+                // defaults.
+                vSaveFileDialog.FileName = DateAndTime.Now.ToString(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(13642));
+                if (vSaveFileDialog.ShowDialog() != DialogResult.OK)
+                {
+                    return;
+                }
+
+                var vOpt = new DevExpress.XtraPrinting.TextExportOptions();
+                // The export is written as UTF-8, so non-Latin text survives.
+                vOpt.Encoding = Encoding.UTF8;
+                vOpt.Separator = vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(13684);
+                vGridView.ExportToText(vSaveFileDialog.FileName, vOpt);
+            }
+            catch (Exception ex)
+            {
+                // A failure is logged first and then reported to the user.
+                Module1.Mlog.WriteLog(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21882), ref ex);
+                Interaction.MsgBox(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(13750), MsgBoxStyle.OkOnly, "");
+            }
+        }
+
+        /// <summary>
+        /// Same flow as the text export, but with default XLS options.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.NoInlining)]
+        private void 导出XLSToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                var VItem = (ToolStripMenuItem)sender;
+                var VMenu = (ContextMenuStrip)VItem.Owner;
+                var vGridControl = (DevExpress.XtraGrid.GridControl)VMenu.SourceControl;
+                var vGridView = (DevExpress.XtraGrid.Views.Grid.GridView)vGridControl.DefaultView;
+                var vSaveFileDialog = new SaveFileDialog();
+                vSaveFileDialog.Filter = vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(13784);
+                vSaveFileDialog.FileName = DateAndTime.Now.ToString(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(13642));
+                if (vSaveFileDialog.ShowDialog() != DialogResult.OK)
+                {
+                    return;
+                }
+
+                var vOpt = new DevExpress.XtraPrinting.XlsExportOptions();
+                vGridView.ExportToXls(vSaveFileDialog.FileName, vOpt);
+            }
+            catch (Exception ex)
+            {
+                Module1.Mlog.WriteLog(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21914), ref ex);
+                Interaction.MsgBox(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(13750), MsgBoxStyle.OkOnly, "");
+            }
+        }
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void GenResourcesDll()
+        {
+            try
+            {
+                VErrorInfo = "";
+                var GraphicsView = new[] { "screenviewer", "qtitemdisplay", "graphicnetsizer", "emuprogressdialog", "propertygrid", "customcontrols", "searchcombobox", "savefiledialog", "writableviewport", "graphicnetrectitem", "standardemuitems", "graphicviewrulertype", "busyindicator", "actioncommandprogress", "actionnotifyprogress" };
+                var AlowGenLang = Module1.MAppConfigSet.LangGenLang.Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
+                string SavePathBase = Module1.MAppConfigSet.LangProjectDir + @"\LangResources.dll";
+
+                if (System.IO.Directory.Exists(System.IO.Path.GetDirectoryName(SavePathBase)) == false)
+                {
+                    System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(SavePathBase));
+                }
+                string assemblyfilename = MultiLangGen.Qt.Computer.LanguageGen.GetProjectAssemblyName(Module1.MAppConfigSet.SourcesProjectFilePath);
+                string rootkenspale = MultiLangGen.Qt.Computer.LanguageGen.GetProjectRootNamespace(Module1.MAppConfigSet.SourcesProjectFilePath);
+
+                List<string> Filelist = null;
+                foreach (var vzh in System.IO.Directory.GetDirectories(Module1.MAppConfigSet.LangProjectDir + @"\lang_zh-hans"))
+                {
+                    string vzhName = System.IO.Path.GetFileNameWithoutExtension(vzh);
+                    if (GraphicsView.Contains(vzhName.ToLower()) == false || AlowGenLang.Contains(vzhName.ToLower()) == false)
+                    {
+                        continue;
+                    }
+                    Filelist = new List<string>();
+                    foreach (string vfile in System.IO.Directory.GetFiles(vzh, "*.ts", System.IO.SearchOption.AllDirectories))
+                    {
+                        Filelist.Add(vfile);
+                    }
+                    string SavePath = SavePathBase + @"\" + vzhName + @"\" + assemblyfilename + ".resources.dll";
+                    LangHandProcess.GenResourcesInfo genData = new GenResourcesInfo();
+                    genData.Mode = 1;
+                    genData.VFileList = Filelist;
+                    genData.vzhName = vzhName;
+                    genData.SavePath = SavePath;
+                    System.Threading.ThreadPool.QueueUserWorkItem(new System.Threading.WaitCallback(o => GenResourcesThread((GenResourcesInfo)o)), genData);
+                }
+            }
+            catch (Exception ex)
+            {
+                Module1.Mlog.WriteLog("查找目录失败:", ref ex);
+            }
         }
     }
 }

@@ -262,7 +262,7 @@ namespace MultiLangGen
             {
                 // Removes only the content rows belonging to the selected language, then reloads
                 // its collection so the grid matches the database.
-                XpoDefault.Session.ExecuteNonQuery("DELETE FROM `DataLangContent` WHERE DataLangContent.DataLang = " + ((DataLang)ListBoxControl3.SelectedItem).Oid + ";");
+                XpoDefault.Session.ExecuteNonQuery("DELETE FROM `DataLangContent` WHERE DataLangContent.ClassA = " + ((DataLang)ListBoxControl3.SelectedItem).Oid + ";");
                 ((DataLang)ListBoxControl3.SelectedItem).DataLangContent.Reload();
             }
             catch (Exception ex)

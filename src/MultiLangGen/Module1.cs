@@ -24,6 +24,7 @@ namespace MultiLangGen
     {
 
         public static TextLog Mlog = new TextLog();
+        public static string msClassNME = "Module1";
         public static Xml_Config MConfig = new Xml_Config("");
         public static string MVersion = "1.1.1.1";
         public static string MUpdateVersion = "1.1.1.1";
@@ -62,6 +63,22 @@ namespace MultiLangGen
             // not joined.
             Thread threadloginuser = new Thread(StartUserLoginThread);
             threadloginuser.Start();
+        }
+
+        /// <summary>
+        /// 用保存的用户名与密码登录,结果交给登录处理函数
+        /// </summary>
+        private static void StartUserLoginThread()
+        {
+            try
+            {
+                BrireTo.DataInfo UserInfo = MClient.UserLoginNotify(My.MySettings.Default.UserName, My.MySettings.Default.Password);
+                if (UserInfo != null) Event_UserLoginEventHandler(ref UserInfo);
+            }
+            catch (Exception ex)
+            {
+                Mlog.WriteLog("StartUserLoginThread", ref ex);
+            }
         }
 
 

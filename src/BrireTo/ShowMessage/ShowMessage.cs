@@ -14,7 +14,7 @@ namespace BrireTo.ShowMessage
 			this.ApplicationToke = "";
 			VBasisUrl = "";
 			this.ApplicationToke = ApplicationToke;
-			string vBasisUrl = "http://base.service.example/mesage/Message.aspx?Token=" + ApplicationToke;
+			string vBasisUrl = (Environment.GetEnvironmentVariable("MULTILANGGEN_SERVICES") ?? "http://base.service.example").TrimEnd('/') + "/mesage/Message.aspx?Token=" + ApplicationToke;
             if ((object)vBasisUrl == null)
 			{
                 vBasisUrl = "";

@@ -76,6 +76,32 @@ namespace MultiLangGen.My
                 instance = default(T);
             }
 
+            [global::System.Diagnostics.DebuggerHidden()]
+            private T Create__Instance__<T>(T Instance) where T : global::System.Windows.Forms.Form, new()
+            {
+                if (Instance != null && !Instance.IsDisposed)
+                {
+                    return Instance;
+                }
+                if (m_FormBeingCreated == null)
+                {
+                    m_FormBeingCreated = new global::System.Collections.Hashtable();
+                }
+                else if (m_FormBeingCreated.ContainsKey(typeof(T)))
+                {
+                    throw new global::System.InvalidOperationException("创建窗口时递归调用了自身: " + typeof(T).Name);
+                }
+                m_FormBeingCreated.Add(typeof(T), null);
+                try
+                {
+                    return new T();
+                }
+                finally
+                {
+                    m_FormBeingCreated.Remove(typeof(T));
+                }
+            }
+
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             [global::System.Diagnostics.DebuggerHidden()]
             [global::System.Diagnostics.DebuggerStepThrough()]
@@ -116,66 +142,8 @@ namespace MultiLangGen.My
                 return result;
             }
 
-            public global::MultiLangGen.About About
-            {
-                [global::System.Diagnostics.DebuggerHidden()]
-                [global::System.Diagnostics.DebuggerStepThrough()]
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                get
-                {
-                    this.m_About = this.Create__Instance__<global::MultiLangGen.About>(this.m_About);
-                    return this.m_About;
-                }
-                [global::System.Diagnostics.DebuggerHidden()]
-                [global::System.Diagnostics.DebuggerStepThrough()]
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                set
-                {
-                    if (value != this.m_About)
-                    {
-                        if (value != null)
-                        {
-                            throw new global::System.ArgumentException("Property can only be set to Nothing");
-                        }
-                        this.Dispose__Instance__<global::MultiLangGen.About>(ref this.m_About);
-                    }
-                }
-            }
-
             [global::System.ThreadStatic()]
             private static global::System.Collections.Hashtable m_FormBeingCreated;
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public global::MultiLangGen.About m_About;
-
-            public global::MultiLangGen.DemoTest DemoTest
-            {
-                [global::System.Diagnostics.DebuggerHidden()]
-                [global::System.Diagnostics.DebuggerStepThrough()]
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                get
-                {
-                    this.m_DemoTest = this.Create__Instance__<global::MultiLangGen.DemoTest>(this.m_DemoTest);
-                    return this.m_DemoTest;
-                }
-                [global::System.Diagnostics.DebuggerHidden()]
-                [global::System.Diagnostics.DebuggerStepThrough()]
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                set
-                {
-                    if (value != this.m_DemoTest)
-                    {
-                        if (value != null)
-                        {
-                            throw new global::System.ArgumentException("Property can only be set to Nothing");
-                        }
-                        this.Dispose__Instance__<global::MultiLangGen.DemoTest>(ref this.m_DemoTest);
-                    }
-                }
-            }
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public global::MultiLangGen.DemoTest m_DemoTest;
 
             public global::MultiLangGen.EditRes EditRes
             {
@@ -205,35 +173,6 @@ namespace MultiLangGen.My
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public global::MultiLangGen.EditRes m_EditRes;
-
-            public global::MultiLangGen.Form1 Form1
-            {
-                [global::System.Diagnostics.DebuggerHidden()]
-                [global::System.Diagnostics.DebuggerStepThrough()]
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                get
-                {
-                    this.m_Form1 = this.Create__Instance__<global::MultiLangGen.Form1>(this.m_Form1);
-                    return this.m_Form1;
-                }
-                [global::System.Diagnostics.DebuggerHidden()]
-                [global::System.Diagnostics.DebuggerStepThrough()]
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                set
-                {
-                    if (value != this.m_Form1)
-                    {
-                        if (value != null)
-                        {
-                            throw new global::System.ArgumentException("Property can only be set to Nothing");
-                        }
-                        this.Dispose__Instance__<global::MultiLangGen.Form1>(ref this.m_Form1);
-                    }
-                }
-            }
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public global::MultiLangGen.Form1 m_Form1;
 
             public global::MultiLangGen.LangHandProcess LangHandProcess
             {
@@ -379,35 +318,6 @@ namespace MultiLangGen.My
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             public global::MultiLangGen.ResSyn m_ResSyn;
-
-            public global::MultiLangGen.ShowProcess ShowProcess
-            {
-                [global::System.Diagnostics.DebuggerHidden()]
-                [global::System.Diagnostics.DebuggerStepThrough()]
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                get
-                {
-                    this.m_ShowProcess = this.Create__Instance__<global::MultiLangGen.ShowProcess>(this.m_ShowProcess);
-                    return this.m_ShowProcess;
-                }
-                [global::System.Diagnostics.DebuggerHidden()]
-                [global::System.Diagnostics.DebuggerStepThrough()]
-                [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-                set
-                {
-                    if (value != this.m_ShowProcess)
-                    {
-                        if (value != null)
-                        {
-                            throw new global::System.ArgumentException("Property can only be set to Nothing");
-                        }
-                        this.Dispose__Instance__<global::MultiLangGen.ShowProcess>(ref this.m_ShowProcess);
-                    }
-                }
-            }
-
-            [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-            public global::MultiLangGen.ShowProcess m_ShowProcess;
 
             public global::MultiLangGen.SysSet SysSet
             {

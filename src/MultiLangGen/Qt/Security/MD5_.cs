@@ -1,3 +1,4 @@
+using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Runtime.CompilerServices;

@@ -1,0 +1,85 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace MultiLangGen.Tests
+{
+    /// <summary>
+    /// Runs the program's windows on one UI thread and answers its message boxes, recording their text.
+    /// </summary>
+    public static class Ui
+    {
+        private static Form VHost;
+        private static readonly List<string> VMessages = new List<string>();
+        public static DialogResult Answer = DialogResult.OK;
+
+        static Ui()
+        {
+            var VReady = new ManualResetEvent(false);
+            var VThread = new Thread(() =>
+            {
+                VHost = new Form { ShowInTaskbar = false, Opacity = 0 };
+                var VTimer = new System.Windows.Forms.Timer { Interval = 50 };
+                VTimer.Tick += (s, e) => AnswerBoxes();
+                VTimer.Start();
+                VHost.Load += (s, e) => VReady.Set();
+                Application.Run(VHost);
+            });
+            VThread.IsBackground = true;
+            VThread.SetApartmentState(ApartmentState.STA);
+            VThread.Start();
+            VReady.WaitOne();
+        }
+
+        /// <summary>Runs the action on the UI thread.</summary>
+        public static void Run(Action VAction)
+        {
+            VHost.Invoke(VAction);
+        }
+
+        public static T Run<T>(Func<T> VFunc)
+        {
+            return (T)VHost.Invoke(VFunc);
+        }
+
+        /// <summary>The message boxes shown since the last call, each answered with <see cref="Answer"/>.</summary>
+        public static List<string> TakeMessages()
+        {
+            lock (VMessages)
+            {
+                var VList = VMessages.ToList();
+                VMessages.Clear();
+                return VList;
+            }
+        }
+
+        /// <summary>Pumps the UI thread until the condition holds or the time runs out.</summary>
+        public static bool WaitFor(Func<bool> VCondition, int VMilliseconds = 10000)
+        {
+            var VEnd = DateTime.Now.AddMilliseconds(VMilliseconds);
+            while (DateTime.Now < VEnd)
+            {
+                if (Run(VCondition)) return true;
+                Thread.Sleep(50);
+            }
+            return false;
+        }
+
+        private static void AnswerBoxes()
+        {
+            foreach (Form VForm in Application.OpenForms.Cast<Form>().ToList())
+            {
+                if (VForm.GetType().Name != "MessageBoxForm") continue;
+                var VField = VForm.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                lock (VMessages) VMessages.Add(VField == null ? VForm.Text : (string)VField.GetValue(VForm));
+                VForm.DialogResult = Answer;
+                VForm.Close();
+            }
+        }
+    }
+}
