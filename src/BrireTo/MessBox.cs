@@ -23,7 +23,6 @@ namespace BrireTo
             this.Text = VMessage.Title + "  " + VMessage.Date.ToString("yyyy-MM-dd");
             this.ClientSize = new Size(360, 200);
             this.StartPosition = FormStartPosition.CenterScreen;
-            this.TopMost = true;
             this.ShowInTaskbar = false;
         }
 
@@ -37,7 +36,7 @@ namespace BrireTo
             MessageContent VMessage = new ShowMessage.ShowMessage(ApplicationToke).GetList().OrderByDescending(VItem => VItem.Date).FirstOrDefault();
             if (VMessage == null) return;
             MessBox VMessBox = new MessBox(VMessage);
-            if (IsShowDialog) VMessBox.ShowDialog(); else VMessBox.Show();
+            if (IsShowDialog) VMessBox.ShowDialog(); else VMessBox.Show(Application.OpenForms.Cast<Form>().FirstOrDefault(VForm => VForm != VMessBox));
         }
     }
 }

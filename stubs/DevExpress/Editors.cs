@@ -63,7 +63,6 @@ namespace DevExpress.XtraEditors
 
     public class PanelControl : Panel, ISupportInitialize
     {
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
         public new BorderStyles BorderStyle { get; set; }
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }
@@ -93,7 +92,8 @@ namespace DevExpress.XtraEditors
         }
         public bool Horizontal { get => Orientation == Orientation.Vertical; set => Orientation = value ? Orientation.Vertical : Orientation.Horizontal; }
         public new SplitFixedPanel FixedPanel { get => (SplitFixedPanel)base.FixedPanel; set => base.FixedPanel = (System.Windows.Forms.FixedPanel)value; }
-        public int SplitterPosition { get => SplitterDistance; set { try { SplitterDistance = value; } catch (Exception) { } } }
+        private int Far(int v) => base.FixedPanel == System.Windows.Forms.FixedPanel.Panel2 ? (Orientation == Orientation.Vertical ? Width : Height) - v - SplitterWidth : v;
+        public int SplitterPosition { get => Far(SplitterDistance); set { try { SplitterDistance = Far(value); } catch (Exception) { } } }
         public int ScrollBarSmallChange { get; set; }
         void ISupportInitialize.BeginInit() { }
         void ISupportInitialize.EndInit() { }
@@ -123,13 +123,9 @@ namespace DevExpress.XtraEditors
 
     public class TextEdit : TextBox
     {
-        private ToolTip tip;
-        private string toolTip;
-        public TextEdit() { Properties = CreateProperties(); Properties.Owner = this; }
-        protected virtual RepositoryItemTextEdit CreateProperties() => new RepositoryItemTextEdit();
-        public RepositoryItemTextEdit Properties { get; }
+        public TextEdit() { Properties.Owner = this; }
+        public RepositoryItemTextEdit Properties { get; } = new RepositoryItemTextEdit();
         public object EditValue { get => Text; set => Text = value?.ToString() ?? ""; }
-        public string ToolTip { get => toolTip; set { toolTip = value; (tip ?? (tip = new ToolTip())).SetToolTip(this, value); } }
     }
 
     public class CheckEdit : CheckBox

@@ -94,10 +94,12 @@ namespace DevExpress.Utils.Behaviors
 {
     public class Behavior { }
 
-    public class BehaviorManager : Component
+    public class BehaviorManager : Component, ISupportInitialize
     {
         public BehaviorManager(IContainer container) { container?.Add(this); }
         public void SetBehaviors(object target, Behavior[] behaviors) { }
+        void ISupportInitialize.BeginInit() { }
+        void ISupportInitialize.EndInit() { }
     }
 }
 

@@ -55,6 +55,7 @@ namespace Services
 
             Licence.Register();
             Messages.Register();
+            TranslateApis.Register();
 
             HttpListener VListener = new HttpListener();
             string VPrefix = "http://127.0.0.1:" + Option("port", "8099") + "/";

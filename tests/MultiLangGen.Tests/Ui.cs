@@ -18,17 +18,18 @@ namespace MultiLangGen.Tests
         private static readonly List<string> VMessages = new List<string>();
         public static DialogResult Answer = DialogResult.OK;
 
-        static Ui()
+        private static void Start()
         {
+            if (VHost != null) return;
             var VReady = new ManualResetEvent(false);
             var VThread = new Thread(() =>
             {
-                VHost = new Form { ShowInTaskbar = false, Opacity = 0 };
+                var VForm = new Form { ShowInTaskbar = false };
                 var VTimer = new System.Windows.Forms.Timer { Interval = 50 };
                 VTimer.Tick += (s, e) => AnswerBoxes();
                 VTimer.Start();
-                VHost.Load += (s, e) => VReady.Set();
-                Application.Run(VHost);
+                VForm.Load += (s, e) => { VHost = VForm; VReady.Set(); };
+                Application.Run(VForm);
             });
             VThread.IsBackground = true;
             VThread.SetApartmentState(ApartmentState.STA);
@@ -39,11 +40,13 @@ namespace MultiLangGen.Tests
         /// <summary>Runs the action on the UI thread.</summary>
         public static void Run(Action VAction)
         {
+            Start();
             VHost.Invoke(VAction);
         }
 
         public static T Run<T>(Func<T> VFunc)
         {
+            Start();
             return (T)VHost.Invoke(VFunc);
         }
 
@@ -56,6 +59,31 @@ namespace MultiLangGen.Tests
                 VMessages.Clear();
                 return VList;
             }
+        }
+
+        /// <summary>A copy of the sample WinForms project (Data/Sample) in a new folder; returns its project file.</summary>
+        public static string CopySample()
+        {
+            string VFrom = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Data", "Sample");
+            string VTo = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "mlg-" + Guid.NewGuid().ToString("N"));
+            foreach (string VFile in System.IO.Directory.GetFiles(VFrom, "*", System.IO.SearchOption.AllDirectories))
+            {
+                string VTarget = System.IO.Path.Combine(VTo, VFile.Substring(VFrom.Length + 1));
+                System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(VTarget));
+                System.IO.File.Copy(VFile, VTarget);
+            }
+            return System.IO.Path.Combine(VTo, "Sample.csproj");
+        }
+
+        /// <summary>Opens the main window behind the login, as the login window does, and returns it.</summary>
+        public static Main OpenMain()
+        {
+            return Run(() =>
+            {
+                var VMain = My.MyProject.Forms.Main;
+                VMain.Show();
+                return VMain;
+            });
         }
 
         /// <summary>Pumps the UI thread until the condition holds or the time runs out.</summary>

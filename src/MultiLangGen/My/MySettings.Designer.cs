@@ -7,9 +7,28 @@ namespace MultiLangGen.My
     {
         private static MySettings defaultInstance = (MySettings)global::System.Configuration.ApplicationSettingsBase.Synchronized(new MySettings());
 
+        private static bool addedHandler;
+
+        // 退出时保存设置 (SaveMySettingsOnExit)
+        private static void AutoSaveSettings(object sender, global::System.EventArgs e)
+        {
+            if (MyProject.Application.SaveMySettingsOnExit)
+            {
+                Default.Save();
+            }
+        }
+
         public static MySettings Default
         {
-            get { return defaultInstance; }
+            get
+            {
+                if (!addedHandler)
+                {
+                    addedHandler = true;
+                    MyProject.Application.Shutdown += AutoSaveSettings;
+                }
+                return defaultInstance;
+            }
         }
 
         [global::System.Configuration.UserScopedSetting()]
