@@ -27,8 +27,8 @@ namespace MultiLangGen
             this.SourcesProjectFilePath = "" ;
             this.LangProjectDir = "" ;
             this.LangGenVersion = "1.1.0.1" ;
-            this.LangGenLang = "CHINESE" ;
-            this.LangSourcesLang = "简体中文" ;
+            this.LangGenLang = "en" ;
+            this.LangSourcesLang = "zh" ;
             // The Sng file path and password are only meaningful while IsEnabledSng is true. The
             // password only matters when SngIsPasswordFile is also true.
             this.IsEnabledSng = false ;

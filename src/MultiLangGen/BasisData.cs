@@ -286,20 +286,20 @@ namespace MultiLangGen
         public static UseLangInfo VSynUseSoucresTypeInfoList_Get(ref XmlNode VXPathElement)
         {
             var NodeProperty = "";
-            if (VXPathElement.Attributes["Name"] != null)
+            if (VXPathElement.Attributes["name"] != null)
             {
-                NodeProperty = VXPathElement.Attributes["Name"].Value;
+                NodeProperty = VXPathElement.Attributes["name"].Value;
                 // Only the text after the first dot is kept, so "button1.Text" becomes "Text" and
-                // "a.b.c" becomes "b.c". A name with no dot is kept whole. The Type attribute
+                // "a.b.c" becomes "b.c". A name with no dot is kept whole. The type attribute
                 // below is trimmed the same way, so both sides of the match use short names.
                 if (NodeProperty.IndexOf(".") > -1)
                     NodeProperty = NodeProperty.Substring(NodeProperty.IndexOf(".") + 1, NodeProperty.Length - NodeProperty.IndexOf(".") - 1);
             }
 
             var NodeParentType = "";
-            if (VXPathElement.Attributes["Type"] != null)
+            if (VXPathElement.Attributes["type"] != null)
             {
-                NodeParentType = VXPathElement.Attributes["Type"].Value;
+                NodeParentType = VXPathElement.Attributes["type"].Value;
                 if ((NodeParentType).IndexOf(".") > -1)
                     NodeParentType = NodeParentType.Substring(NodeParentType.IndexOf(".") + 1, NodeParentType.Length - NodeParentType.IndexOf(".") - 1);
             }
@@ -362,10 +362,11 @@ namespace MultiLangGen
             Rows = VContent.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
             foreach (string VItem in Rows)
             {
-                // Columns are separated by two spaces. A row with two columns is read as property
-                // then mode. A row with three or more is read as property, type, then mode, and
-                // anything past the third column is ignored.
-                Temp = VItem.Split(new string[] { "  " }, StringSplitOptions.RemoveEmptyEntries);
+                // Columns are separated by "|", as the export writes them; empty columns are
+                // dropped. A row with two columns (no type) is read as property then mode. A row
+                // with three or more is read as property, type, then mode, and anything past the
+                // third column is ignored.
+                Temp = VItem.Split(new string[] { "|" }, StringSplitOptions.RemoveEmptyEntries);
                 if (Temp.Count() <= 0)
                     continue;
                 var PropertyName = Temp[0].Trim();

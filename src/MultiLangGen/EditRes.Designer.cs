@@ -200,7 +200,7 @@ namespace MultiLangGen
             // 
             resources.ApplyResources(GridColumn1, "GridColumn1");
             GridColumn1.ColumnEdit = RepositoryItemHypertextLabel1;
-            GridColumn1.FieldName = "VArKey";
+            GridColumn1.FieldName = "Key";
             GridColumn1.Name = "GridColumn1";
             GridColumn1.OptionsColumn.Printable = DevExpress.Utils.DefaultBoolean.True;
             GridColumn1.OptionsColumn.ReadOnly = true;
@@ -543,7 +543,7 @@ namespace MultiLangGen
             LabelControl5.Text = "";
             GridControl1.Dock = DockStyle.Fill;
             string[] mLangArr;
-            mLangArr = Module1.MAppConfigSet.LangGenLang.Split(new string[] { @"|" }, StringSplitOptions.RemoveEmptyEntries);
+            mLangArr = Module1.MAppConfigSet.LangGenLang.Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
             foreach (var mLang in mLangArr)
             {
                 try
@@ -600,7 +600,7 @@ namespace MultiLangGen
                     ListBoxControl2.Items.Clear();
                     string mDir = Module1.MAppConfigSet.LangProjectDir + @"\" + mLangInfo.TwoLetterISOLanguageName + @"\";
                     string[] Files;
-                    Files = Directory.GetFiles(mDir, "*.xml", SearchOption.TopDirectoryOnly);
+                    Files = Directory.GetFiles(mDir, "*.resx", SearchOption.AllDirectories);
                     foreach (var File in Files)
                         ListBoxControl2.Items.Add(File.Replace(mDir, ""));
                     if (ListBoxControl2.Items.Count > 0)
@@ -634,7 +634,7 @@ namespace MultiLangGen
                 while (mIEnumer.MoveNext())
                 {
                     var xNode = (XmlNode)mIEnumer.Current;
-                    if (Operators.CompareString(xNode.Name.ToLower(), "string", false) != 0)
+                    if (Operators.CompareString(xNode.Name.ToLower(), "data", false) != 0)
                         continue;
 
                     mLangInfoTemp = BasisData.VSynUseSoucresTypeInfoList_Get(ref xNode);
@@ -654,8 +654,8 @@ namespace MultiLangGen
                                         var withBlock = addShowInfo;
                                         withBlock.Key = xNode.Attributes["name"].Value;
                                         withBlock.Value = xNode.InnerText.Replace("\r\n", "").Trim();
-                                        withBlock.VSoures = HttpUtility.HtmlDecode(xNode.Attributes["space"].Value);
-                                        withBlock.VIsTh = Conversions.ToBoolean(xNode.Attributes["tansheng"].Value);
+                                        withBlock.VSoures = HttpUtility.HtmlDecode(xNode.Attributes[vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(5126)].Value);
+                                        withBlock.VIsTh = Conversions.ToBoolean(xNode.Attributes["NewAdd"].Value);
                                     }
 
                                     Vlist.Add(addShowInfo);
@@ -691,13 +691,13 @@ namespace MultiLangGen
                     while (mIEnumer.MoveNext())
                     {
                         var xNode = (XmlNode)mIEnumer.Current;
-                        if (Operators.CompareString(xNode.Name.ToLower(), "string", false) != 0)
+                        if (Operators.CompareString(xNode.Name.ToLower(), "data", false) != 0)
                             continue;
 
                         if (Operators.CompareString(xNode.Attributes["name"].Value, mShowInfo.Key, false) == 0)
                         {
                             xNode.InnerText = mShowInfo.Value;
-                            xNode.Attributes["tansheng"].Value = Conversions.ToString(mShowInfo.VIsTh);
+                            xNode.Attributes["NewAdd"].Value = Conversions.ToString(mShowInfo.VIsTh);
                         }
                     }
                 }

@@ -625,18 +625,18 @@ namespace MultiLangGen
 				WidgetView2.DocumentSpacing = 3;
 				WidgetView3.DocumentSpacing = 3;
 				ChartControl1.DataSource = VCharPieTable;
-				ChartControl1.Series[0].ArgumentDataMember = "文件名";
+				ChartControl1.Series[0].ArgumentDataMember = vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(18106);
 				ChartControl1.Series[0].ValueScaleType = DevExpress.XtraCharts.ScaleType.Numerical;
-				ChartControl1.Series[0].ValueDataMembers.AddRange(new string[] { "条数" });
+				ChartControl1.Series[0].ValueDataMembers.AddRange(new string[] { vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(12902) });
 				GridControl1.DataSource = AddOptionInfo;
 				GridControl2.DataSource = AddProcessInfo;
 				GridControl3.DataSource = AddErrorInfo;
 				GridView1.Columns[0].Caption = "工作内容";
 				GridView2.Columns[0].Caption = "处理情况";
 				GridView3.Columns[0].Caption = "错误描述";
-				GridView1.Columns[0].FieldName = "描述";
-				GridView2.Columns[0].FieldName = "描述";
-				GridView3.Columns[0].FieldName = "描述";
+				GridView1.Columns[0].FieldName = "VContetn";
+				GridView2.Columns[0].FieldName = "VContetn";
+				GridView3.Columns[0].FieldName = "VContetn";
 				AddInfo(1, "读取语言工程配置...");
 				AddInfo(1, "加载替换词资源...");
 				BasisData.VSynUseSoucresTypeInfoList_();
@@ -668,26 +668,20 @@ namespace MultiLangGen
 				VHandlerDoc = new System.Collections.Generic.Dictionary<string, ThInfo>();
 				vThCountCurrent = 0;
 				vThCount = 0;
-				string[] VFilPatList = new string[] { "简体中文", "英语", "泰语", "孟加拉语", "艾尔巴尼亚语", "波兰语", "御荷兰语", "波斯尼亚语", "冰岛", "波兰", "缅甸语", "保加利亚", "贝叶里亚语", "葡萄牙", "捷克", "丹麦", "德语", "俄罗斯", "芬兰", "菲律宾", "法国", "斯费里亚", "菲洲斯拉伏亚", "哈萨克", "格鲁吉亚", "希腊", "海地", "荷兰", "克罗得亚", "匈牙利", "咯那达", "捷克", "柬埔寨", "老挝", "立陶宛", "罗马尼亚", "卢森堡", "法鲁语", "黎巴嫩", "林吉亚", "玛其顿", "马来语", "马来亚拉姆", "尼泊尔语", "挪威", "日本", "僧伽罗", "法语", "塔吉克语", "乌兹别克语", "乌克兰", "西班牙", "瑞士", "希腊", "瑞典", "泰卢固", "土耳其", "泰国", "塔桑里亚", "塔塔尔", "土库曼", "突尼斯", "立克区", "乌尔都", "越南", "威尔士", "希克利", "简体中文2", "盖尔语", "苏格兰盖尔", "土耳其", "塞尔维亚", "捷克", "西班牙", "索马里", "印尼语", "左加地亚", "意驼利", "匈牙利", "印度", "爱沙尼亚", "冰岛", "Eesti", "法语", "德语", "格鲁吉亚", "哈萨克", "拉脱维亚", "爱尔兰", "荷兰", "斯洛伐尼亚", "彼路西" };
-				string[] VFilPatList2 = Module1.MAppConfigSet.LangGenLang.Split(new string[] { "|" }, StringSplitOptions.RemoveEmptyEntries);
+				string[] VFilPatList2 = Module1.MAppConfigSet.LangGenLang.Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
+				var VResxList = LanguageGen.GetProjectAllResxXmlFileName(Module1.MAppConfigSet.SourcesProjectFilePath);
 				System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<string>> VFilPatInfoList = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<string>>();
-				foreach (string item in System.IO.Directory.GetDirectories(Module1.MAppConfigSet.LangProjectDir + "\\ress\\values"))
+				foreach (string hf in VFilPatList2)
 				{
-					string hf = System.IO.Path.GetFileNameWithoutExtension(item);
-					if (!VFilPatList.Contains(hf.ToLower()) || !VFilPatList2.Contains(hf.ToLower()))
+					System.Collections.Generic.List<string> FilPatInfoList = new System.Collections.Generic.List<string>();
+					foreach (var item2 in VResxList)
 					{
-						AddErrorInfo.Add(new VOptionInfoInfo_(hf.ToLower() + "未在工具内置语言列表中，所以不作处理。"));
+						string VLangFile = Module1.MAppConfigSet.LangProjectDir + "\\" + hf + "\\" + item2.ResxFileName;
+						if (System.IO.File.Exists(VLangFile)) FilPatInfoList.Add(VLangFile);
+						else AddErrorInfo.Add(new VOptionInfoInfo_(VLangFile + "未同步，所以不作处理。"));
 					}
-					else
-					{
-						System.Collections.Generic.List<string> FilPatInfoList = new System.Collections.Generic.List<string>();
-						foreach (string item2 in System.IO.Directory.GetFiles(item, "*.xml", System.IO.SearchOption.AllDirectories))
-						{
-							FilPatInfoList.Add(item2);
-						}
-						VFilPatInfoList.Add(hf, FilPatInfoList);
-						vFileCount = checked(vFileCount + FilPatInfoList.Count);
-					}
+					VFilPatInfoList.Add(hf, FilPatInfoList);
+					vFileCount = checked(vFileCount + FilPatInfoList.Count);
 				}
 				Application.DoEvents();
 				AddInfo(1, "开始处理文档...");
@@ -730,7 +724,7 @@ namespace MultiLangGen
 							var _ThInfoTh = new ThInfoTh();
 							_ThInfoTh.FilePath = item1;
 							_ThInfoTh.XmlNode = item2;
-						_ThInfoTh.XmlNodeInnerText = HttpUtility.HtmlDecode(item2.Attributes["name"].Value);
+						_ThInfoTh.XmlNodeInnerText = item2.InnerText;
 						_ThInfoTh.VSourcesLang = Module1.MAppConfigSet.LangSourcesLang;
 						_ThInfoTh.VTagLang = item.Key;
 						VHandlerList.Add(_ThInfoTh);
@@ -873,6 +867,7 @@ namespace MultiLangGen
                         //生成完语言文件
                         if (VInfo.VIsSucceed == false)
                         {
+                            VErrorInfo += VInfo.VErrorInfo + "\r\n";
                             AddInfo(3, "出现错误：" + VInfo.VErrorInfo);
                         }
                         lock (VOperObject)
@@ -949,7 +944,6 @@ namespace MultiLangGen
             VOperAssemblyNmae = Qt.Computer.LanguageGen.GetProjectAssemblyName(Module1.MAppConfigSet.SourcesProjectFilePath);
             VOperProjectRootNamespace = Qt.Computer.LanguageGen.GetProjectRootNamespace(Module1.MAppConfigSet.SourcesProjectFilePath);
             VErrorInfo = "";
-            string[] AppConfigFilterPath = new[] { @"assets", @"fonts", @"images", @"translations", @"public", @"static", @"imgs", @"items", @"json", @"login", @"sound", @"weapon", @"icon", @"impact", @"prop", @"ui", @"ai", @"na", @"combat" };
             string[] AppConfigRootCanGenDir = Module1.MAppConfigSet.LangGenLang.Split(new[] { @"," }, StringSplitOptions.RemoveEmptyEntries);
             string OutDir = Module1.MAppConfigSet.LangProjectDir + @"\gen\";
             if (!System.IO.Directory.Exists(System.IO.Path.GetDirectoryName(OutDir)))
@@ -959,45 +953,33 @@ namespace MultiLangGen
 
             string ProjectAssemblyName = Qt.Computer.LanguageGen.GetProjectAssemblyName(Module1.MAppConfigSet.SourcesProjectFilePath);
             string ProjectRootNamespace = Qt.Computer.LanguageGen.GetProjectRootNamespace(Module1.MAppConfigSet.SourcesProjectFilePath);
+            var TResxList = Qt.Computer.LanguageGen.GetProjectAllResxXmlFileName(Module1.MAppConfigSet.SourcesProjectFilePath);
             var TotalLen = 0;
-            var TDirArr = System.IO.Directory.GetDirectories(Module1.MAppConfigSet.LangProjectDir + @"\images\");
 
-            foreach (var item in TDirArr)
+            foreach (var item in AppConfigRootCanGenDir)
             {
-                var TItemDirName = System.IO.Path.GetFileNameWithoutExtension(item);
-                if (!AppConfigFilterPath.Contains(TItemDirName.ToLower()) || !AppConfigRootCanGenDir.Contains(TItemDirName.ToLower()))
-                {
-                    continue;
-                }
-
-                TotalLen += System.IO.Directory.GetFiles(item, @"*", System.IO.SearchOption.AllDirectories).Count();
+                TotalLen += TResxList.Count(F => System.IO.File.Exists(Module1.MAppConfigSet.LangProjectDir + @"\" + item + @"\" + F.ResxFileName));
             }
 
             VOperCount = TotalLen;
             VOperTemCount = TotalLen;
-            var DirArr = System.IO.Directory.GetDirectories(Module1.MAppConfigSet.LangProjectDir + @"\images\");
-            foreach (var item in DirArr)
+            foreach (var ItemDirName in AppConfigRootCanGenDir)
             {
-                var ItemDirName = System.IO.Path.GetFileNameWithoutExtension(item);
-                if (!AppConfigFilterPath.Contains(ItemDirName.ToLower()) || !AppConfigRootCanGenDir.Contains(ItemDirName.ToLower()))
-                {
-                    continue;
-                }
-
                 VOperTemCount += 1;
-                var FileArr = System.IO.Directory.GetFiles(item, @"*", System.IO.SearchOption.AllDirectories);
-                foreach (var itemFile in FileArr)
+                foreach (var itemResx in TResxList)
                 {
-                    var SaveFilePath = OutDir + System.IO.Path.GetDirectoryName(itemFile).Replace(Module1.MAppConfigSet.LangProjectDir + @"\images\", "");
+                    var itemFile = Module1.MAppConfigSet.LangProjectDir + @"\" + ItemDirName + @"\" + itemResx.ResxFileName;
+                    if (!System.IO.File.Exists(itemFile))
+                    {
+                        continue;
+                    }
+
+                    var SaveFilePath = OutDir + ItemDirName.Trim() + @"\";
                     if (!string.IsNullOrWhiteSpace(ProjectRootNamespace))
                     {
-                        SaveFilePath += @"\" + ProjectRootNamespace + @"\" + System.IO.Path.GetFileNameWithoutExtension(itemFile);
-                        SaveFilePath += @"\" + ItemDirName.Trim() +  @".resx";
+                        SaveFilePath += ProjectRootNamespace + @".";
                     }
-                    else
-                    {
-                        SaveFilePath += System.IO.Path.GetFileNameWithoutExtension(itemFile) + @"\" + ItemDirName.Trim() +  @".resx";
-                    }
+                    SaveFilePath += itemResx.ResxFileName.Substring(0, itemResx.ResxFileName.Length - 5).Replace('\\', '.').Replace('/', '.') + @"." + ItemDirName.Trim() + @".resources";
 
                     GenResourcesInfo ThreadPoolObj = new();
                     ThreadPoolObj.Mode = 0;
@@ -1343,10 +1325,8 @@ namespace MultiLangGen
         {
             try
             {
-                VErrorInfo = "";
-                var GraphicsView = new[] { "screenviewer", "qtitemdisplay", "graphicnetsizer", "emuprogressdialog", "propertygrid", "customcontrols", "searchcombobox", "savefiledialog", "writableviewport", "graphicnetrectitem", "standardemuitems", "graphicviewrulertype", "busyindicator", "actioncommandprogress", "actionnotifyprogress" };
                 var AlowGenLang = Module1.MAppConfigSet.LangGenLang.Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
-                string SavePathBase = Module1.MAppConfigSet.LangProjectDir + @"\LangResources.dll";
+                string SavePathBase = Module1.MAppConfigSet.LangProjectDir + @"\编译\Debug";
 
                 if (System.IO.Directory.Exists(System.IO.Path.GetDirectoryName(SavePathBase)) == false)
                 {
@@ -1356,15 +1336,15 @@ namespace MultiLangGen
                 string rootkenspale = MultiLangGen.Qt.Computer.LanguageGen.GetProjectRootNamespace(Module1.MAppConfigSet.SourcesProjectFilePath);
 
                 List<string> Filelist = null;
-                foreach (var vzh in System.IO.Directory.GetDirectories(Module1.MAppConfigSet.LangProjectDir + @"\lang_zh-hans"))
+                foreach (var vzh in System.IO.Directory.GetDirectories(Module1.MAppConfigSet.LangProjectDir + @"\gen"))
                 {
                     string vzhName = System.IO.Path.GetFileNameWithoutExtension(vzh);
-                    if (GraphicsView.Contains(vzhName.ToLower()) == false || AlowGenLang.Contains(vzhName.ToLower()) == false)
+                    if (AlowGenLang.Contains(vzhName) == false)
                     {
                         continue;
                     }
                     Filelist = new List<string>();
-                    foreach (string vfile in System.IO.Directory.GetFiles(vzh, "*.ts", System.IO.SearchOption.AllDirectories))
+                    foreach (string vfile in System.IO.Directory.GetFiles(vzh, "*.resources", System.IO.SearchOption.AllDirectories))
                     {
                         Filelist.Add(vfile);
                     }

@@ -172,14 +172,15 @@ namespace MultiLangGen
         {
             try
             {
+                BasisData.VSynUseSoucresTypeInfoList_();
                 string VLangPath = Module1.MAppConfigSet.LangProjectDir;
                 if ((!Directory.Exists(VLangPath)))
                 {
                     Directory.CreateDirectory(VLangPath);
                 }
-                // One target language per line, and blank lines are dropped. With no languages the
+                // Target languages joined by ",", and blank entries are dropped. With no languages the
                 // inner loop never runs, so VPCount being 0 is never divided by.
-                string[] LL = Module1.MAppConfigSet.LangGenLang.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
+                string[] LL = Module1.MAppConfigSet.LangGenLang.Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
                 string VLLN = "";
                 // 获取项目所有资源文件名
                 List<LanguageGen.GetProjectAllResxXmlFileName_Info> VSourcesResxXmlInfoFileList = LanguageGen.GetProjectAllResxXmlFileName(Module1.MAppConfigSet.SourcesProjectFilePath);
@@ -265,9 +266,9 @@ namespace MultiLangGen
                     AA = true;
                     foreach (XmlNode N in X.DocumentElement.ChildNodes)
                     {
-                        if ((N.Name == "resheader"))
+                        if ((N.Name == "resheader" || N.Name == "data"))
                         {
-                            // 保存resheader元素节
+                            // 保存resheader与data元素节
                             ResxXmlNodeList.Add(N);
                             // 移除待同步文件元素节
                             X.DocumentElement.RemoveChild(N);
@@ -279,7 +280,7 @@ namespace MultiLangGen
                     if (AA)
                         break;
                 }
-                // 获取标签文件resheader元素节
+                // 获取标签文件data元素节
 
                 List<XmlNode> VTagResxXmlNodeList = LanguageGen.ResxXmlFileSyn_List(TagFile);
                 AddInfo("获取到同步标签文件:" + TagFile);

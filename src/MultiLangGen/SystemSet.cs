@@ -459,12 +459,6 @@ namespace MultiLangGen
                     return false;
                 }
             }
-            else
-            {
-                // When signing is off, this returns false, so SimpleButton4_Click stops before
-                // SaveConfig. Any field already written to MAppConfigSet stays changed in memory.
-                return false;
-            }
 
             return true;
         }

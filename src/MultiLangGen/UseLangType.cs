@@ -139,7 +139,7 @@ namespace MultiLangGen
             // 
             resources.ApplyResources(GridColumn1, "GridColumn1");
             GridColumn1.ColumnEdit = RepositoryItemHypertextLabel1;
-            GridColumn1.FieldName = "ID";
+            GridColumn1.FieldName = "VPropertyName";
             GridColumn1.Name = "GridColumn1";
             // 
             // RepositoryItemHypertextLabel1
@@ -150,14 +150,14 @@ namespace MultiLangGen
             // 
             resources.ApplyResources(GridColumn2, "GridColumn2");
             GridColumn2.ColumnEdit = RepositoryItemHypertextLabel1;
-            GridColumn2.FieldName = "AllSynonyms";
+            GridColumn2.FieldName = "VTypeName";
             GridColumn2.Name = "GridColumn2";
             // 
             // GridColumn3
             // 
             resources.ApplyResources(GridColumn3, "GridColumn3");
             GridColumn3.ColumnEdit = RepositoryItemComboBox1;
-            GridColumn3.FieldName = "UseType";
+            GridColumn3.FieldName = "VMode";
             GridColumn3.Name = "GridColumn3";
             // 
             // RepositoryItemComboBox1
@@ -507,8 +507,8 @@ namespace MultiLangGen
                 XColl = new XPCollection(typeof(UseLangInfo));
                 this.GridControl2.DataSource = XColl;
                 // The caption of the first column shows the row count followed by "条". With 5
-                // stored entries it reads "5条". It is set only here and after a single delete, so
-                // it is not updated after add, clear or import.
+                // stored entries it reads "5条". It is set here, after a single delete and by
+                // UseLangType_Can after an add; it is not updated after clear or import.
                 this.GridView2.Columns[0].Caption = Strings.LCase(GridView2.RowCount.ToString()) + "条";
             }
             catch (Exception ex)
@@ -624,9 +624,9 @@ namespace MultiLangGen
 
         private void GridView2_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
-            // The column is matched by its field name "UseType" with a case-sensitive text
+            // The column is matched by its field name "VMode" with a case-sensitive text
             // comparison.
-            if (Operators.CompareString(e.Column.FieldName, "UseType", false) == 0)
+            if (Operators.CompareString(e.Column.FieldName, "VMode", false) == 0)
             {
                 var yy = e.Value.ToString();
             }
@@ -646,7 +646,7 @@ namespace MultiLangGen
                     //write a text file
                     var options = new TextExportOptions();
                     // UTF-8 and the "|" separator set the file format. The import passes the whole
-                    // text to BasisData, so its parsing depends on this same separator.
+                    // text to BasisData, which splits the columns on this same separator.
                     options.Encoding = System.Text.Encoding.UTF8;
                     options.Separator = "|";
                     // The grid view is exported as it is displayed, so the file holds the visible

@@ -191,7 +191,7 @@ namespace MultiLangGen
 
                 var VGridData_DataSource = new List<UseLangInfo_>();
                 var VCombox = new System.Collections.Generic.HashSet<string>();
-                string[] VSLang = Module1.MAppConfigSet.LangGenLang.Split(new[] {";"}, StringSplitOptions.RemoveEmptyEntries);
+                string[] VSLang = Module1.MAppConfigSet.LangGenLang.Split(new[] {","}, StringSplitOptions.RemoveEmptyEntries);
                 var GetProjectAllResxXmlFileName_ = LanguageGen.GetProjectAllResxXmlFileName(Module1.MAppConfigSet.SourcesProjectFilePath);
                 VProcess.Properties.ShowTitle = true;
                 // The position is raised before each file, so it reaches Maximum on the last file.
@@ -218,15 +218,15 @@ namespace MultiLangGen
                         VPropertyFull ="";
                         VDataTemp.VPropertyFull = XPathNodeIterator.Current.GetAttribute("name", "");
                         VPropertyFull = VDataTemp.VPropertyFull;
-                        // Keeps the text after the first ")". With no ")", IndexOf gives -1, so
-                        // the whole name is kept; "a)Text" becomes "Text".
-                        VDataTemp.VPropertyName = VPropertyFull.Substring(VPropertyFull.IndexOf(")") + 1, VPropertyFull.Length - VPropertyFull.IndexOf(")") - 1);
+                        // Keeps the text after the first ".", as BasisData does. With no ".", IndexOf
+                        // gives -1, so the whole name is kept; "button1.Text" becomes "Text".
+                        VDataTemp.VPropertyName = VPropertyFull.Substring(VPropertyFull.IndexOf(".") + 1, VPropertyFull.Length - VPropertyFull.IndexOf(".") - 1);
                         VDataTemp.VTypeFullName = XPathNodeIterator.Current.GetAttribute("type", "");
                         VPropertyFull = VDataTemp.VTypeFullName;
                         if (!string.IsNullOrWhiteSpace(VPropertyFull)) {
-                            // Keeps the text after the first ";", or the whole value if there is
-                            // none. An empty or blank type leaves VTypeName unset.
-                            VDataTemp.VTypeName = VPropertyFull.Substring(VPropertyFull.IndexOf(";") + 1, VPropertyFull.Length - VPropertyFull.IndexOf(";") - 1);
+                            // Keeps the text after the first ".", or the whole value if there is
+                            // none. An empty or blank type leaves VTypeName empty.
+                            VDataTemp.VTypeName = VPropertyFull.Substring(VPropertyFull.IndexOf(".") + 1, VPropertyFull.Length - VPropertyFull.IndexOf(".") - 1);
                         }
 
                         // HashSet.Add returns false for a key already seen, so only the first
@@ -277,9 +277,9 @@ namespace MultiLangGen
 
                 var UseLangInfo = new UseLangInfo();
                 foreach (PropertyInfo Info in Dr.GetType().GetProperties()) {
-                    // Only properties whose names begin with "i" or "I" are copied onto the new
+                    // Only properties whose names begin with "v" or "V" are copied onto the new
                     // object.
-                    if (Info.Name.Substring(0, 1).ToLower() != "i")
+                    if (Info.Name.Substring(0, 1).ToLower() != "v")
                         continue;
 
                     UseLangInfo.SetMemberValue(Info.Name, Info.GetValue(Dr));

@@ -106,6 +106,7 @@ namespace DevExpress.XtraEditors
         private ToolTip tip;
         private string toolTip;
         public SimpleButton() { ImageOptions = new ImageOptions { Owner = this }; }
+        protected override void OnMouseDown(MouseEventArgs e) { base.OnMouseDown(e); if (e.Clicks == 2) OnDoubleClick(e); }
         public ImageOptions ImageOptions { get; }
         public string ToolTip { get => toolTip; set { toolTip = value; (tip ?? (tip = new ToolTip())).SetToolTip(this, value); } }
     }

@@ -239,11 +239,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             g.Columns.Clear();
             foreach (var c in Columns)
             {
-                var dc = new DataGridViewTextBoxColumn
-                {
-                    DataPropertyName = c.FieldName, HeaderText = c.HeaderText, Visible = c.Visible, MinimumWidth = 20, FillWeight = Math.Max(1, c.Width),
-                    ReadOnly = c.OptionsColumn.ReadOnly, SortMode = DataGridViewColumnSortMode.NotSortable, Tag = c
-                };
+                // A column edited by a combo box offers the combo's items.
+                DataGridViewColumn dc = c.ColumnEdit is RepositoryItemComboBox cb ? new DataGridViewComboBoxColumn { FlatStyle = FlatStyle.Flat, DataSource = cb.Items.Cast<object>().ToList() } : (DataGridViewColumn)new DataGridViewTextBoxColumn();
+                dc.DataPropertyName = c.FieldName; dc.HeaderText = c.HeaderText; dc.Visible = c.Visible; dc.MinimumWidth = 20; dc.FillWeight = Math.Max(1, c.Width);
+                dc.ReadOnly = c.OptionsColumn.ReadOnly; dc.SortMode = DataGridViewColumnSortMode.NotSortable; dc.Tag = c;
                 g.Columns.Add(dc);
             }
             g.ReadOnly = !OptionsBehavior.Editable;

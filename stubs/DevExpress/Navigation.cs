@@ -168,8 +168,9 @@ namespace DevExpress.XtraBars.Navigation
             foreach (var (_, b, r) in Buttons())
             {
                 var img = b.ImageOptionsCollection.ItemNormal.Image;
-                if (img != null) g.DrawImage(img, r.X + (r.Width - 16) / 2, r.Y + (r.Height - 16) / 2, 16, 16);
-                else TextRenderer.DrawText(g, b.Caption, Font, r, ForeColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+                if (img != null) g.DrawImage(img, r.X + 2, r.Y + (r.Height - 16) / 2, 16, 16);
+                TextRenderer.DrawText(g, b.Caption, Font, img != null ? Rectangle.FromLTRB(r.X + 18, r.Y, r.Right, r.Bottom) : r, ForeColor, TextFormatFlags.HorizontalCenter | TextFormatFlags.VerticalCenter);
+                ControlPaint.DrawBorder(g, r, SystemColors.ControlDark, ButtonBorderStyle.Solid);
             }
         }
 

@@ -1,9 +1,111 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Runtime.Serialization.Json;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using BrireTo;
 using Xunit;
 
 namespace MultiLangGen.Tests
 {
-    public class LoginTests
+    /// <summary>The stand-in server (stubs/Services) as a child process on a free port; its stdout lines are kept.</summary>
+    public sealed class StandIn : IDisposable
     {
+        private readonly Process VProcess;
+        private readonly List<string> VLog = new List<string>();
+        public readonly string Url;
+
+        public StandIn(params string[] VArgs)
+        {
+            var VPort = new TcpListener(IPAddress.Loopback, 0);
+            VPort.Start();
+            Url = "http://127.0.0.1:" + ((IPEndPoint)VPort.LocalEndpoint).Port;
+            VPort.Stop();
+            VProcess = new Process { StartInfo = new ProcessStartInfo("mono", "\"" + Exe() + "\" --port " + Url.Split(':').Last() + " " + string.Join(" ", VArgs.Select(a => "\"" + a + "\"")))
+                { UseShellExecute = false, RedirectStandardOutput = true, CreateNoWindow = true } };
+            VProcess.OutputDataReceived += (s, e) => { if (e.Data != null) lock (VLog) VLog.Add(e.Data); };
+            VProcess.Start();
+            VProcess.BeginOutputReadLine();
+            if (!WaitLog("listening on", 15000)) { Dispose(); throw new TimeoutException("stand-in server did not start"); }
+        }
+
+        private static string Exe()
+        {
+            for (var VDir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); VDir != null; VDir = VDir.Parent)
+                foreach (string VPath in new[] { "stubs/Services/bin/Debug/net48/Services.exe", "Services/debug/Services.exe" })
+                    if (File.Exists(Path.Combine(VDir.FullName, VPath))) return Path.Combine(VDir.FullName, VPath);
+            throw new FileNotFoundException("Services.exe: build stubs/Services/Services.csproj first");
+        }
+
+        public bool WaitLog(string VText, int VMilliseconds = 10000)
+        {
+            var VEnd = DateTime.Now.AddMilliseconds(VMilliseconds);
+            do
+            {
+                lock (VLog) if (VLog.Any(l => l.Contains(VText))) return true;
+                Thread.Sleep(50);
+            } while (DateTime.Now < VEnd);
+            return false;
+        }
+
+        public void Dispose()
+        {
+            try { if (!VProcess.HasExited) VProcess.Kill(); VProcess.WaitForExit(5000); } catch (Exception) { }
+        }
+    }
+
+    public sealed class LoginServer : IDisposable
+    {
+        public readonly StandIn Server = new StandIn();
+        public void Dispose() => Server.Dispose();
+    }
+
+    public class LoginTests : IClassFixture<LoginServer>
+    {
+        private const string Refused = "许可服务器拒绝了请求";
+        private readonly LoginServer VFixture;
+
+        public LoginTests(LoginServer VServer)
+        {
+            VFixture = VServer;
+            Reset(VServer.Server.Url, false);
+        }
+
+        // A fresh login window and client, as at a program start, with the services at VUrl.
+        private static void Reset(string VUrl, bool VAutoLogin)
+        {
+            Environment.SetEnvironmentVariable("MULTILANGGEN_SERVICES", VUrl);
+            Ui.Run(() =>
+            {
+                foreach (Form VForm in Application.OpenForms.OfType<MessBox>().ToList()) VForm.Close();
+                My.MyProject.Forms.VRegister = null;
+                Module1.MClient = null;
+                Module1.MUserInfo = null;
+                Module1.MIsRegister = false;
+                My.MySettings.Default.AutoLogin = VAutoLogin;
+                My.MySettings.Default.UserName = VAutoLogin ? "bob" : "";
+                My.MySettings.Default.Password = VAutoLogin ? "pw" : "";
+            });
+            Ui.TakeMessages();
+        }
+
+        private static VRegister ShowLogin()
+        {
+            return Ui.Run(() => { var VForm = My.MyProject.Forms.VRegister; VForm.Show(); return VForm; });
+        }
+
+        private static bool WaitMessage(string VText)
+        {
+            var VSeen = new List<string>();
+            return Ui.WaitFor(() => { VSeen.AddRange(Ui.TakeMessages()); return VSeen.Any(m => m.Contains(VText)); }, 20000);
+        }
+
         [Fact]
         public void EmptyUserNameAsksForUserAndPassword()
         {
@@ -17,6 +119,105 @@ namespace MultiLangGen.Tests
                 VForm.SimpleButton1.PerformClick();
             });
             Assert.Contains("您需要输入用户名与密码！", Ui.TakeMessages());
+        }
+
+        [Fact]
+        public void LoginIsRefusedAndTheWindowStaysOpen()
+        {
+            var VForm = ShowLogin();
+            int VMains = Ui.Run(() => Application.OpenForms.OfType<Main>().Count());
+            bool VPanel = Ui.Run(() =>
+            {
+                VForm.TextEdit1.Text = "Alice";
+                VForm.TextEdit2.Text = "secret";
+                VForm.SimpleButton1.PerformClick();
+                return VForm.ProgressPanel1.Visible;
+            });
+            Assert.True(VPanel);
+            Assert.True(VFixture.Server.WaitLog("licence: UserLogin user=alice -> refused"));
+            Assert.True(WaitMessage(Refused));
+            Assert.True(Ui.WaitFor(() => !VForm.ProgressPanel1.Visible));
+            Assert.True(Ui.Run(() => VForm.Visible && !VForm.IsDisposed && Application.OpenForms.OfType<Main>().Count() == VMains));
+            Assert.Null(Module1.MUserInfo);
+            Assert.False(Module1.MIsRegister);
+        }
+
+        [Fact]
+        public void AutoLoginTriesTheSavedUserAtLoad()
+        {
+            // The logout link (HyperlinkLabelControl4) ends in Application.Restart, which would end this test process: not run here.
+            Reset(VFixture.Server.Url, true);
+            ShowLogin();
+            Assert.True(VFixture.Server.WaitLog("licence: UserLogin user=bob -> refused"));
+            Assert.True(WaitMessage(Refused));
+            Reset(VFixture.Server.Url, false);
+        }
+
+        [Fact]
+        public void StartupMessageIsShownOnceOrNotAtAll()
+        {
+            string VFile = Path.GetTempFileName();
+            File.WriteAllText(VFile, "通知\n2024-05-01\n新版本已发布。\n", Encoding.UTF8);
+            using (var VServer = new StandIn(VFile))
+            {
+                Reset(VServer.Url, false);
+                ShowLogin();
+                Assert.Equal(new[] { "新版本已发布。" }, Ui.Run(() => Application.OpenForms.OfType<MessBox>().Select(b => b.Controls[0].Text).ToArray()));
+            }
+            Reset(VFixture.Server.Url, false);
+            ShowLogin();
+            Assert.Empty(Ui.Run(() => Application.OpenForms.OfType<MessBox>().ToArray()));
+            File.Delete(VFile);
+        }
+
+        [Fact]
+        public void UnreadableReplyGivesTheParseError()
+        {
+            Assert.Null(BrireTo.Basis.Decrypt("not a reply"));
+            var VListener = new HttpListener();
+            var VPort = new TcpListener(IPAddress.Loopback, 0);
+            VPort.Start();
+            string VUrl = "http://127.0.0.1:" + ((IPEndPoint)VPort.LocalEndpoint).Port + "/";
+            VPort.Stop();
+            VListener.Prefixes.Add(VUrl);
+            VListener.Start();
+            var VThread = new Thread(() =>
+            {
+                try
+                {
+                    var VContext = VListener.GetContext();
+                    byte[] VBody = Encoding.UTF8.GetBytes("not a reply");
+                    VContext.Response.OutputStream.Write(VBody, 0, VBody.Length);
+                    VContext.Response.Close();
+                }
+                catch (Exception) { }
+            }) { IsBackground = true };
+            VThread.Start();
+            try
+            {
+                Environment.SetEnvironmentVariable("MULTILANGGEN_SERVICES", VUrl);
+                DataInfo VInfo = new Client(Module1.MApplicationToke, Module1.MVersion, (Form)null).UserLoginNotify("alice", "secret", false);
+                Assert.False(VInfo.IsSucceed);
+                Assert.Equal("解析服务端返回的信息出错", VInfo.ErrorInfo);
+            }
+            finally
+            {
+                VListener.Close();
+                Environment.SetEnvironmentVariable("MULTILANGGEN_SERVICES", VFixture.Server.Url);
+            }
+        }
+
+        [Fact]
+        public void SuccessWithoutTheServersSignatureIsRejected()
+        {
+            string[] VServer = BrireTo.Basis.GetRsaKey(1024), VOther = BrireTo.Basis.GetRsaKey(1024);
+            var VInfo = new DataInfo { IsSucceed = true, IsVip = true, UserName = "alice", ServerSign = "" };
+            Assert.False(BrireTo.Basis.RsaVerifydata(VInfo, VServer[1]));
+            var VStream = new MemoryStream();
+            new DataContractJsonSerializer(typeof(DataInfo)).WriteObject(VStream, VInfo);
+            VInfo.ServerSign = BrireTo.Lh.Security.RSA.GetSignHash(VOther[0], Encoding.UTF8.GetString(VStream.ToArray()));
+            Assert.False(BrireTo.Basis.RsaVerifydata(VInfo, VServer[1]));
+            Assert.True(BrireTo.Basis.RsaVerifydata(VInfo, VOther[1]));
         }
     }
 }

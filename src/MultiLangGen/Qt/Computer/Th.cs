@@ -16,10 +16,10 @@ namespace MultiLangGen.QT.Computer
     /// </summary>
     public static class Th
     {
-        private static readonly string VServices = Environment.GetEnvironmentVariable("MULTILANGGEN_SERVICES")?.TrimEnd('/');
-        private static readonly string VBaiduUrl = (VServices ?? "https://fanyi-api.baidu.com") + "/api/trans/vip/translate";
-        private static readonly string VAliyunUrl = VServices == null ? "https://mt.cn-hangzhou.aliyuncs.com/" : VServices + "/aliyun/";
-        private static readonly string VTencentUrl = VServices == null ? "https://tmt.tencentcloudapi.com/" : VServices + "/tencent/";
+        private static string VServices => Environment.GetEnvironmentVariable("MULTILANGGEN_SERVICES")?.TrimEnd('/');
+        private static string VBaiduUrl => (VServices ?? "https://fanyi-api.baidu.com") + "/api/trans/vip/translate";
+        private static string VAliyunUrl => VServices == null ? "https://mt.cn-hangzhou.aliyuncs.com/" : VServices + "/aliyun/";
+        private static string VTencentUrl => VServices == null ? "https://tmt.tencentcloudapi.com/" : VServices + "/tencent/";
         private const int VRetryMax = 3;                                //限流时重试次数
         private static readonly Dictionary<string, string> VBaiduLang = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
         { { "ja", "jp" }, { "ko", "kor" }, { "fr", "fra" }, { "es", "spa" }, { "ar", "ara" }, { "vi", "vie" }, { "da", "dan" }, { "fi", "fin" }, { "sv", "swe" }, { "bg", "bul" }, { "et", "est" }, { "ro", "rom" }, { "sl", "slo" } };

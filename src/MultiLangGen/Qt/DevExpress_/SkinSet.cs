@@ -229,7 +229,7 @@ namespace MultiLangGen.Qt.DevExpress_
         {
             try
             {
-                MultiLangGen.Qt.Computer.Registry.SetALLBitRegistryValue(this.RegisterPath, "Skin", Skin, Microsoft.Win32.RegistryValueKind.String);
+                MultiLangGen.Qt.Computer.Registry.SetALLBitRegistryValue(this.RegisterPath, "Skin", Skin.ToString(), Microsoft.Win32.RegistryValueKind.String);
             }
             catch (Exception ex)
             {

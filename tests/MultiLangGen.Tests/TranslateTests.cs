@@ -1,0 +1,171 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Resources;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using System.Xml;
+using DevExpress.Data.Filtering;
+using DevExpress.Xpo;
+using MultiLangGen.Qt.Computer;
+using Xunit;
+
+namespace MultiLangGen.Tests
+{
+    /// <summary>生成多语言: the synced files translated by LangHandProcess, then the .resources and satellites.</summary>
+    public class TranslateTests
+    {
+        private const string VId = "2024L", VKey = "keyL";
+        private static Process VServer;
+
+        static TranslateTests()
+        {
+            var VSocket = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            VSocket.Start();
+            int VPort = ((System.Net.IPEndPoint)VSocket.LocalEndpoint).Port;
+            VSocket.Stop();
+            string VExe = Path.Combine(RepoDir(), "stubs", "Services", "bin", "Debug", "net48", "Services.exe");
+            VServer = Process.Start(new ProcessStartInfo("mono", $"\"{VExe}\" --port {VPort} --baidu-id {VId} --baidu-key {VKey}") { UseShellExecute = false, RedirectStandardOutput = true });
+            VServer.StandardOutput.ReadLine();
+            AppDomain.CurrentDomain.ProcessExit += (s, e) => VServer.Kill();
+            Environment.SetEnvironmentVariable("MULTILANGGEN_SERVICES", "http://127.0.0.1:" + VPort);
+        }
+
+        private static string RepoDir([CallerFilePath] string VFile = "") => Path.GetFullPath(Path.Combine(Path.GetDirectoryName(VFile), "..", ".."));
+
+        /// <summary>The sample project synced into en and fr in the sync's format; the rule Text/保留 and the settings set.</summary>
+        private static string Prepare(string VEngineKey = VKey, params string[] VFlagged)
+        {
+            Ui.OpenMain();
+            string VProject = Ui.CopySample();
+            string VLangDir = Path.Combine(Path.GetDirectoryName(VProject), "Lang");
+            Module1.MAppConfigSet = new AppConfigSet { SourcesProjectFilePath = VProject, LangProjectDir = VLangDir, LangGenLang = "en,fr", LangSourcesLang = "zh", LangGenVersion = "1.0.0.0", IsCustomLang = true };
+            Module1.MLangEngineList = new List<BasisData.LangEngineInfo> { new BasisData.LangEngineInfo { EngineType = BasisData.LangEngineInfo.EngineTypeEn.Baidu, EngineName = "百度", EngineUseId = VId, EngineUseKey = VEngineKey } };
+            if (new XPCollection(new Session(), typeof(BasisData.UseLangInfo), CriteriaOperator.Parse("VPropertyName = ? and VTypeName = ?", "Text", "")).Count == 0)
+                new BasisData.UseLangInfo { VPropertyName = "Text", VPropertyFull = "button1.Text", VModeIndex = 1 }.Save();
+            foreach (string L in new[] { "en", "fr" })
+                foreach (var VResx in LanguageGen.GetProjectAllResxXmlFileName(VProject))
+                {
+                    var VSource = new XmlDocument();
+                    VSource.Load(VResx.ResxFilePath);
+                    var VDoc = new XmlDocument();
+                    VDoc.AppendChild(VDoc.CreateElement("root"));
+                    foreach (XmlElement VData in VSource.DocumentElement.SelectNodes("data[substring(@name, string-length(@name) - 4) = '.Text']"))
+                    {
+                        XmlNode VNode = VDoc.DocumentElement.AppendChild(VDoc.CreateElement("data"));
+                        ((XmlElement)VNode).SetAttribute("name", VData.GetAttribute("name"));
+                        VNode.InnerText = VData.SelectSingleNode("value").InnerText;
+                        LanguageGen.ResxXmlFileSyn_AddSoucesAttr(ref VNode);
+                        bool VDone = VFlagged.Contains(VNode.InnerText);
+                        if (VDone) VNode.InnerText = "已译";
+                        LanguageGen.ResxXmlFileSyn_AddSetAttr(ref VNode, VDone);
+                    }
+                    string VFile = VLangDir + "\\" + L + "\\" + VResx.ResxFileName;
+                    Directory.CreateDirectory(Path.GetDirectoryName(VFile));
+                    VDoc.Save(VFile);
+                }
+            return VLangDir;
+        }
+
+        /// <summary>Main's 生成多语言 with the given choice; waits for the finish message, returns the open window and the messages.</summary>
+        private static LangHandProcess Run(LangHandProcessSet.Mode_ VMode, List<string> VMessages)
+        {
+            Ui.TakeMessages();
+            Main VMain = Ui.OpenMain();
+            Ui.Run(() =>
+            {
+                var VPick = new Timer { Interval = 20 };
+                VPick.Tick += (s, e) =>
+                {
+                    var VSet = Application.OpenForms.OfType<LangHandProcessSet>().FirstOrDefault();
+                    if (VSet == null) return;
+                    VPick.Stop();
+                    (VMode == LangHandProcessSet.Mode_.All ? VSet.SimpleButton1 : VSet.SimpleButton2).PerformClick();
+                };
+                VPick.Start();
+                var VGo = new Timer { Interval = 10 };
+                VGo.Tick += (s, e) => { VGo.Stop(); VMain.SimpleButton7.PerformClick(); };
+                VGo.Start();
+            });
+            Assert.True(Ui.WaitFor(() => { VMessages.AddRange(Ui.TakeMessages()); return VMessages.Any(M => M.StartsWith("生成多语言文件")); }, 60000), string.Join("|", VMessages));
+            return Ui.Run(() => Application.OpenForms.OfType<LangHandProcess>().First());
+        }
+
+        private static void Close(LangHandProcess VForm) => Ui.Run(() => VForm.Close());
+
+        private static Dictionary<string, XmlElement> Nodes(string VFile)
+        {
+            var VDoc = new XmlDocument();
+            VDoc.Load(VFile);
+            return VDoc.DocumentElement.SelectNodes("data").Cast<XmlElement>().ToDictionary(N => N.GetAttribute("name"));
+        }
+
+        [Fact]
+        public void AllTranslatesEveryEntryFlagsItSavesAndBuildsTheSatellites()
+        {
+            string VLangDir = Prepare();
+            var VMessages = new List<string>();
+            var VForm = Run(LangHandProcessSet.Mode_.All, VMessages);
+            Close(VForm);
+            Assert.Contains("生成多语言文件全部完成，是否打开生成文件的目录。", VMessages);
+            var VNodes = Nodes(VLangDir + "\\en\\Forms\\Form2.resx");
+            Assert.Equal("[en]OK", VNodes["okButton.Text"].InnerText);
+            Assert.Equal("True", VNodes["okButton.Text"].GetAttribute("NewAdd"));
+            Assert.Equal("[fra]File name", Nodes(VLangDir + "\\fr\\Form1.resx")["label1.Text"].InnerText);
+
+            string VDll = VLangDir + "\\编译\\Debug\\en\\Sample.resources.dll";
+            var VAsm = Assembly.Load(File.ReadAllBytes(VDll));
+            Assert.Equal("Sample.resources, Version=1.0.0.0, Culture=en, PublicKeyToken=null", VAsm.FullName);
+            using (var VReader = new ResourceReader(VAsm.GetManifestResourceStream("Sample.Forms.Form2.en.resources")))
+                Assert.Equal("[en]OK", VReader.Cast<System.Collections.DictionaryEntry>().Single(E => (string)E.Key == "okButton.Text").Value);
+            Assert.True(File.Exists(VLangDir + "\\编译\\Debug\\fr\\Sample.resources.dll"));
+        }
+
+        [Fact]
+        public void CorpusEntryWinsOverTheEngine()
+        {
+            string VLangDir = Prepare();
+            var VLang = new XPCollection(typeof(DataLang)).Cast<DataLang>().FirstOrDefault(D => D.LangName == "en") ?? new DataLang { LangName = "en" };
+            VLang.Save();
+            var VContent = new DataLangContent { SourcesContent = "Open", CustomContent = "打开(语料)" };
+            VLang.DataLangContent.Add(VContent);
+            try
+            {
+                Close(Run(LangHandProcessSet.Mode_.All, new List<string>()));
+            }
+            finally
+            {
+                VContent.Session.Delete(VContent);
+            }
+            var VNodes = Nodes(VLangDir + "\\en\\Form1.resx");
+            Assert.Equal("打开(语料)", VNodes["button1.Text"].InnerText);
+            Assert.Equal("[en]File name", VNodes["label1.Text"].InnerText);
+        }
+
+        [Fact]
+        public void NewAddTranslatesOnlyUnflaggedEntries()
+        {
+            string VLangDir = Prepare(VKey, "Open");
+            Close(Run(LangHandProcessSet.Mode_.NewAdd, new List<string>()));
+            var VNodes = Nodes(VLangDir + "\\en\\Form1.resx");
+            Assert.Equal("已译", VNodes["button1.Text"].InnerText);
+            Assert.Equal("[en]Main window", VNodes["$this.Text"].InnerText);
+        }
+
+        [Fact]
+        public void EngineErrorLeavesTheEntryUntranslatedAndLogsIt()
+        {
+            string VLangDir = Prepare("wrong");
+            var VForm = Run(LangHandProcessSet.Mode_.All, new List<string>());
+            var VErrors = Ui.Run(() => ((IEnumerable<LangHandProcess.VOptionInfoInfo_>)VForm.GridControl3.DataSource).Select(R => R.VContetn).ToList());
+            Close(VForm);
+            Assert.Contains(VErrors, E => E.Contains("Invalid Sign"));
+            var VNode = Nodes(VLangDir + "\\en\\Form1.resx")["button1.Text"];
+            Assert.Equal("Open", VNode.InnerText);
+            Assert.Equal("False", VNode.GetAttribute("NewAdd"));
+        }
+    }
+}
