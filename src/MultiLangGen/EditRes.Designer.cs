@@ -216,7 +216,7 @@ namespace MultiLangGen
             GridColumn2.FieldName = "Value";
             GridColumn2.Name = "GridColumn2";
             GridColumn2.OptionsColumn.Printable = DevExpress.Utils.DefaultBoolean.True;
-            GridColumn2.OptionsColumn.ReadOnly = true;
+            GridColumn2.OptionsColumn.ReadOnly = false;
             // 
             // GridColumn3
             // 

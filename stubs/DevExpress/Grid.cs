@@ -31,12 +31,15 @@ namespace DevExpress.XtraGrid
             BackgroundColor = SystemColors.Window, AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.Fill
         };
         internal readonly BindingSource Binding = new BindingSource();
+        internal readonly Label Footer = new Label { Dock = DockStyle.Bottom, Height = 22, Visible = false, TextAlign = ContentAlignment.MiddleLeft };
         private BaseView mainView;
         private object dataSource;
 
         public GridControl()
         {
             Controls.Add(Grid);
+            Controls.Add(Footer);
+            Binding.ListChanged += (s, e) => (mainView as GridView)?.ShowSummaries();
             Grid.DataError += (s, e) => e.ThrowException = false;
         }
         public List<BaseView> ViewCollection { get; } = new List<BaseView>();
@@ -248,6 +251,16 @@ namespace DevExpress.XtraGrid.Views.Grid
             g.ReadOnly = !OptionsBehavior.Editable;
             g.AllowUserToDeleteRows = OptionsBehavior.AllowDeleteRows == DefaultBoolean.True;
             if (rowHeight > 0) g.RowTemplate.Height = rowHeight;
+            ShowSummaries();
+        }
+
+        // The footer: each visible column's Count or Max summary, where ShowFooter is on.
+        internal void ShowSummaries()
+        {
+            var cols = VisibleColumns.Where(c => c.SummaryItem.SummaryType == DevExpress.Data.SummaryItemType.Count || c.SummaryItem.SummaryType == DevExpress.Data.SummaryItemType.Max).ToList();
+            GridControl.Footer.Visible = OptionsView.ShowFooter && cols.Count > 0;
+            GridControl.Footer.Text = string.Join("    ", cols.Select(c => c.HeaderText + ": " + (c.SummaryItem.SummaryType == DevExpress.Data.SummaryItemType.Count ? RowCount.ToString()
+                : Convert.ToString(Enumerable.Range(0, RowCount).Select(i => ListBindingHelper.GetListItemProperties(GridControl.DataSource).Find(c.FieldName, true)?.GetValue(Data[i])).Where(v => v != null).OrderBy(v => v, Comparer<object>.Default).LastOrDefault()))));
         }
 
         private bool OnUi(Action a)
@@ -323,6 +336,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 var t = ListBindingHelper.GetListItemType(GridControl.DataSource);
                 Data.Add(Activator.CreateInstance(t));
             }
+            Data.Position = Data.Count - 1; // Mono's AddNew leaves the position on the old row
             Data.EndEdit();
             RefreshData();
             FocusedRowHandle = RowCount - 1;

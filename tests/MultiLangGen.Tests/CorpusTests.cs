@@ -25,12 +25,9 @@ namespace MultiLangGen.Tests
                 XpoDefault.Session.ExecuteNonQuery("TRUNCATE TABLE `DataLangContent`");
                 XpoDefault.Session.ExecuteNonQuery("DELETE FROM `DataLang`");
             });
-            Console.WriteLine("DIAG0 " + Ui.Run(() => VMain.SimpleButton3.Enabled + " " + VMain.Visible + " " + Module1.MAppConfigSet?.IsCustomLang + " " + VMain.SimpleButton3.Parent?.Enabled+ " " + VMain.SimpleButton3.CanSelect));
             Assert.True(Ui.WaitFor(() => VMain.SimpleButton3.Enabled));
             Later(VMain.SimpleButton3.PerformClick);
             MakeRes VForm = null;
-            Ui.WaitFor(() => (VForm = Application.OpenForms.OfType<MakeRes>().FirstOrDefault()) != null && VForm.Visible);
-            Console.WriteLine("DIAG1 " + Ui.Run(() => string.Join(",", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + ":" + f.Visible))) + string.Join("|", Ui.TakeMessages()));
             Assert.True(Ui.WaitFor(() => (VForm = Application.OpenForms.OfType<MakeRes>().FirstOrDefault()) != null && VForm.Visible));
             Ui.TakeMessages();
             return VForm;
@@ -173,16 +170,20 @@ namespace MultiLangGen.Tests
             {
                 Add(VForm, "de");
                 Ui.Run(() => ((DataLang)VForm.ListBoxControl3.SelectedItem).DataLangContent.Add(new DataLangContent { SourcesContent = "Hello", CustomContent = "Hallo" }));
-                Ui.Run(VForm.SimpleButton15.PerformClick);
-                Console.WriteLine("DIAG " + Ui.Run(() => VForm.GridView2.FocusedRowHandle + " " + ((DataLangContent)VForm.GridView2.GetFocusedRow())?.Oid));
+                Ui.Run(() =>
+                {
+                    VForm.SimpleButton15.PerformClick();
+                    ((DataLangContent)VForm.GridView2.GetFocusedRow()).SourcesContent = "World";
+                    VForm.GridView2.CloseEditor();
+                });
                 Assert.Equal(2, Ui.Run(() => VForm.GridView2.RowCount));
-                Assert.Equal(2, Count("de"));
+                Assert.Equal(new[] { "Hello", "World" }, Ui.Run(() => new XPCollection(typeof(DataLangContent)).Cast<DataLangContent>().Select(c => c.SourcesContent)));
                 string VOut = Path.Combine(Path.GetTempPath(), "mlg-" + Guid.NewGuid().ToString("N") + ".txt");
                 ClickWithFile(VForm.SimpleButton13, VOut);
                 var VBytes = File.ReadAllBytes(VOut);
                 Assert.Equal(new byte[] { 0xEF, 0xBB, 0xBF }, VBytes.Take(3));
                 var VOids = Ui.Run(() => new XPCollection(typeof(DataLangContent)).Cast<DataLangContent>().Select(c => c.Oid).ToList());
-                Assert.Equal($"{VOids[0]}\tHello\r\n{VOids[1]}\t\r\n", File.ReadAllText(VOut));
+                Assert.Equal($"{VOids[0]}\tHello\r\n{VOids[1]}\tWorld\r\n", File.ReadAllText(VOut));
             }
             finally { Close(VForm); }
         }
@@ -211,7 +212,7 @@ namespace MultiLangGen.Tests
                 Ui.Run(VForm.SimpleButton16.PerformClick);
                 Assert.Equal(0, Count("fr"));
                 Assert.Equal(2, Ui.Run(() => VForm.ListBoxControl3.Items.Count));
-                Assert.Equal(4, Ui.TakeMessages().Count);
+                Assert.Equal(Enumerable.Repeat("Delete Add Logs Real Database? File will be cleared。", 4), Ui.TakeMessages());
             }
             finally { Close(VForm); }
         }

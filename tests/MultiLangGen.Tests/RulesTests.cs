@@ -96,19 +96,6 @@ namespace MultiLangGen.Tests
         }
 
         [Fact]
-        public void Shot()
-        {
-            Store(("Text", "", 0), ("Location", "Drawing.Point, System.Drawing", 1));
-            var VForm = OpenRules();
-            System.Threading.Thread.Sleep(800);
-            System.Diagnostics.Process.Start("import", "-window root /tmp/shot1.png").WaitForExit();
-            var VScan = OpenScan(VForm);
-            Ui.Run(() => VScan.Location = new System.Drawing.Point(VForm.Right + 10, VForm.Top));
-            System.Threading.Thread.Sleep(800);
-            System.Diagnostics.Process.Start("import", "-window root /tmp/shot2.png").WaitForExit();
-        }
-
-        [Fact]
         public void TableListsStoredRulesAndComboEditsTheMode()
         {
             Store(("Text", "", 0), ("Location", "Drawing.Point, System.Drawing", 1));

@@ -40,6 +40,7 @@ namespace MultiLangGen.Tests
         private static string Prepare(string VEngineKey = VKey, params string[] VFlagged)
         {
             Ui.OpenMain();
+            Ui.Run(() => Application.DoEvents());
             string VProject = Ui.CopySample();
             string VLangDir = Path.Combine(Path.GetDirectoryName(VProject), "Lang");
             Module1.MAppConfigSet = new AppConfigSet { SourcesProjectFilePath = VProject, LangProjectDir = VLangDir, LangGenLang = "en,fr", LangSourcesLang = "zh", LangGenVersion = "1.0.0.0", IsCustomLang = true };

@@ -82,11 +82,12 @@ namespace MultiLangGen.Qt.Computer
         }
 
         /// <summary>
-        /// 所有语言: one per neutral culture.
+        /// 所有语言: one per neutral culture, each two-letter code once (Mono lists zh-Hans, zh-Hant... beside zh).
         /// </summary>
         public static List<LangInfo> GetAllRegionNameAllInfo()
         {
             return CultureInfo.GetCultures(CultureTypes.NeutralCultures).Where(C => !string.IsNullOrEmpty(C.Name))
+                .GroupBy(C => C.TwoLetterISOLanguageName).Select(G => G.OrderBy(C => C.Name.Length).First())
                 .Select(C => new LangInfo() { Lang = C.TwoLetterISOLanguageName, LangDe = C.DisplayName }).ToList();
         }
 
