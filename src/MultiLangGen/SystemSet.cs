@@ -290,7 +290,7 @@ namespace MultiLangGen
                     ProjectData.ClearProjectError();
                 }
 
-                if (Module1.MAppConfigSet.IsCustomLang)
+                if (CheckEdit2.Checked)
                 {
                     My.MyProject.Forms.Main.SimpleButton3.Enabled = true;
                     My.MyProject.Forms.Main.SimpleButton3.ToolTip = @"本功能已启用，可添加自定义翻译项或更改自定义翻译项。";

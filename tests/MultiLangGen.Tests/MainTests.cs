@@ -17,12 +17,20 @@ namespace MultiLangGen.Tests
         private static volatile bool VDone;
         private static Exception VError;
 
+        /// <summary>Main behind the login, once its Load has read the settings.</summary>
+        private static Main OpenMain()
+        {
+            var VMain = Ui.OpenMain();
+            Assert.True(Ui.WaitFor(() => Module1.MAppConfigSet != null && Module1.MLangEngineList != null));
+            return VMain;
+        }
+
         private static Form Find(Type VType) => Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType() == VType);
 
         /// <summary>Clicks a button of Main; its window opens modally, so the click is posted and the window awaited.</summary>
         private static Form Open(string VButton, Type VType)
         {
-            var VMain = Ui.OpenMain();
+            var VMain = OpenMain();
             VDone = false; VError = null;
             Ui.Run(() => VMain.BeginInvoke(new Action(() =>
             {
@@ -36,7 +44,7 @@ namespace MultiLangGen.Tests
         /// <summary>Settings in a new temp file for one test (Main_Load has run); gives back what was there.</summary>
         private static Tuple<string, AppConfigSet> UseConfig(AppConfigSet VSet)
         {
-            Ui.OpenMain();
+            OpenMain();
             var VOld = Tuple.Create(Module1.MConfigPath, Module1.MAppConfigSet);
             Module1.MConfigPath = Path.Combine(Path.GetTempPath(), "mlg-" + Guid.NewGuid().ToString("N") + ".xml");
             Module1.MAppConfigSet = VSet;
@@ -66,7 +74,7 @@ namespace MultiLangGen.Tests
         [InlineData("SimpleButton7", typeof(LangHandProcessSet))]
         public void MainButtonOpensItsWindow(string VButton, Type VType)
         {
-            var VMain = Ui.OpenMain();
+            var VMain = OpenMain();
             var VEngine = new BasisData.LangEngineInfo();
             Module1.MLangEngineList.Add(VEngine); // 生成多语言 first asks for a translation engine
             Ui.Run(() => VMain.SimpleButton3.Enabled = true); // 自定义翻译 is on in the settings

@@ -20,6 +20,8 @@ namespace MultiLangGen.Tests
     {
         private const string VId = "2024L", VKey = "keyL";
         private static Process VServer;
+        private static AppConfigSet VConfig;
+        private static List<BasisData.LangEngineInfo> VEngines;
 
         static TranslateTests()
         {
@@ -28,9 +30,9 @@ namespace MultiLangGen.Tests
             int VPort = ((System.Net.IPEndPoint)VSocket.LocalEndpoint).Port;
             VSocket.Stop();
             string VExe = Path.Combine(RepoDir(), "stubs", "Services", "bin", "Debug", "net48", "Services.exe");
-            VServer = Process.Start(new ProcessStartInfo("mono", $"\"{VExe}\" --port {VPort} --baidu-id {VId} --baidu-key {VKey}") { UseShellExecute = false, RedirectStandardOutput = true });
+            // The server ends with this test process.
+            VServer = Process.Start(new ProcessStartInfo("sh", $"-c 'mono \"{VExe}\" --port {VPort} --baidu-id {VId} --baidu-key {VKey} & S=$!; while kill -0 {Process.GetCurrentProcess().Id} 2>/dev/null; do sleep 1; done; kill $S'") { UseShellExecute = false, RedirectStandardOutput = true });
             VServer.StandardOutput.ReadLine();
-            AppDomain.CurrentDomain.ProcessExit += (s, e) => VServer.Kill();
             Environment.SetEnvironmentVariable("MULTILANGGEN_SERVICES", "http://127.0.0.1:" + VPort);
         }
 
@@ -40,13 +42,13 @@ namespace MultiLangGen.Tests
         private static string Prepare(string VEngineKey = VKey, params string[] VFlagged)
         {
             Ui.OpenMain();
-            Ui.Run(() => Application.DoEvents());
             string VProject = Ui.CopySample();
             string VLangDir = Path.Combine(Path.GetDirectoryName(VProject), "Lang");
-            Module1.MAppConfigSet = new AppConfigSet { SourcesProjectFilePath = VProject, LangProjectDir = VLangDir, LangGenLang = "en,fr", LangSourcesLang = "zh", LangGenVersion = "1.0.0.0", IsCustomLang = true };
-            Module1.MLangEngineList = new List<BasisData.LangEngineInfo> { new BasisData.LangEngineInfo { EngineType = BasisData.LangEngineInfo.EngineTypeEn.Baidu, EngineName = "百度", EngineUseId = VId, EngineUseKey = VEngineKey } };
-            if (new XPCollection(new Session(), typeof(BasisData.UseLangInfo), CriteriaOperator.Parse("VPropertyName = ? and VTypeName = ?", "Text", "")).Count == 0)
-                new BasisData.UseLangInfo { VPropertyName = "Text", VPropertyFull = "button1.Text", VModeIndex = 1 }.Save();
+            VConfig = new AppConfigSet { SourcesProjectFilePath = VProject, LangProjectDir = VLangDir, LangGenLang = "en,fr", LangSourcesLang = "zh", LangGenVersion = "1.0.0.0", IsCustomLang = true };
+            VEngines = new List<BasisData.LangEngineInfo> { new BasisData.LangEngineInfo { EngineType = BasisData.LangEngineInfo.EngineTypeEn.Baidu, EngineName = "百度", EngineUseId = VId, EngineUseKey = VEngineKey } };
+            var VRule = new XPCollection(new Session(), typeof(BasisData.UseLangInfo), CriteriaOperator.Parse("VPropertyName = ? and VTypeName = ?", "Text", "")).Cast<BasisData.UseLangInfo>().FirstOrDefault() ?? new BasisData.UseLangInfo { VPropertyName = "Text" };
+            VRule.VModeIndex = 1;
+            VRule.Save();
             foreach (string L in new[] { "en", "fr" })
                 foreach (var VResx in LanguageGen.GetProjectAllResxXmlFileName(VProject))
                 {
@@ -78,6 +80,8 @@ namespace MultiLangGen.Tests
             Main VMain = Ui.OpenMain();
             Ui.Run(() =>
             {
+                Module1.MAppConfigSet = VConfig;
+                Module1.MLangEngineList = VEngines;
                 var VPick = new Timer { Interval = 20 };
                 VPick.Tick += (s, e) =>
                 {

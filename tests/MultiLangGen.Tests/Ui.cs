@@ -17,6 +17,8 @@ namespace MultiLangGen.Tests
         private static Form VHost;
         private static readonly List<string> VMessages = new List<string>();
         public static DialogResult Answer = DialogResult.OK;
+        /// <summary>Exceptions that reached the UI thread's message loop unhandled.</summary>
+        public static readonly List<Exception> Errors = new List<Exception>();
 
         private static void Start()
         {
@@ -24,6 +26,8 @@ namespace MultiLangGen.Tests
             var VReady = new ManualResetEvent(false);
             var VThread = new Thread(() =>
             {
+                Application.SetUnhandledExceptionMode(UnhandledExceptionMode.CatchException);
+                Application.ThreadException += (s, e) => { lock (Errors) Errors.Add(e.Exception); };
                 var VForm = new Form { ShowInTaskbar = false };
                 var VTimer = new System.Windows.Forms.Timer { Interval = 50 };
                 VTimer.Tick += (s, e) => AnswerBoxes();
@@ -78,12 +82,16 @@ namespace MultiLangGen.Tests
         /// <summary>Opens the main window behind the login, as the login window does, and returns it.</summary>
         public static Main OpenMain()
         {
-            return Run(() =>
+            var VOpened = Run(() =>
             {
+                // The program's start window comes first (it sets up the skin), as when the program starts.
+                var VLogin = My.MyProject.Forms.VRegister;
                 var VMain = My.MyProject.Forms.Main;
                 VMain.Show();
                 return VMain;
             });
+            WaitFor(() => Module1.MConfigPath != "");                     // Main_Load has run
+            return VOpened;
         }
 
         /// <summary>Pumps the UI thread until the condition holds or the time runs out.</summary>
