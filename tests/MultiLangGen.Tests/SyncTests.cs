@@ -18,7 +18,11 @@ namespace MultiLangGen.Tests
         private static string Project()
         {
             Ui.OpenMain();
-            Ui.Run(() => { Rule("Text", "", 1); Rule("Location", "Drawing.Point, System.Drawing", 0); });
+            Ui.Run(() =>
+            {
+                foreach (var VOther in new XPCollection(typeof(BasisData.UseLangInfo)).Cast<BasisData.UseLangInfo>().Where(R => R.VPropertyName != "Text" && R.VPropertyName != "Location").ToList()) VOther.Session.Delete(VOther);
+                Rule("Text", "", 1); Rule("Location", "Drawing.Point, System.Drawing", 0);
+            });
             string VProject = Ui.CopySample();
             string VForm1 = Path.Combine(Path.GetDirectoryName(VProject), "Form1.resx");
             File.WriteAllText(VForm1, File.ReadAllText(VForm1).Replace("File name", "File &amp; name")
