@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.Xpo;
 using MultiLangGen.Qt.Computer;
@@ -12,8 +11,6 @@ namespace MultiLangGen.Tests
     /// <summary>The custom corpus window (MakeRes), opened from Main's SimpleButton3; tests run unregistered.</summary>
     public class CorpusTests
     {
-        private const BindingFlags VAny = BindingFlags.NonPublic | BindingFlags.Instance;
-
         /// <summary>Empties the corpus tables and opens the window from the main window's button.</summary>
         private static MakeRes Open()
         {
@@ -26,20 +23,10 @@ namespace MultiLangGen.Tests
                 XpoDefault.Session.ExecuteNonQuery("DELETE FROM `DataLang`");
             });
             Assert.True(Ui.WaitFor(() => VMain.SimpleButton3.Enabled));
-            Later(VMain.SimpleButton3.PerformClick);
-            MakeRes VForm = null;
-            Assert.True(Ui.WaitFor(() => (VForm = Application.OpenForms.OfType<MakeRes>().FirstOrDefault()) != null && VForm.Visible));
+            var VForm = Ui.Open<MakeRes>(VMain.SimpleButton3.PerformClick);
             Ui.TakeMessages();
             return VForm;
         }
-
-        /// <summary>Runs the action on the UI thread after the current call returns (it may open a modal window).</summary>
-        private static void Later(Action VAction) => Ui.Run(() =>
-        {
-            var VTimer = new Timer { Interval = 1 };
-            VTimer.Tick += (s, e) => { VTimer.Dispose(); VAction(); };
-            VTimer.Start();
-        });
 
         private static void Close(MakeRes VForm)
         {
@@ -54,25 +41,9 @@ namespace MultiLangGen.Tests
             VForm.SimpleButton14.PerformClick();
         });
 
-        /// <summary>Presses the button, whose handler opens a file dialog, and answers Mono's dialog with the path.</summary>
-        private static void ClickWithFile(Button VButton, string VPath)
-        {
-            bool VDone = false;
-            Later(() => { VButton.PerformClick(); VDone = true; });
-            Form VDialog = null;
-            Assert.True(Ui.WaitFor(() => (VDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm")) != null));
-            Ui.Run(() =>
-            {
-                var VOwner = VDialog.GetType().GetField("owner", VAny).GetValue(VDialog);
-                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", VAny).GetValue(VOwner)).Text = VPath;
-                ((Button)typeof(FileDialog).GetField("openSaveButton", VAny).GetValue(VOwner)).PerformClick();
-            });
-            Assert.True(Ui.WaitFor(() => VDone));
-        }
-
         private static string TempFile(params string[] VLines)
         {
-            string VPath = Path.Combine(Path.GetTempPath(), "mlg-" + Guid.NewGuid().ToString("N") + ".txt");
+            string VPath = Ui.TempPath(".txt");
             File.WriteAllLines(VPath, VLines);
             return VPath;
         }
@@ -134,7 +105,7 @@ namespace MultiLangGen.Tests
             {
                 Add(VForm, "de");
                 Ui.Answer = DialogResult.No;
-                ClickWithFile(VForm.SimpleButton17, TempFile("Hello\tHallo", "", " World \t Welt ", "no tab here"));
+                Ui.ClickWithFile(VForm.SimpleButton17.PerformClick, TempFile("Hello\tHallo", "", " World \t Welt ", "no tab here"));
                 Assert.Equal(new[] { "An error exists in the read data, open the skipped rows?" }, Ui.TakeMessages());
                 Assert.Equal("Progress  1 / 3 :  World ", Ui.Run(() => VForm.LabelControl6.Text));
                 Assert.Equal(2, Ui.Run(() => VForm.GridView2.RowCount));
@@ -151,9 +122,9 @@ namespace MultiLangGen.Tests
             try
             {
                 Add(VForm, "de");
-                ClickWithFile(VForm.SimpleButton17, TempFile());
+                Ui.ClickWithFile(VForm.SimpleButton17.PerformClick, TempFile());
                 Assert.Equal(new[] { "The read data is empty !" }, Ui.TakeMessages());
-                ClickWithFile(VForm.SimpleButton17, TempFile("a\tb"));
+                Ui.ClickWithFile(VForm.SimpleButton17.PerformClick, TempFile("a\tb"));
                 Assert.Equal(new[] { "Text file data read completed " }, Ui.TakeMessages());
                 Add(VForm, "fr");
                 Ui.Run(VForm.SimpleButton17.PerformClick);
@@ -178,8 +149,8 @@ namespace MultiLangGen.Tests
                 });
                 Assert.Equal(2, Ui.Run(() => VForm.GridView2.RowCount));
                 Assert.Equal(new[] { "Hello", "World" }, Ui.Run(() => new XPCollection(typeof(DataLangContent)).Cast<DataLangContent>().Select(c => c.SourcesContent)));
-                string VOut = Path.Combine(Path.GetTempPath(), "mlg-" + Guid.NewGuid().ToString("N") + ".txt");
-                ClickWithFile(VForm.SimpleButton13, VOut);
+                string VOut = Ui.TempPath(".txt");
+                Ui.ClickWithFile(VForm.SimpleButton13.PerformClick, VOut);
                 var VBytes = File.ReadAllBytes(VOut);
                 Assert.Equal(new byte[] { 0xEF, 0xBB, 0xBF }, VBytes.Take(3));
                 var VOids = Ui.Run(() => new XPCollection(typeof(DataLangContent)).Cast<DataLangContent>().Select(c => c.Oid).ToList());

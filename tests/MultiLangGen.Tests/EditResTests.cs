@@ -3,7 +3,6 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using System.Xml;
-using DevExpress.Xpo;
 using Xunit;
 
 namespace MultiLangGen.Tests
@@ -30,49 +29,11 @@ namespace MultiLangGen.Tests
             VDoc.Save(VPath);
         }
 
-        /// <summary>The rule that keeps Text entries (mode 1, 保留), stored if missing.</summary>
-        private static void KeepTextRule()
-        {
-            var VRule = new XPCollection(typeof(BasisData.UseLangInfo)).Cast<BasisData.UseLangInfo>().FirstOrDefault(r => r.VPropertyName == "Text" && r.VTypeName == "")
-                ?? new BasisData.UseLangInfo { VPropertyFull = "Text", VPropertyName = "Text", VTypeName = "" };
-            VRule.VModeIndex = 1;
-            VRule.Save();
-        }
-
-        private static EditRes OpenEditRes(Main VMain)
-        {
-            Ui.Run(() => Application.OpenForms[0].BeginInvoke((Action)VMain.SimpleButton6.PerformClick));
-            Assert.True(Ui.WaitFor(() => Application.OpenForms.OfType<EditRes>().Any(f => f.Visible)));
-            return Ui.Run(() => Application.OpenForms.OfType<EditRes>().First());
-        }
-
         private static void ClickFile(EditRes VForm, string VName)
         {
             var VList = VForm.ListBoxControl2;
             VList.SelectedIndex = Enumerable.Range(0, VList.Items.Count).First(i => VList.Items[i].ToString().Replace('\\', '/').TrimStart('/') == VName);
-            typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(VList, new object[] { EventArgs.Empty });
-        }
-
-        /// <summary>Clicks the grid menu's item, whose handler opens a save dialog, and answers Mono's dialog with the path.</summary>
-        private static void ExportWith(EditRes VForm, ToolStripMenuItem VItem, string VPath)
-        {
-            const System.Reflection.BindingFlags VAny = System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance;
-            bool VDone = false;
-            Ui.Run(() =>
-            {
-                var VMessage = Message.Create(VForm.GridControl1.Controls[0].Handle, 0x7B, IntPtr.Zero, new IntPtr(-1)); // WM_CONTEXTMENU, as a right click on the rows
-                typeof(Control).GetMethod("WndProc", VAny).Invoke(VForm.GridControl1.Controls[0], new object[] { VMessage });
-                Application.OpenForms[0].BeginInvoke((Action)(() => { VItem.PerformClick(); VDone = true; }));
-            });
-            Form VDialog = null;
-            Assert.True(Ui.WaitFor(() => (VDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm")) != null), string.Join(";", Ui.TakeMessages()));
-            Ui.Run(() =>
-            {
-                var VOwner = VDialog.GetType().GetField("owner", VAny).GetValue(VDialog);
-                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", VAny).GetValue(VOwner)).Text = VPath;
-                ((Button)typeof(FileDialog).GetField("openSaveButton", VAny).GetValue(VOwner)).PerformClick();
-            });
-            Assert.True(Ui.WaitFor(() => VDone));
+            Ui.Raise(VList, "OnClick", EventArgs.Empty);
         }
 
         private static EditRes.ShowInfo[] Rows(EditRes VForm) => ((System.Collections.Generic.List<EditRes.ShowInfo>)VForm.GridControl1.DataSource).ToArray();
@@ -81,7 +42,7 @@ namespace MultiLangGen.Tests
         public void EntriesShowAndCorrectionsAreSavedAndAnUnreadableFileLeavesTheWindowUsable()
         {
             var VMain = Ui.OpenMain();
-            string VDir = Path.Combine(Path.GetTempPath(), "mlg-" + Guid.NewGuid().ToString("N"));
+            string VDir = Ui.TempPath();
             WriteLangFile(Path.Combine(VDir, "en", "Form1.resx"), "button1.Text", "Open", "Open <b> & go", "False");
             WriteLangFile(Path.Combine(VDir, "en", "Forms", "Form2.resx"), "label1.Text", "Name en", "Name", "True", "label2.Text", "Age", "Age", "False");
             Directory.CreateDirectory(Path.Combine(VDir, "fr"));
@@ -90,11 +51,11 @@ namespace MultiLangGen.Tests
             {
                 Module1.MAppConfigSet.LangProjectDir = VDir;
                 Module1.MAppConfigSet.LangGenLang = "en,fr";
-                KeepTextRule();
+                Ui.Rule("Text", "", 1);
             });
             Ui.TakeMessages();
 
-            var VForm = OpenEditRes(VMain);
+            var VForm = Ui.Open<EditRes>(VMain.SimpleButton6.PerformClick);
             Ui.Run(() =>
             {
                 Assert.Equal(new[] { "en", "fr" }, VForm.ComboBoxEdit1.Properties.Items.Cast<System.Globalization.CultureInfo>().Select(c => c.Name));
@@ -123,7 +84,7 @@ namespace MultiLangGen.Tests
             Assert.True(Ui.WaitFor(() => VForm.ListBoxControl2.Items.Count == 2));
             Ui.Run(() => VForm.Close());
 
-            VForm = OpenEditRes(VMain);
+            VForm = Ui.Open<EditRes>(VMain.SimpleButton6.PerformClick);
             Ui.Run(() =>
             {
                 ClickFile(VForm, "Form1.resx");
@@ -137,18 +98,18 @@ namespace MultiLangGen.Tests
         public void GridExportsToTxtAndXlsAndCopiesTheFocusedCell()
         {
             var VMain = Ui.OpenMain();
-            string VDir = Path.Combine(Path.GetTempPath(), "mlg-" + Guid.NewGuid().ToString("N"));
+            string VDir = Ui.TempPath();
             WriteLangFile(Path.Combine(VDir, "en", "Form1.resx"), "button1.Text", "Open", "打开", "True", "label1.Text", "Name", "名称", "False");
             Ui.Run(() =>
             {
                 Module1.MAppConfigSet.LangProjectDir = VDir;
                 Module1.MAppConfigSet.LangGenLang = "en";
-                KeepTextRule();
+                Ui.Rule("Text", "", 1);
             });
-            var VForm = OpenEditRes(VMain);
-            ExportWith(VForm, VForm.导出TxtToolStripMenuItem, Path.Combine(VDir, "grid.txt"));
+            var VForm = Ui.Open<EditRes>(VMain.SimpleButton6.PerformClick);
+            Ui.MenuWithFile(VForm.GridControl1.Controls[0], VForm.导出TxtToolStripMenuItem, Path.Combine(VDir, "grid.txt"));
             Assert.Equal("button1.Text---Open---打开---是\r\nlabel1.Text---Name---名称---否\r\n", File.ReadAllText(Path.Combine(VDir, "grid.txt")));
-            ExportWith(VForm, VForm.导出XLSToolStripMenuItem, Path.Combine(VDir, "grid.xls"));
+            Ui.MenuWithFile(VForm.GridControl1.Controls[0], VForm.导出XLSToolStripMenuItem, Path.Combine(VDir, "grid.xls"));
             Assert.Equal(new byte[] { 0xD0, 0xCF, 0x11, 0xE0 }, File.ReadAllBytes(Path.Combine(VDir, "grid.xls")).Take(4));
             Ui.Run(() =>
             {

@@ -10,12 +10,9 @@ using static MultiLangGen.BasisData.LangEngineInfo;
 
 namespace MultiLangGen.Tests
 {
-    public sealed class EngineServer : IDisposable
+    public sealed class EngineServer : StandIn
     {
-        public readonly StandIn Server = new StandIn("--baidu-id", "bid", "--baidu-key", "bkey", "--aliyun-id", "aid", "--aliyun-key", "akey", "--tencent-id", "tid", "--tencent-key", "tkey");
-        // Th reads the address once, at its first use.
-        public EngineServer() => Environment.SetEnvironmentVariable("MULTILANGGEN_SERVICES", Server.Url);
-        public void Dispose() => Server.Dispose();
+        public EngineServer() : base("--baidu-id", "bid", "--baidu-key", "bkey", "--aliyun-id", "aid", "--aliyun-key", "akey", "--tencent-id", "tid", "--tencent-key", "tkey") { }
     }
 
     public class EngineTests : IClassFixture<EngineServer>
@@ -38,9 +35,8 @@ namespace MultiLangGen.Tests
         {
             if (Module1.MSkin == null) Module1.MSkin = new Qt.DevExpress_.SkinSet("DevExpressStyle", "Office 2013");
             var VMain = Ui.OpenMain();
-            Ui.Run(() => { Module1.MLangEngineList = VList.ToList(); VMain.BeginInvoke(new Action(() => VMain.SimpleButton2.PerformClick())); });
-            Assert.True(Ui.WaitFor(() => Application.OpenForms.OfType<SysSet>().Any(f => f.Visible)));
-            return Ui.Run(() => Application.OpenForms.OfType<SysSet>().First());
+            Ui.Run(() => Module1.MLangEngineList = VList.ToList());
+            return Ui.Open<SysSet>(VMain.SimpleButton2.PerformClick);
         }
 
         private static List<string> Names(SysSet VForm) => Ui.Run(() => VForm.AccordionControl1.Elements.Select(e => e.Text).ToList());
@@ -56,9 +52,7 @@ namespace MultiLangGen.Tests
 
         private static LangEngineInfoSet Edit(SysSet VForm, int VIndex)
         {
-            Ui.Run(() => VForm.BeginInvoke(new Action(() => Context(VForm, VIndex, "E"))));
-            Assert.True(Ui.WaitFor(() => Application.OpenForms.OfType<LangEngineInfoSet>().Any(f => f.Visible)));
-            return Ui.Run(() => Application.OpenForms.OfType<LangEngineInfoSet>().First());
+            return Ui.Open<LangEngineInfoSet>(() => Context(VForm, VIndex, "E"));
         }
 
         [Fact]
@@ -125,7 +119,7 @@ namespace MultiLangGen.Tests
             string VOk = My.Resources.Resources.NOEngineSuccess1, VFail = My.Resources.Resources.NOEngineFail;
             Assert.Equal("APP_ID" + My.Resources.Resources.Msg33 + "密钥" + My.Resources.Resources.Msg34, Test(Engine(EngineTypeEn.Baidu, "bid", "")));
             Assert.Equal("Key ID" + My.Resources.Resources.Msg33 + "Key 密钥" + My.Resources.Resources.Msg34, Test(Engine(EngineTypeEn.Aliyun, "", "akey")));
-            Assert.False(VFixture.Server.WaitLog("/api/trans", 300) || VFixture.Server.WaitLog("/aliyun/", 0));
+            Assert.False(VFixture.WaitLog("/api/trans", 300) || VFixture.WaitLog("/aliyun/", 0));
             Assert.Equal(VOk + Sample, Test(Engine(EngineTypeEn.Baidu, "bid", "bkey")));
             Assert.Equal(VOk + Sample, Test(Engine(EngineTypeEn.Aliyun, "aid", "akey")));
             Assert.Equal(VOk + Sample, Test(Engine(EngineTypeEn.Tencent, "tid", "tkey")));

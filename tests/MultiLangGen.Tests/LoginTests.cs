@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
-using System.Net.Sockets;
 using System.Runtime.Serialization.Json;
 using System.Text;
 using System.Threading;
@@ -14,67 +12,17 @@ using Xunit;
 
 namespace MultiLangGen.Tests
 {
-    /// <summary>The stand-in server (stubs/Services) as a child process on a free port; its stdout lines are kept.</summary>
-    public sealed class StandIn : IDisposable
-    {
-        private readonly Process VProcess;
-        private readonly List<string> VLog = new List<string>();
-        public readonly string Url;
-
-        public StandIn(params string[] VArgs)
-        {
-            var VPort = new TcpListener(IPAddress.Loopback, 0);
-            VPort.Start();
-            Url = "http://127.0.0.1:" + ((IPEndPoint)VPort.LocalEndpoint).Port;
-            VPort.Stop();
-            VProcess = new Process { StartInfo = new ProcessStartInfo("mono", "\"" + Exe() + "\" --port " + Url.Split(':').Last() + " " + string.Join(" ", VArgs.Select(a => "\"" + a + "\"")))
-                { UseShellExecute = false, RedirectStandardOutput = true, CreateNoWindow = true } };
-            VProcess.OutputDataReceived += (s, e) => { if (e.Data != null) lock (VLog) VLog.Add(e.Data); };
-            VProcess.Start();
-            VProcess.BeginOutputReadLine();
-            if (!WaitLog("listening on", 15000)) { Dispose(); throw new TimeoutException("stand-in server did not start"); }
-        }
-
-        private static string Exe()
-        {
-            for (var VDir = new DirectoryInfo(AppDomain.CurrentDomain.BaseDirectory); VDir != null; VDir = VDir.Parent)
-                foreach (string VPath in new[] { "stubs/Services/bin/Debug/net48/Services.exe", "Services/debug/Services.exe" })
-                    if (File.Exists(Path.Combine(VDir.FullName, VPath))) return Path.Combine(VDir.FullName, VPath);
-            throw new FileNotFoundException("Services.exe: build stubs/Services/Services.csproj first");
-        }
-
-        public bool WaitLog(string VText, int VMilliseconds = 10000)
-        {
-            var VEnd = DateTime.Now.AddMilliseconds(VMilliseconds);
-            do
-            {
-                lock (VLog) if (VLog.Any(l => l.Contains(VText))) return true;
-                Thread.Sleep(50);
-            } while (DateTime.Now < VEnd);
-            return false;
-        }
-
-        public void Dispose()
-        {
-            try { if (!VProcess.HasExited) VProcess.Kill(); VProcess.WaitForExit(5000); } catch (Exception) { }
-        }
-    }
-
-    public sealed class LoginServer : IDisposable
-    {
-        public readonly StandIn Server = new StandIn();
-        public void Dispose() => Server.Dispose();
-    }
+    public sealed class LoginServer : StandIn { }
 
     public class LoginTests : IClassFixture<LoginServer>
     {
         private const string Refused = "许可服务器拒绝了请求";
-        private readonly LoginServer VFixture;
+        private readonly StandIn VFixture;
 
         public LoginTests(LoginServer VServer)
         {
             VFixture = VServer;
-            Reset(VServer.Server.Url, false);
+            Reset(VServer.Url, false);
         }
 
         // A fresh login window and client, as at a program start, with the services at VUrl.
@@ -102,8 +50,7 @@ namespace MultiLangGen.Tests
 
         private static bool WaitMessage(string VText)
         {
-            var VSeen = new List<string>();
-            return Ui.WaitFor(() => { VSeen.AddRange(Ui.TakeMessages()); return VSeen.Any(m => m.Contains(VText)); }, 20000);
+            return Ui.WaitMessage(m => m.Contains(VText), new List<string>());
         }
 
         [Fact]
@@ -134,7 +81,7 @@ namespace MultiLangGen.Tests
                 return VForm.ProgressPanel1.Visible;
             });
             Assert.True(VPanel);
-            Assert.True(VFixture.Server.WaitLog("licence: UserLogin user=alice -> refused"));
+            Assert.True(VFixture.WaitLog("licence: UserLogin user=alice -> refused"));
             Assert.True(WaitMessage(Refused));
             Assert.True(Ui.WaitFor(() => !VForm.ProgressPanel1.Visible));
             Assert.True(Ui.Run(() => VForm.Visible && !VForm.IsDisposed && Application.OpenForms.OfType<Main>().Count() == VMains));
@@ -146,11 +93,11 @@ namespace MultiLangGen.Tests
         public void AutoLoginTriesTheSavedUserAtLoad()
         {
             // The logout link (HyperlinkLabelControl4) ends in Application.Restart, which would end this test process: not run here.
-            Reset(VFixture.Server.Url, true);
+            Reset(VFixture.Url, true);
             ShowLogin();
-            Assert.True(VFixture.Server.WaitLog("licence: UserLogin user=bob -> refused"));
+            Assert.True(VFixture.WaitLog("licence: UserLogin user=bob -> refused"));
             Assert.True(WaitMessage(Refused));
-            Reset(VFixture.Server.Url, false);
+            Reset(VFixture.Url, false);
         }
 
         [Fact]
@@ -164,7 +111,7 @@ namespace MultiLangGen.Tests
                 ShowLogin();
                 Assert.Equal(new[] { "新版本已发布。" }, Ui.Run(() => Application.OpenForms.OfType<MessBox>().Select(b => b.Controls[0].Text).ToArray()));
             }
-            Reset(VFixture.Server.Url, false);
+            Reset(VFixture.Url, false);
             ShowLogin();
             Assert.Empty(Ui.Run(() => Application.OpenForms.OfType<MessBox>().ToArray()));
             File.Delete(VFile);
@@ -175,10 +122,7 @@ namespace MultiLangGen.Tests
         {
             Assert.Null(BrireTo.Basis.Decrypt("not a reply"));
             var VListener = new HttpListener();
-            var VPort = new TcpListener(IPAddress.Loopback, 0);
-            VPort.Start();
-            string VUrl = "http://127.0.0.1:" + ((IPEndPoint)VPort.LocalEndpoint).Port + "/";
-            VPort.Stop();
+            string VUrl = "http://127.0.0.1:" + Ui.FreePort() + "/";
             VListener.Prefixes.Add(VUrl);
             VListener.Start();
             var VThread = new Thread(() =>
@@ -203,7 +147,7 @@ namespace MultiLangGen.Tests
             finally
             {
                 VListener.Close();
-                Environment.SetEnvironmentVariable("MULTILANGGEN_SERVICES", VFixture.Server.Url);
+                Environment.SetEnvironmentVariable("MULTILANGGEN_SERVICES", VFixture.Url);
             }
         }
 

@@ -2,7 +2,6 @@ using System;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using MultiLangGen.Qt.Serialization;
@@ -32,11 +31,11 @@ namespace MultiLangGen.Tests
         {
             var VMain = OpenMain();
             VDone = false; VError = null;
-            Ui.Run(() => VMain.BeginInvoke(new Action(() =>
+            Ui.Later(() =>
             {
                 try { ((Button)VMain.Controls[VButton]).PerformClick(); } catch (Exception ex) { VError = ex; }
                 VDone = true;
-            })));
+            });
             Ui.WaitFor(() => VDone || Find(VType) != null, 30000);
             return Ui.Run(() => Find(VType));
         }
@@ -46,7 +45,7 @@ namespace MultiLangGen.Tests
         {
             OpenMain();
             var VOld = Tuple.Create(Module1.MConfigPath, Module1.MAppConfigSet);
-            Module1.MConfigPath = Path.Combine(Path.GetTempPath(), "mlg-" + Guid.NewGuid().ToString("N") + ".xml");
+            Module1.MConfigPath = Ui.TempPath(".xml");
             Module1.MAppConfigSet = VSet;
             return VOld;
         }
@@ -60,7 +59,7 @@ namespace MultiLangGen.Tests
 
         private static AppConfigSet ReadBack() => (AppConfigSet)Serialization.DataDeSerialization(File.ReadAllText(Module1.MConfigPath), typeof(AppConfigSet));
 
-        private static void DoubleClick(Control VControl) => typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(VControl, new object[] { EventArgs.Empty });
+        private static void DoubleClick(Control VControl) => Ui.Raise(VControl, "OnDoubleClick", EventArgs.Empty);
 
         private static void Pick(ComboBox VBox, string VCulture) => VBox.SelectedItem = VBox.Items.Cast<CultureInfo>().First(c => c.Name == VCulture);
 
@@ -134,7 +133,7 @@ namespace MultiLangGen.Tests
         [InlineData(".pfx")]
         public void SystemSetSavesSigningWithAVerifiedKey(string VExt)
         {
-            string VKey = Path.Combine(Path.GetTempPath(), "mlg-" + Guid.NewGuid().ToString("N") + VExt);
+            string VKey = Ui.TempPath(VExt);
             File.WriteAllBytes(VKey, VExt == ".pfx" ? Convert.FromBase64String(VPfx) : new RSACryptoServiceProvider(1024).ExportCspBlob(false));
             var VOld = UseConfig(new AppConfigSet());
             try
@@ -170,7 +169,7 @@ namespace MultiLangGen.Tests
         [InlineData("password", "数字签名文件配置错误或为私钥文件。")]
         public void SystemSetSaveRefusesIncompleteSettings(string VMissing, string VMessage)
         {
-            string VKey = Path.Combine(Path.GetTempPath(), "mlg-" + Guid.NewGuid().ToString("N"));
+            string VKey = Ui.TempPath();
             File.WriteAllBytes(VKey, VMissing == "key" ? new byte[] { 1, 2, 3 } : Convert.FromBase64String(VPfx));
             var VOld = UseConfig(new AppConfigSet());
             try

@@ -1,7 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using System.Xml;
 using DevExpress.Xpo;
@@ -47,28 +46,11 @@ namespace MultiLangGen.Tests
         private static string[] Shown(DevExpress.XtraGrid.Views.Grid.GridView VView) => Ui.Run(() =>
             ((DataGridView)VView.GridControl.Controls[0]).Rows.Cast<DataGridViewRow>().Select(r => string.Join("|", r.Cells.Cast<DataGridViewCell>().Select(c => c.FormattedValue))).ToArray());
 
-        /// <summary>Clicks the button from a timer on the UI thread, so the modal window it opens leaves the test going.</summary>
-        private static void Later(Button VButton) => Ui.Run(() =>
-        {
-            var VTimer = new Timer { Interval = 10 };
-            VTimer.Tick += (s, e) => { VTimer.Dispose(); VButton.PerformClick(); };
-            VTimer.Start();
-        });
-
-        /// <summary>Clicks the button later and returns the window of type T it opens.</summary>
-        private static T Open<T>(Button VButton) where T : Form
-        {
-            Later(VButton);
-            T VForm = null;
-            Assert.True(Ui.WaitFor(() => (VForm = Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible)) != null));
-            return VForm;
-        }
-
-        private static UseLangType OpenRules() => Open<UseLangType>(VMain.SimpleButton4);
+        private static UseLangType OpenRules() => Ui.Open<UseLangType>(VMain.SimpleButton4.PerformClick);
 
         private static UseLangType_Can OpenScan(UseLangType VForm)
         {
-            var VScan = Open<UseLangType_Can>(VForm.SimpleButton1);
+            var VScan = Ui.Open<UseLangType_Can>(VForm.SimpleButton1.PerformClick);
             Assert.True(Ui.WaitFor(() => VScan.ProgressBarControl1.Properties.DisplayFormat.FormatString == "解析完成"));
             return VScan;
         }
@@ -76,24 +58,8 @@ namespace MultiLangGen.Tests
         private static void DoubleClickRow(UseLangType_Can VScan, int VRow) => Ui.Run(() =>
         {
             VScan.GridView2.FocusedRowHandle = VRow;
-            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(VScan.GridControl2.Controls[0], new object[] { EventArgs.Empty });
+            Ui.Raise(VScan.GridControl2.Controls[0], "OnDoubleClick", EventArgs.Empty);
         });
-
-        /// <summary>Clicks the button, answers the file dialog it opens with the path, and waits until the click is done.</summary>
-        private static void ClickWithFile(Button VButton, string VPath)
-        {
-            Later(VButton);
-            Form VDialog = null;
-            Assert.True(Ui.WaitFor(() => (VDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name == "DialogForm")) != null));
-            Ui.Run(() =>
-            {
-                object VFileDialog = VDialog.GetType().GetField("owner", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(VDialog);
-                Func<string, object> VField = n => typeof(FileDialog).GetField(n, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(VFileDialog);
-                ((ComboBox)VField("fileNameComboBox")).Text = VPath;
-                ((Button)VField("openSaveButton")).PerformClick();
-            });
-            Assert.True(Ui.WaitFor(() => !Application.OpenForms.Cast<Form>().Contains(VDialog)));
-        }
 
         [Fact]
         public void TableListsStoredRulesAndComboEditsTheMode()
@@ -173,14 +139,13 @@ namespace MultiLangGen.Tests
         {
             Store(("Text", "", 1), ("Location", "Drawing.Point, System.Drawing", 0));
             var VForm = OpenRules();
-            string VFile = Path.Combine(Path.GetTempPath(), "rules-" + Guid.NewGuid().ToString("N") + ".txt");
-            ClickWithFile(VForm.SimpleButton13, VFile);
+            string VFile = Ui.TempPath(".txt");
+            Ui.ClickWithFile(VForm.SimpleButton13.PerformClick, VFile);
             Assert.Equal("Text||保留\r\nLocation|Drawing.Point, System.Drawing|归零\r\n", File.ReadAllText(VFile, System.Text.Encoding.UTF8));
             Ui.Answer = DialogResult.Yes;
             Ui.Run(() => VForm.SimpleButton18.PerformClick());
-            ClickWithFile(VForm.SimpleButton17, VFile);
-            var VMessages = new System.Collections.Generic.List<string>();
-            Assert.True(Ui.WaitFor(() => { VMessages.AddRange(Ui.TakeMessages()); return VMessages.Contains("导入成功"); }));
+            Ui.ClickWithFile(VForm.SimpleButton17.PerformClick, VFile);
+            Assert.True(Ui.WaitMessage(m => m == "导入成功", new System.Collections.Generic.List<string>(), 10000));
             Assert.Equal(new[] { "Text||保留", "Location|Drawing.Point, System.Drawing|归零" }, Shown(VForm.GridView2));
             Assert.Equal(Shown(VForm.GridView2), Stored());
         }

@@ -21,21 +21,13 @@ namespace MultiLangGen.Tests
             Ui.Run(() =>
             {
                 foreach (var VOther in new XPCollection(typeof(BasisData.UseLangInfo)).Cast<BasisData.UseLangInfo>().Where(R => R.VPropertyName != "Text" && R.VPropertyName != "Location").ToList()) VOther.Session.Delete(VOther);
-                Rule("Text", "", 1); Rule("Location", "Drawing.Point, System.Drawing", 0);
+                Ui.Rule("Text", "", 1); Ui.Rule("Location", "Drawing.Point, System.Drawing", 0);
             });
             string VProject = Ui.CopySample();
             string VForm1 = Path.Combine(Path.GetDirectoryName(VProject), "Form1.resx");
             File.WriteAllText(VForm1, File.ReadAllText(VForm1).Replace("File name", "File &amp; name")
                 .Replace("<root>", "<root>\n  <!-- c -->\n  <xsd:schema id=\"root\" xmlns:xsd=\"http://www.w3.org/2001/XMLSchema\" />"));
             return VProject;
-        }
-
-        private static void Rule(string VProperty, string VType, int VMode)
-        {
-            var VRule = new XPCollection(typeof(BasisData.UseLangInfo)).Cast<BasisData.UseLangInfo>().FirstOrDefault(R => R.VPropertyName == VProperty && R.VTypeName == VType)
-                ?? new BasisData.UseLangInfo { VPropertyName = VProperty, VTypeName = VType };
-            VRule.VModeIndex = VMode;
-            VRule.Save();
         }
 
         /// <summary>Opens 资源同步 from Main for the project, waits for 完成工程同步! and returns the still open window.</summary>
@@ -49,10 +41,10 @@ namespace MultiLangGen.Tests
                 Module1.MAppConfigSet.LangProjectDir = VLangDir;
                 Module1.MAppConfigSet.LangGenLang = "en,fr";
                 My.MySettings.Default.AddSyn = VAddSyn;
-                VMain.BeginInvoke((Action)(() => VMain.SimpleButton5.PerformClick()));
             });
+            Ui.Later(VMain.SimpleButton5.PerformClick);
             var VMessages = new List<string>();
-            Assert.True(Ui.WaitFor(() => { VMessages.AddRange(Ui.TakeMessages()); return VMessages.Contains("完成工程同步!"); }, 60000), string.Join("|", VMessages));
+            Assert.True(Ui.WaitMessage(M => M == "完成工程同步!", VMessages, 60000), string.Join("|", VMessages));
             return Ui.Run(() => Application.OpenForms.OfType<ResSyn>().Single());
         }
 
@@ -173,33 +165,12 @@ namespace MultiLangGen.Tests
             try
             {
                 var VLog = Log(VForm, 3);
-                Export(VForm, VForm.导出TxtToolStripMenuItem, Path.Combine(VDir, "log.txt"));
+                Ui.MenuWithFile(VForm.GridControl2.Controls[0], VForm.导出TxtToolStripMenuItem, Path.Combine(VDir, "log.txt"));
                 Assert.Equal(string.Concat(new[] { "同步日志" }.Concat(VLog).Select(L => L + "\r\n")), File.ReadAllText(Path.Combine(VDir, "log.txt")));
-                Export(VForm, VForm.导出XLSToolStripMenuItem, Path.Combine(VDir, "log.xls"));
+                Ui.MenuWithFile(VForm.GridControl2.Controls[0], VForm.导出XLSToolStripMenuItem, Path.Combine(VDir, "log.xls"));
                 Assert.Equal(new byte[] { 0xD0, 0xCF, 0x11, 0xE0 }, File.ReadAllBytes(Path.Combine(VDir, "log.xls")).Take(4).ToArray());
             }
             finally { Close(VForm); }
         }
-
-        /// <summary>Opens the log grid's context menu, clicks the item and saves under the path in the file dialog.</summary>
-        private static void Export(ResSyn VForm, ToolStripMenuItem VItem, string VPath)
-        {
-            Ui.Run(() =>
-            {
-                var VMessage = Message.Create(VForm.GridControl2.Controls[0].Handle, 0x7B, IntPtr.Zero, new IntPtr(-1)); // WM_CONTEXTMENU, as a right click on the rows
-                typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(VForm.GridControl2.Controls[0], new object[] { VMessage });
-                VForm.BeginInvoke((Action)(() => VItem.PerformClick()));
-            });
-            Form VDialog = null;
-            Assert.True(Ui.WaitFor(() => (VDialog = Application.OpenForms.Cast<Form>().FirstOrDefault(F => F.GetType().Name == "DialogForm")) != null), string.Join("|", Ui.TakeMessages()));
-            Ui.Run(() =>
-            {
-                Controls(VDialog).OfType<ComboBox>().First(C => C.Text.StartsWith(DateTime.Now.ToString("yyyy_"))).Text = VPath;
-                ((Button)VDialog.AcceptButton).PerformClick();
-            });
-            Assert.True(Ui.WaitFor(() => File.Exists(VPath)));
-        }
-
-        private static IEnumerable<Control> Controls(Control VParent) => VParent.Controls.Cast<Control>().SelectMany(C => new[] { C }.Concat(Controls(C)));
     }
 }

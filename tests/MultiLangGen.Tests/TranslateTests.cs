@@ -1,11 +1,9 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Resources;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using System.Xml;
 using DevExpress.Data.Filtering;
@@ -19,24 +17,11 @@ namespace MultiLangGen.Tests
     public class TranslateTests
     {
         private const string VId = "2024L", VKey = "keyL";
-        private static Process VServer;
         private static AppConfigSet VConfig;
         private static List<BasisData.LangEngineInfo> VEngines;
 
-        static TranslateTests()
-        {
-            var VSocket = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
-            VSocket.Start();
-            int VPort = ((System.Net.IPEndPoint)VSocket.LocalEndpoint).Port;
-            VSocket.Stop();
-            string VExe = Path.Combine(RepoDir(), "stubs", "Services", "bin", "Debug", "net48", "Services.exe");
-            // The server ends with this test process.
-            VServer = Process.Start(new ProcessStartInfo("sh", $"-c 'mono \"{VExe}\" --port {VPort} --baidu-id {VId} --baidu-key {VKey} & S=$!; while kill -0 {Process.GetCurrentProcess().Id} 2>/dev/null; do sleep 1; done; kill $S'") { UseShellExecute = false, RedirectStandardOutput = true });
-            VServer.StandardOutput.ReadLine();
-            Environment.SetEnvironmentVariable("MULTILANGGEN_SERVICES", "http://127.0.0.1:" + VPort);
-        }
-
-        private static string RepoDir([CallerFilePath] string VFile = "") => Path.GetFullPath(Path.Combine(Path.GetDirectoryName(VFile), "..", ".."));
+        // The server ends with this test process.
+        static TranslateTests() => new StandIn("--baidu-id", VId, "--baidu-key", VKey);
 
         /// <summary>The sample project synced into en and fr in the sync's format; the rule Text/保留 and the settings set.</summary>
         private static string Prepare(string VEngineKey = VKey, params string[] VFlagged)
@@ -91,11 +76,9 @@ namespace MultiLangGen.Tests
                     (VMode == LangHandProcessSet.Mode_.All ? VSet.SimpleButton1 : VSet.SimpleButton2).PerformClick();
                 };
                 VPick.Start();
-                var VGo = new Timer { Interval = 10 };
-                VGo.Tick += (s, e) => { VGo.Stop(); VMain.SimpleButton7.PerformClick(); };
-                VGo.Start();
             });
-            Assert.True(Ui.WaitFor(() => { VMessages.AddRange(Ui.TakeMessages()); return VMessages.Any(M => M.StartsWith("生成多语言文件")); }, 60000), string.Join("|", VMessages));
+            Ui.Later(VMain.SimpleButton7.PerformClick);
+            Assert.True(Ui.WaitMessage(M => M.StartsWith("生成多语言文件"), VMessages, 60000), string.Join("|", VMessages));
             return Ui.Run(() => Application.OpenForms.OfType<LangHandProcess>().First());
         }
 
