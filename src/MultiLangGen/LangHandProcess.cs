@@ -764,8 +764,11 @@ namespace MultiLangGen
 				VThIsReadComplate = true;
 				if (vThCount == 0)
 				{
-					AddInfo(1, "没有文件可生成资源！");
-					AddInfo(2, "没有文件可生成资源！");
+					// 没有待翻译的条目: the files as they stand (corrected in EditRes, say) are still generated.
+					AddInfo(1, "没有需要翻译的资源！");
+					VThIsResoucesBind = true;
+					Timer2.Enabled = false;
+					StartGenResources();
 				}
 				else
 				{

@@ -51,7 +51,8 @@ namespace MultiLangGen.Tests
         private static UseLangType_Can OpenScan(UseLangType VForm)
         {
             var VScan = Ui.Open<UseLangType_Can>(VForm.SimpleButton1.PerformClick);
-            Assert.True(Ui.WaitFor(() => VScan.ProgressBarControl1.Properties.DisplayFormat.FormatString == "解析完成"));
+            // The title changes just before the list is bound (a DoEvents lies between).
+            Assert.True(Ui.WaitFor(() => VScan.ProgressBarControl1.Properties.DisplayFormat.FormatString == "解析完成" && VScan.GridControl2.DataSource != null));
             return VScan;
         }
 

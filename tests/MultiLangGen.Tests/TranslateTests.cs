@@ -34,6 +34,7 @@ namespace MultiLangGen.Tests
             var VRule = new XPCollection(new Session(), typeof(BasisData.UseLangInfo), CriteriaOperator.Parse("VPropertyName = ? and VTypeName = ?", "Text", "")).Cast<BasisData.UseLangInfo>().FirstOrDefault() ?? new BasisData.UseLangInfo { VPropertyName = "Text" };
             VRule.VModeIndex = 1;
             VRule.Save();
+            foreach (var VOld in new XPCollection(typeof(DataLangContent)).Cast<DataLangContent>().ToList()) VOld.Session.Delete(VOld);     // no corpus but a test's own
             foreach (string L in new[] { "en", "fr" })
                 foreach (var VResx in LanguageGen.GetProjectAllResxXmlFileName(VProject))
                 {
@@ -154,6 +155,29 @@ namespace MultiLangGen.Tests
             var VNode = Nodes(VLangDir + "\\en\\Form1.resx")["button1.Text"];
             Assert.Equal("Open", VNode.InnerText);
             Assert.Equal("False", VNode.GetAttribute("NewAdd"));
+        }
+
+        [Fact]
+        public void NewAddWithNothingToTranslateStillBuildsTheSatelliteFromTheFiles()
+        {
+            string VLangDir = Prepare(VKey, "Open", "File name", "Main window", "OK", "Options");
+            var VMessages = new List<string>();
+            Close(Run(LangHandProcessSet.Mode_.NewAdd, VMessages));
+            Assert.Contains("生成多语言文件全部完成，是否打开生成文件的目录。", VMessages);
+            var VAsm = Assembly.Load(File.ReadAllBytes(VLangDir + "\\编译\\Debug\\en\\Sample.resources.dll"));
+            using (var VReader = new ResourceReader(VAsm.GetManifestResourceStream("Sample.Form1.en.resources")))
+                Assert.Equal("已译", VReader.Cast<System.Collections.DictionaryEntry>().Single(E => (string)E.Key == "button1.Text").Value);
+        }
+
+        [Fact]
+        public void TypedEntriesKeepTheirTypeOrAreLeftOut()
+        {
+            string VFile = Ui.TempPath(".resx"), VOut = Ui.TempPath(".resources");
+            File.WriteAllText(VFile, "<root><data name=\"a.Text\">A</data><data name=\"a.Location\" type=\"System.Drawing.Point, System.Drawing\">12, 34</data>" +
+                "<data name=\"b.Location\" type=\"System.Drawing.Point, System.Drawing\">[en]1, 2</data></root>");
+            Assert.True(LanguageGen.GenResourcesFile(VFile, VOut));
+            using (var VReader = new ResourceReader(VOut))
+                Assert.Equal(new object[] { new System.Drawing.Point(12, 34), "A" }, VReader.Cast<System.Collections.DictionaryEntry>().OrderBy(E => (string)E.Key).Select(E => E.Value).ToArray());
         }
     }
 }

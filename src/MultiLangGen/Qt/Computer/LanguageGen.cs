@@ -140,7 +140,8 @@ namespace MultiLangGen.Qt.Computer
         }
 
         /// <summary>
-        /// 语言文件 → .resources: each data node's name and text.
+        /// 语言文件 → .resources: each data node's name and text; a typed entry (Point, Size...) as its
+        /// type's value, left out when its text doesn't convert (the neutral value then applies).
         /// </summary>
         public static bool GenResourcesFile(string VLangFile, string VSavePath)
         {
@@ -150,7 +151,9 @@ namespace MultiLangGen.Qt.Computer
                 {
                     foreach (XmlNode VNode in ResxXmlFileSyn_List(VLangFile))
                     {
-                        VWriter.AddResource(VNode.Attributes["name"].Value, VNode.InnerText);
+                        object VValue = VNode.InnerText;
+                        if (VNode.Attributes["type"] != null && (VValue = TypedValue(VNode.Attributes["type"].Value, VNode.InnerText)) == null) continue;
+                        VWriter.AddResource(VNode.Attributes["name"].Value, VValue);
                     }
                 }
                 return true;
@@ -159,6 +162,20 @@ namespace MultiLangGen.Qt.Computer
             {
                 Module1.Mlog.WriteLog("GenResourcesFile", ref ex);
                 return false;
+            }
+        }
+
+        private static object TypedValue(string VTypeName, string VText)
+        {
+            string VName = VTypeName.Split(',')[0].Trim();
+            Type VType = Type.GetType(VTypeName) ?? AppDomain.CurrentDomain.GetAssemblies().Select(A => A.GetType(VName)).FirstOrDefault(T => T != null);
+            try
+            {
+                return VType == null ? null : System.ComponentModel.TypeDescriptor.GetConverter(VType).ConvertFromInvariantString(VText);
+            }
+            catch (Exception)
+            {
+                return null;
             }
         }
 
