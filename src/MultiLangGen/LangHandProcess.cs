@@ -762,7 +762,12 @@ namespace MultiLangGen
 					Application.DoEvents();
 				}
 				VThIsReadComplate = true;
-				if (vThCount == 0)
+				if (vThCount == 0 && vFileCount == 0)
+				{
+					AddInfo(1, "没有文件可生成资源！");
+					AddInfo(2, "没有文件可生成资源！");
+				}
+				else if (vThCount == 0)
 				{
 					// 没有待翻译的条目: the files as they stand (corrected in EditRes, say) are still generated.
 					AddInfo(1, "没有需要翻译的资源！");
