@@ -1,6 +1,7 @@
 #!/bin/sh
 # Starts the local MariaDB of MultiLangGen (127.0.0.1:3310, own data folder and socket, sql-mode MSSQL)
-# unless it already answers, then creates the database and user multilanggen when missing. Idempotent.
+# unless it already answers, then creates the user multilanggen, its database multilanggen and the tests'
+# database multilanggen_test when missing. Idempotent.
 set -e
 D=${MULTILANGGEN_DB_DIR:-/tmp/multilanggen-mariadb}
 S=$D/mariadbd.sock
@@ -18,5 +19,7 @@ if ! q -e "SELECT 1" >/dev/null 2>&1; then
 fi
 q -e "CREATE DATABASE IF NOT EXISTS multilanggen CHARACTER SET utf8mb4 COLLATE utf8mb4_unicode_ci;
 CREATE USER IF NOT EXISTS 'multilanggen'@'127.0.0.1' IDENTIFIED BY 'multilanggen';
-GRANT ALL PRIVILEGES ON multilanggen.* TO 'multilanggen'@'127.0.0.1';"
+GRANT ALL PRIVILEGES ON multilanggen.* TO 'multilanggen'@'127.0.0.1';
+CREATE DATABASE IF NOT EXISTS multilanggen_test CHARACTER SET utf8mb4 COLLATE utf8mb4_unicode_ci;
+GRANT ALL PRIVILEGES ON multilanggen_test.* TO 'multilanggen'@'127.0.0.1';"
 echo "MariaDB ready on 127.0.0.1:3310 (data $D)"
