@@ -163,5 +163,18 @@ namespace MultiLangGen.Tests
             Assert.False(BrireTo.Basis.RsaVerifydata(VInfo, VServer[1]));
             Assert.True(BrireTo.Basis.RsaVerifydata(VInfo, VOther[1]));
         }
+
+        [Fact]
+        public void EncryptedContentUsesOaepPadding()
+        {
+            string[] VKey = BrireTo.Basis.GetRsaKey(1024);
+            string VSecret = BrireTo.Lh.Security.RSA.Encoder(VKey[1], "密码pw");
+            Assert.Equal("密码pw", BrireTo.Lh.Security.RSA.decoder(VKey[0], VSecret));
+            using (var VRsa = new System.Security.Cryptography.RSACryptoServiceProvider())
+            {
+                VRsa.FromXmlString(VKey[0]);
+                Assert.Equal("密码pw", Encoding.UTF8.GetString(VRsa.Decrypt(Convert.FromBase64String(VSecret), true)));
+            }
+        }
     }
 }

@@ -92,9 +92,11 @@ namespace BrireTo.ShowMessage
 			string result;
 			try
 			{
-				WebClient webClient = new WebClient();
-				webClient.Encoding = System.Text.Encoding.UTF8;
-				result = webClient.DownloadString(Url);
+				using (WebClient webClient = new WebClient())
+				{
+					webClient.Encoding = System.Text.Encoding.UTF8;
+					result = webClient.DownloadString(Url);
+				}
 			}
 			catch (Exception projectError)
 			{

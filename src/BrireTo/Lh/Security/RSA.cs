@@ -22,6 +22,7 @@ namespace BrireTo.Lh.Security
 		{
 			RSACryptoServiceProvider rSACryptoServiceProvider = new RSACryptoServiceProvider();
 			rSACryptoServiceProvider.FromXmlString(key);
+            using (rSACryptoServiceProvider)
             using (MD5CryptoServiceProvider oid = new MD5CryptoServiceProvider())
             {
                 byte[] array = rSACryptoServiceProvider.SignData(Encoding.UTF8.GetBytes(content), oid);
@@ -40,15 +41,21 @@ namespace BrireTo.Lh.Security
 		{
 			RSACryptoServiceProvider rSACryptoServiceProvider = new RSACryptoServiceProvider();
 			rSACryptoServiceProvider.FromXmlString(key);
-			byte[] bytes = Encoding.UTF8.GetBytes(content);
-			return Convert.ToBase64String(rSACryptoServiceProvider.Encrypt(bytes, false));
+			using (rSACryptoServiceProvider)
+			{
+				byte[] bytes = Encoding.UTF8.GetBytes(content);
+				return Convert.ToBase64String(rSACryptoServiceProvider.Encrypt(bytes, true));
+			}
 		}
 		public static string decoder(string key, string content_text)
 		{
 			RSACryptoServiceProvider rSACryptoServiceProvider = new RSACryptoServiceProvider();
 			rSACryptoServiceProvider.FromXmlString(key);
-			byte[] array = Convert.FromBase64String(content_text);
-			return Encoding.UTF8.GetString(rSACryptoServiceProvider.Decrypt(array, false));
+			using (rSACryptoServiceProvider)
+			{
+				byte[] array = Convert.FromBase64String(content_text);
+				return Encoding.UTF8.GetString(rSACryptoServiceProvider.Decrypt(array, true));
+			}
 		}
 	}
 }
