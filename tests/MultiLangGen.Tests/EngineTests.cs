@@ -147,6 +147,18 @@ namespace MultiLangGen.Tests
         }
 
         [Fact]
+        public void ConfigRemoveDeletesOnlyTheNamedEntryAndSavesIt()
+        {
+            string VFile = Ui.TempPath(".xml");
+            var VConfig = new Qt.Config.Xml_Config(VFile);
+            VConfig.Write("Group/A", "1");
+            VConfig.Write("Group/B", "2");
+            VConfig.Remove("Group/A");
+            var VRead = new Qt.Config.Xml_Config(VFile);
+            Assert.Equal(new[] { "", "2" }, new[] { VRead.Read("Group/A"), VRead.Read("Group/B") });
+        }
+
+        [Fact]
         public void ClosingSavesTheListAndTheNextStartReadsIt()
         {
             var VForm = OpenSysSet(Engine(EngineTypeEn.Tencent, "tid", "tkey"));

@@ -93,6 +93,14 @@ namespace MultiLangGen.Tests
         }
 
         [Fact]
+        public void BinaryDeserializationTakesOnlyTheProgramsOwnTypes()
+        {
+            var VSet = (AppConfigSet)Serialization.BinaryDeSerialization(Serialization.BinarySerialization(new AppConfigSet { LangGenLang = "en,fr" }));
+            Assert.Equal("en,fr", VSet.LangGenLang);
+            Assert.Throws<System.Runtime.Serialization.SerializationException>(() => Serialization.BinaryDeSerialization(Serialization.BinarySerialization(new System.Collections.ArrayList { "en" })));
+        }
+
+        [Fact]
         public void SystemSetSavesSettingsThatTheNextStartReads()
         {
             string VProject = Ui.CopySample(), VDir = Path.Combine(Path.GetDirectoryName(VProject), "Lang");

@@ -120,10 +120,13 @@ namespace MultiLangGen.Qt.Computer
                 return Conversions.ToString(false);
             }
             // The path is opened one segment at a time, read-only, starting after the root. The
-            // first missing segment ends the walk with an empty string.
+            // first missing segment ends the walk with an empty string. Each opened key is closed
+            // once its child is open; the root is not.
             for (int i = 1; i <= ProjectName.Split(new string[] { "\\" }, StringSplitOptions.RemoveEmptyEntries).Count() - 1; i++)
             {
+                Microsoft.Win32.RegistryKey VParentKey = my_regKey;
                 my_regKey = my_regKey.OpenSubKey(ProjectName.Split(new string[] { "\\" }, StringSplitOptions.RemoveEmptyEntries)[i]);
+                if (i > 1) VParentKey.Close();
                 if (Information.IsNothing(my_regKey))
                 {
                     return "";
@@ -136,6 +139,7 @@ namespace MultiLangGen.Qt.Computer
             {
                 str_bak = my_regKey.GetValue(ItemName).ToString();
             }
+            if (ProjectName.Split(new string[] { "\\" }, StringSplitOptions.RemoveEmptyEntries).Count() > 1) my_regKey.Close();
             return str_bak;
         }
 
@@ -224,6 +228,7 @@ namespace MultiLangGen.Qt.Computer
             // With the default argument both registry views are searched. With false only the view
             // chosen by process bitness is searched.
             object objReadvalue = GetALLBitRegistryKey(RegisterFallPath);
+            ((IDisposable)objReadvalue)?.Dispose();
             if (IsX86_X64synVerfiction)
             {
                 objReadvalue = GetALLBitRegistryKey(RegisterFallPath);
@@ -234,9 +239,10 @@ namespace MultiLangGen.Qt.Computer
             }
 
             // Existence means a key could be opened. The value is not read, and the key handle is
-            // not closed here.
+            // closed here.
             if (!(Information.IsNothing(objReadvalue)))
             {
+                ((IDisposable)objReadvalue).Dispose();
                 return true;
             }
             else
@@ -605,7 +611,7 @@ namespace MultiLangGen.Qt.Computer
                 {
                     return null;
                 }
-                else
+                else using (SubKey)
                 {
                     return SubKey.GetSubKeyNames();
                 }
@@ -633,7 +639,7 @@ namespace MultiLangGen.Qt.Computer
                 {
                     return null;
                 }
-                else
+                else using (SubKey)
                 {
                     return SubKey.GetValue(ValueName);
                 }
@@ -666,7 +672,7 @@ namespace MultiLangGen.Qt.Computer
                 {
                     return false;
                 }
-                else
+                else using (SubKey)
                 {
                     SubKey.SetValue(ValueName, Value, KeyValueType);
                     return true;
@@ -696,7 +702,7 @@ namespace MultiLangGen.Qt.Computer
                 {
                     return false;
                 }
-                else
+                else using (SubKey)
                 {
                     // The value name is compared without regard to case, and the value is deleted
                     // only if it is present. An absent value still returns true, so false means
@@ -760,13 +766,15 @@ namespace MultiLangGen.Qt.Computer
                     // "HKEY_CURRENT_USER\Software\A\B" the path is now "Software\A\B", the parent
                     // is "Software\A" and the name is "B".
                     int separatorIndex = RegisterPath.LastIndexOf("\\");
+                    SubKey.Close();
                     // A negative index means the key sits directly under the hive, so the base key
                     // itself acts as the parent.
                     SubKey = separatorIndex < 0 ? register32Key : register32Key.OpenSubKey(RegisterPath.Substring(0, separatorIndex), true);
                     string DeleteKeyName = RegisterPath.Substring(separatorIndex + 1, RegisterPath.Length - separatorIndex - 1);
                     // With false, a key that has already gone does not throw. A key that still has
                     // subkeys makes DeleteSubKey throw, and that exception reaches the caller.
-                    SubKey.DeleteSubKey(DeleteKeyName, false);
+                    using (SubKey == register32Key ? null : SubKey)
+                        SubKey.DeleteSubKey(DeleteKeyName, false);
                     return true;
                 }
             }
@@ -792,7 +800,7 @@ namespace MultiLangGen.Qt.Computer
                 {
                     return null;
                 }
-                else
+                else using (SubKey)
                 {
                     return SubKey.GetSubKeyNames();
                 }
@@ -820,7 +828,7 @@ namespace MultiLangGen.Qt.Computer
                 {
                     return null;
                 }
-                else
+                else using (SubKey)
                 {
                     return SubKey.GetValue(ValueName);
                 }
@@ -852,7 +860,7 @@ namespace MultiLangGen.Qt.Computer
                 {
                     return false;
                 }
-                else
+                else using (SubKey)
                 {
                     SubKey.SetValue(ValueName, Value, KeyValueType);
                     return true;
@@ -882,7 +890,7 @@ namespace MultiLangGen.Qt.Computer
                 {
                     return false;
                 }
-                else
+                else using (SubKey)
                 {
                     // The value name is compared without regard to case, and the value is deleted
                     // only if it is present. An absent value still returns true, so false means
@@ -946,13 +954,15 @@ namespace MultiLangGen.Qt.Computer
                     // "HKEY_CURRENT_USER\Software\A\B" the parent is "Software\A" and the name is
                     // "B".
                     int separatorIndex = RegisterPath.LastIndexOf("\\");
+                    SubKey.Close();
                     // A negative index means the key sits directly under the hive, so the base key
                     // itself acts as the parent.
                     SubKey = separatorIndex < 0 ? register64Key : register64Key.OpenSubKey(RegisterPath.Substring(0, separatorIndex), true);
                     string DeleteKeyName = RegisterPath.Substring(separatorIndex + 1, RegisterPath.Length - separatorIndex - 1);
                     // With false, a missing key does not throw. A key that still has subkeys makes
                     // DeleteSubKey throw.
-                    SubKey.DeleteSubKey(DeleteKeyName, false);
+                    using (SubKey == register64Key ? null : SubKey)
+                        SubKey.DeleteSubKey(DeleteKeyName, false);
                     return true;
                 }
             }

@@ -76,11 +76,11 @@ namespace MultiLangGen.Qt.Config
             switch (this.VLogFileSaveType)
             {
                 case SaveTpye.Minute:
-                    FileName = this.VSaveFilePrefix + DateAndTime.Now.ToString("yyyyMMdd_mmm") + ".txt";
+                    FileName = this.VSaveFilePrefix + DateAndTime.Now.ToString("yyyyMMdd_HHmm") + ".txt";
                     break;
 
                 case SaveTpye.Hour:
-                    FileName = this.VSaveFilePrefix + DateAndTime.Now.ToString("yyyyMMdd_hh") + ".txt";
+                    FileName = this.VSaveFilePrefix + DateAndTime.Now.ToString("yyyyMMdd_HH") + ".txt";
                     break;
 
                 case SaveTpye.Day:

@@ -211,10 +211,16 @@ namespace MultiLangGen.Qt.Config
                 if (nodelist.Count > 0 && !Microsoft.VisualBasic.Information.IsNothing(nodelist[0]))
                 {
                    
-                    nodelist[0].ParentNode.RemoveChild(nodelist[0]);
+                    para = (System.Xml.XmlElement)nodelist[0];
+                }
+                else
+                {
+                    return;
                 }
               
             }
+            para.ParentNode.RemoveChild(para);
+            _xml.Save(_xmlfilename);
         }
 
 

@@ -155,10 +155,9 @@ namespace MultiLangGen.QT.DevExpress_
                             num2--;
                         }
 
-                        // A bar counts as complete when its adjusted key reaches Maximum. A
-                        // tie-shifted bar can fall just below Maximum and be treated as still
-                        // running.
-                        if (num2 >= ((ProgressBarControl)document.Control).Properties.Maximum)
+                        // A bar counts as complete when its own Position reaches Maximum, even
+                        // when a tie shifted its key below Maximum.
+                        if (((ProgressBarControl)document.Control).Position >= ((ProgressBarControl)document.Control).Properties.Maximum)
                         {
                             SortedDictionary.Add(num, document);
                             num -= 1;

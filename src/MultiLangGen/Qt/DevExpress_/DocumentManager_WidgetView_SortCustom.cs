@@ -102,13 +102,13 @@ namespace MultiLangGen.QT.DevExpress_
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Process_Set(string VKey, int VValue)
         {
-            this.VSort[VKey].Update_(Conversions.ToString(VValue));
+            this.VSort[MultiLangGen.Qt.Security.MD5_.GetMd5(VKey, 32)].Update_(Conversions.ToString(VValue));
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void WidgetView1_QueryControl(object sender, QueryControlEventArgs e)
         {
-            e.Control = this.VSort[e.Document.ControlName];
+            e.Control = this.VSort[MultiLangGen.Qt.Security.MD5_.GetMd5(e.Document.ControlName, 32)];
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -141,7 +141,7 @@ namespace MultiLangGen.QT.DevExpress_
                             num2--;
                         }
 
-                        if (num2 >= ((ShowInfo)document.Control).VCount)
+                        if (((ShowInfo)document.Control).VCurrent >= ((ShowInfo)document.Control).VCount)
                         {
                             SortedDictionary.Add(num, document);
                             num -= 1;

@@ -82,8 +82,8 @@ namespace MultiLangGen.Qt.Serialization
 
             BinaryFormatter Formatter = new();
             Formatter.AssemblyFormat = FormatterAssemblyStyle.Full;
-            Formatter.FilterLevel = TypeFilterLevel.Full;
-            //因为跨类库问题,so......
+            Formatter.FilterLevel = TypeFilterLevel.Low;
+            //因为跨类库问题,so......只接受本程序集的类型
             Formatter.Binder = new Serialization.UBinder();
             MemoryStream Mem = new();
             byte[] By = Convert.FromBase64String(VContent);
@@ -232,7 +232,7 @@ namespace MultiLangGen.Qt.Serialization
         public class UBinder : SerializationBinder
         {
             /// <summary>
-            /// 程序集加载类
+            /// 程序集加载类:类型只在本程序集中查找,找不到即拒绝
             /// </summary>
             /// <param name="assemblyName"></param>
             /// <param name="typeName"></param>
@@ -243,6 +243,7 @@ namespace MultiLangGen.Qt.Serialization
                 Type VType;
                 System.Reflection.Assembly Vassembly = System.Reflection.Assembly.GetExecutingAssembly();
                 VType = Vassembly.GetType(typeName);
+                if (VType == null) throw new SerializationException(typeName);
                 return VType;
             }
         }
