@@ -319,7 +319,7 @@ namespace MultiLangGen
 
         /// <summary>
         /// A rule counts as allowed when at least one stored rule matches both short names. A new
-        /// session is opened for each call and the collection is disposed once it is counted.
+        /// session is opened for each call; it and the collection are disposed once it is counted.
         /// </summary>
         public bool IsAllowHandler(ref System.Xml.XPath.XPathNavigator VXPathElement)
         {
@@ -327,13 +327,13 @@ namespace MultiLangGen
             string vProperty = "";
             {
                 var w = VTemp;
-                w.VPropertyFull = VXPathElement.GetAttribute("Name", "");
+                w.VPropertyFull = VXPathElement.GetAttribute("name", "");
                 vProperty = w.VPropertyFull;
                 // When the name has no dot, IndexOf returns -1 and the substring starts at 0, so
                 // the whole name is kept. The type name is only trimmed when it is not blank;
                 // otherwise it keeps the empty string set by the constructor.
                 w.VPropertyName = vProperty.Substring(vProperty.IndexOf(".") + 1, vProperty.Length - vProperty.IndexOf(".") - 1);
-                w.VTypeFullName = VXPathElement.GetAttribute("Type", "");
+                w.VTypeFullName = VXPathElement.GetAttribute("type", "");
                 vProperty = w.VTypeFullName;
                 if (!string.IsNullOrWhiteSpace(vProperty))
                     w.VTypeName = vProperty.Substring(vProperty.IndexOf(".") + 1, vProperty.Length - vProperty.IndexOf(".") - 1);
@@ -342,6 +342,7 @@ namespace MultiLangGen
                 "VPropertyName = ? and VTypeName = ?", VTemp.VPropertyName, VTemp.VTypeName));
             int Count = Collection.Count;
             Collection.Dispose();
+            Collection.Session.Dispose();
             if (Count > 0)
                 return true;
             else
@@ -363,9 +364,10 @@ namespace MultiLangGen
             foreach (string VItem in Rows)
             {
                 // Columns are separated by "|", as the export writes them; empty columns are
-                // dropped. A row with two columns (no type) is read as property then mode. A row
-                // with three or more is read as property, type, then mode, and anything past the
-                // third column is ignored.
+                // dropped. A row with one column is a property that keeps the default mode. A row
+                // with two columns (no type) is read as property then mode. A row with three or
+                // more is read as property, type, then mode, and anything past the third column is
+                // ignored.
                 Temp = VItem.Split(new string[] { "|" }, StringSplitOptions.RemoveEmptyEntries);
                 if (Temp.Count() <= 0)
                     continue;
@@ -386,7 +388,7 @@ namespace MultiLangGen
                     VInfo.VTypeName = Temp[1].Trim();
                     VInfo.VMode = Temp[2].Trim();
                 }
-                else
+                else if (Temp.Count() > 1)
                     VInfo.VMode = Temp[1].Trim();
                 // Each new rule is saved on its own as soon as it is parsed. Rules saved before a
                 // failing row stay in the database.

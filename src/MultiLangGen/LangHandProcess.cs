@@ -314,9 +314,9 @@ namespace MultiLangGen
                                 var Wdoc = (Document)WidgetView3.AddDocument(engineButton);
                                 Wdoc.Caption = FilePath;
                                 Wdoc.Width = XtraUserControl3.Size.Width - 6;
-                                // The document height always divides by 3, whatever the engine
-                                // count. A height of 300 gives 94.
-                                Wdoc.Height = checked((int)Math.Round(XtraUserControl3.Size.Height / 3d - 6d));
+                                // The document height divides by the engine count, as the button's
+                                // does. A height of 300 with three engines gives 94.
+                                Wdoc.Height = checked((int)Math.Round((double)XtraUserControl3.Size.Height / Module1.MLangEngineList.Count - 6d));
                                 Wdoc.ControlName = Item.EngineName;
                                 WidgetView3.Documents.Add(Wdoc);
                             }
@@ -543,9 +543,8 @@ namespace MultiLangGen
                 {
                     case 1:
                         {
-                            // 自定义
-                            var key = Qt.Security.MD5_.GetMd5(FileName, 32);
-                            VDocManager_Custom.Process_Set(key, VCurrent);
+                            // 自定义: keyed by the path, as AddProcessDoc adds it; the manager hashes it
+                            VDocManager_Custom.Process_Set(FileName, VCurrent);
                             break;
                         }
 
@@ -582,6 +581,7 @@ namespace MultiLangGen
                     WidgetView2.Documents.Add(o);
                 }
 
+                WidgetView2.EndUpdateAnimation();
                 WidgetView2.EndUpdateAnimation();
             }
             catch (Exception ex)
@@ -660,6 +660,7 @@ namespace MultiLangGen
 						}
 					}
 				}
+				Dats.Session.Dispose();
 				AddInfo(1, "初始化文档浏览器...");
 				VDocManager = new DocumentManager_WidgetView_Sort(XtraScrollableControl1, false);
 				VDocManager_Custom = new DocumentManager_WidgetView_SortCustom(XtraScrollableControl2, true);
@@ -780,8 +781,8 @@ namespace MultiLangGen
 					int MinWorkerThread = 0;
 					int CurWorkerThread = 0;
 					int MaxWorkerThread = 0;
-					ThreadPool.GetAvailableThreads(out MinWorkerThread, out CurWorkerThread);
-					ThreadPool.GetMaxThreads(out MaxWorkerThread, out CurWorkerThread);
+					ThreadPool.GetAvailableThreads(out CurWorkerThread, out MinWorkerThread);
+					ThreadPool.GetMaxThreads(out MaxWorkerThread, out MinWorkerThread);
 					if (CurWorkerThread == MaxWorkerThread && (vThCount == vThCountCurrent && VThIsResoucesBind == false))
 					{
 						VThIsResoucesBind = true;
@@ -846,13 +847,16 @@ namespace MultiLangGen
                 }
 
                 // Only this state-2 report advances the shared counter; if an exception is thrown
-                // above, it is logged and this job never reports.
+                // above, it is logged and the job reports as failed below.
                 Invoke(VDelegateGenResourcesReturnFirst, new object[] { 2, VInfo });
             }
             catch (System.Exception ex)
             {
                 var EEx = ex;
                 Module1.Mlog.WriteLog("生成多语言-过程中出现异常！", ref EEx);
+                VInfo.VIsSucceed = false;
+                VInfo.VErrorInfo = "生成文件出错:" + VInfo.SavePath + "  " + ex.Message;
+                if (VIsClose == false) Invoke(new GenResourcesReturn_(GenResourcesReturn__), new object[] { 2, VInfo });
             }
         }
 
@@ -934,6 +938,7 @@ namespace MultiLangGen
             }
             catch (Exception ex)
             {
+                Module1.Mlog.WriteLog("生成多语言-处理生成结果时出现异常！", ref ex);
             }
         
         }

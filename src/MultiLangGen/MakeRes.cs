@@ -60,6 +60,8 @@ namespace MultiLangGen
                 // language entries themselves stay.
                 XpoDefault.Session.ExecuteNonQuery("TRUNCATE TABLE `DataLangContent`"); ;
                 VXpDataLang.Reload();
+                // The grid is rebound to the reloaded language, so it no longer shows the deleted rows.
+                ListBoxControl3_SelectedIndexChanged(ListBoxControl3, EventArgs.Empty);
             }
             catch (Exception ex)
             {
@@ -143,6 +145,7 @@ namespace MultiLangGen
                 var mConfig = new TextExportOptions();
                 mConfig.Encoding = System.Text.Encoding.UTF8;
                 GridView2.ExportToText(mFrmSave.FileName, mConfig);
+                mFrmSave.Dispose();
 
             }
             catch (Exception ex)
@@ -208,9 +211,10 @@ namespace MultiLangGen
                             mDataC.SourcesContent = mStrKv[0].Trim();
                             mDataC.CustomContent = mStrKv[1].Trim();
 
-                            // Rows are added to the selected language's collection; if no language
-                            // is selected, the resulting exception is caught below.
+                            // Rows are added to the selected language's collection and saved; if no
+                            // language is selected, the resulting exception is caught below.
                             mItem.DataLangContent.Add(mDataC);
+                            mDataC.Save();
 
                         }
                     }
@@ -301,8 +305,8 @@ namespace MultiLangGen
                 GridView2.Columns[3].Caption = "Source content";
                 GridView2.Columns[4].Caption = "Custom content";
                 GridView2.OptionsView.ShowDetailButtons = false;
-                // Only Oid, with a count footer, and SourcesContent, with a max footer, stay
-                // visible; every other column is hidden.
+                // Only Oid, with a count footer, SourcesContent, with a max footer, and
+                // CustomContent stay visible; every other column is hidden.
                 foreach (DevExpress.XtraGrid.Columns.GridColumn col in GridView2.Columns)
                 {
                     if (Operators.CompareString(col.FieldName, "Oid", false) == 0)
@@ -315,6 +319,8 @@ namespace MultiLangGen
                         col.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Max;
                         col.Visible = true;
                     }
+                    else if (Operators.CompareString(col.FieldName, "CustomContent", false) == 0)
+                        col.Visible = true;
                     else
                         col.Visible = false;
                 }

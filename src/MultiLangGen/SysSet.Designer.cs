@@ -356,6 +356,7 @@ namespace MultiLangGen
                     {
                         var tInfoSet = new LangEngineInfoSet((BasisData.LangEngineInfo)NewLateBinding.LateGet(e.DataItem, null, "Tag", new object[] { }, null, null, null));
                         tInfoSet.ShowDialog(this);
+                        tInfoSet.Dispose();
                         break;
                     }
             }

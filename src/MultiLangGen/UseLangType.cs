@@ -534,6 +534,7 @@ namespace MultiLangGen
             // this form and its XColl. ShowDialog(this) makes the dialog modal and owned by this
             // form.
             f1.ShowDialog(this);
+            f1.Dispose();
         }
 
         private void SimpleButton18_Click(object sender, EventArgs e)
@@ -638,7 +639,7 @@ namespace MultiLangGen
             {
                 var saveFileDialog1 = new SaveFileDialog();
                 saveFileDialog1.Filter = "txt files (*.txt)|*.txt";
-                saveFileDialog1.FileName = (DateTime.Now.ToString("用语码表.txt"));
+                saveFileDialog1.FileName = (DateTime.Now.ToString("'用语码表.txt'"));
 
                 //select the file name
                 if ((saveFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK))
@@ -653,6 +654,7 @@ namespace MultiLangGen
                     // columns in on-screen order.
                     GridView2.ExportToText(saveFileDialog1.FileName, options);
                 }
+                saveFileDialog1.Dispose();
             }
             catch (Exception ex)
             {
@@ -679,7 +681,7 @@ namespace MultiLangGen
                 // The file is read as UTF-8, the same encoding the export writes, so a file
                 // exported here can be imported again without the text changing.
                 var allText = System.IO.File.ReadAllText(openDlg.FileName, Encoding.UTF8);
-                if ((allText.Split('\r').Count<string>() <= 0))
+                if ((allText.Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries).Count<string>() <= 0))
                 {
                     var argprompt = ("未查找到数据！");
                     Interaction.MsgBox(argprompt, MsgBoxStyle.OkOnly, "");

@@ -204,7 +204,7 @@ namespace MultiLangGen
                 foreach (var v_s in GetProjectAllResxXmlFileName_)
                 {
                     VProcess.Position += 1;
-                    VProcess.Properties.DisplayFormat.FormatString = "已解析了"+VProcess.Properties.Maximum+"个文件："+Path.GetFileName(v_s.ResxFilePath);
+                    VProcess.Properties.DisplayFormat.FormatString = "已解析了"+VProcess.Position+"个文件："+Path.GetFileName(v_s.ResxFilePath);
                     // Lets the progress bar repaint during the scan, which runs synchronously
                     // inside Load.
                     Application.DoEvents();

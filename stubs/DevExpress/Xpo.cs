@@ -109,7 +109,7 @@ namespace DevExpress.Xpo
         public string GetListName(PropertyDescriptor[] listAccessors) => type.Name;
     }
 
-    public class Session
+    public class Session : IDisposable
     {
         public static Session DefaultSession { get; } = new Session();
         static readonly HashSet<string> tables = new HashSet<string>();
@@ -129,6 +129,9 @@ namespace DevExpress.Xpo
         }
 
         public void PurgeDeletedObjects() { }
+
+        /// <summary>Releases the session: it holds no connection of its own, only its loaded collections.</summary>
+        public void Dispose() { lock (collections) collections.Clear(); }
 
         internal void Register(XPCollection c) { lock (collections) { collections.RemoveAll(w => !w.TryGetTarget(out _)); collections.Add(new WeakReference<XPCollection>(c)); } }
         internal void Unregister(XPCollection c) { lock (collections) collections.RemoveAll(w => !w.TryGetTarget(out var x) || x == c); }

@@ -88,7 +88,7 @@ namespace MultiLangGen.Tests
                 var VView = VForm.GridView2;
                 Assert.Equal(1, Ui.Run(() => VView.RowCount));
                 Assert.Equal(new[] { "Source content", "Custom content" }, Ui.Run(() => new[] { VView.Columns[3].Caption, VView.Columns[4].Caption }));
-                Assert.Equal(new[] { "Oid", "SourcesContent" }, Ui.Run(() => VView.Columns.Where(c => c.Visible).Select(c => c.FieldName).ToArray()));
+                Assert.Equal(new[] { "Oid", "SourcesContent", "CustomContent" }, Ui.Run(() => VView.Columns.Where(c => c.Visible).Select(c => c.FieldName).ToArray()));
                 Assert.Equal(DevExpress.Data.SummaryItemType.Count, VView.Columns[1].SummaryItem.SummaryType);
                 Assert.Equal(DevExpress.Data.SummaryItemType.Max, VView.Columns[3].SummaryItem.SummaryType);
                 Ui.Run(() => VForm.ListBoxControl3.SelectedIndex = 1);
@@ -154,7 +154,7 @@ namespace MultiLangGen.Tests
                 var VBytes = File.ReadAllBytes(VOut);
                 Assert.Equal(new byte[] { 0xEF, 0xBB, 0xBF }, VBytes.Take(3));
                 var VOids = Ui.Run(() => new XPCollection(typeof(DataLangContent)).Cast<DataLangContent>().Select(c => c.Oid).ToList());
-                Assert.Equal($"{VOids[0]}\tHello\r\n{VOids[1]}\tWorld\r\n", File.ReadAllText(VOut));
+                Assert.Equal($"{VOids[0]}\tHello\tHallo\r\n{VOids[1]}\tWorld\t\r\n", File.ReadAllText(VOut));
             }
             finally { Close(VForm); }
         }

@@ -141,7 +141,7 @@ namespace MultiLangGen.Tests
             Store(("Text", "", 1), ("Location", "Drawing.Point, System.Drawing", 0));
             var VForm = OpenRules();
             string VFile = Ui.TempPath(".txt");
-            Ui.ClickWithFile(VForm.SimpleButton13.PerformClick, VFile);
+            Assert.Equal("用语码表.txt", Ui.ClickWithFile(VForm.SimpleButton13.PerformClick, VFile));
             Assert.Equal("Text||保留\r\nLocation|Drawing.Point, System.Drawing|归零\r\n", File.ReadAllText(VFile, System.Text.Encoding.UTF8));
             Ui.Answer = DialogResult.Yes;
             Ui.Run(() => VForm.SimpleButton18.PerformClick());
@@ -155,8 +155,8 @@ namespace MultiLangGen.Tests
         public void ImportSkipsRepeatsAndStoredRules()
         {
             Store(("Text", "", 0));
-            BasisData.InportSynTypeInfo("Text||保留\r\nSize|Drawing.Size, System.Drawing|保留\r\nSize|Drawing.Size, System.Drawing|归零\r\n");
-            Assert.Equal(new[] { "Text||归零", "Size|Drawing.Size, System.Drawing|保留" }, Stored());
+            BasisData.InportSynTypeInfo("Text||保留\r\nTag\r\nSize|Drawing.Size, System.Drawing|保留\r\nSize|Drawing.Size, System.Drawing|归零\r\n");
+            Assert.Equal(new[] { "Text||归零", "Tag||归零", "Size|Drawing.Size, System.Drawing|保留" }, Stored());
         }
 
         [Fact]
@@ -169,6 +169,9 @@ namespace MultiLangGen.Tests
             Func<string, UseLangInfo> VRule = n => { XmlNode x = VDoc.SelectSingleNode("root/data[@name='" + n + "']"); return BasisData.VSynUseSoucresTypeInfoList_Get(ref x); };
             Assert.Equal("Location", VRule("button1.Location").VPropertyName);
             Assert.Null(VRule("button1.Text"));
+            Func<string, bool> VAllowed = n => { var x = VDoc.SelectSingleNode("root/data[@name='" + n + "']").CreateNavigator(); return new BasisData().IsAllowHandler(ref x); };
+            Assert.True(VAllowed("button1.Location"));
+            Assert.False(VAllowed("button1.Text"));
         }
 
         [Fact]

@@ -170,6 +170,19 @@ namespace MultiLangGen.Tests
         }
 
         [Fact]
+        public void FailedGenerationJobIsReportedAndTheRunFinishes()
+        {
+            string VLangDir = Prepare();
+            Directory.CreateDirectory(VLangDir + "\\编译\\Debug");
+            File.WriteAllText(VLangDir + "\\编译\\Debug\\en", "");          // a file where the en satellite's folder goes
+            Ui.Answer = DialogResult.OK;
+            var VMessages = new List<string>();
+            Close(Run(LangHandProcessSet.Mode_.All, VMessages));
+            Assert.Contains("生成多语言文件 出现错误，是否打开错误日志。", VMessages);
+            Assert.True(File.Exists(VLangDir + "\\编译\\Debug\\fr\\Sample.resources.dll"));
+        }
+
+        [Fact]
         public void TypedEntriesKeepTheirTypeOrAreLeftOut()
         {
             string VFile = Ui.TempPath(".resx"), VOut = Ui.TempPath(".resources");

@@ -113,9 +113,11 @@ namespace MultiLangGen.Tests
             return VForm;
         }
 
-        /// <summary>Clicks later, answers Mono's file dialog that the click opens with the path, and waits until the click's handler has finished.</summary>
-        public static void ClickWithFile(Action VClick, string VPath)
+        /// <summary>Clicks later, answers Mono's file dialog that the click opens with the path, and waits until the click's handler has finished;
+        /// returns the file name the dialog suggested.</summary>
+        public static string ClickWithFile(Action VClick, string VPath)
         {
+            string VSuggested = null;
             bool VDone = false;
             Later(() => { VClick(); VDone = true; });
             Form VDialog = null;
@@ -124,10 +126,13 @@ namespace MultiLangGen.Tests
             Run(() =>
             {
                 var VOwner = VDialog.GetType().GetField("owner", VAny).GetValue(VDialog);
-                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", VAny).GetValue(VOwner)).Text = VPath;
+                var VName = (ComboBox)typeof(FileDialog).GetField("fileNameComboBox", VAny).GetValue(VOwner);
+                VSuggested = VName.Text;
+                VName.Text = VPath;
                 ((Button)typeof(FileDialog).GetField("openSaveButton", VAny).GetValue(VOwner)).PerformClick();
             });
             Assert.True(WaitFor(() => VDone));
+            return VSuggested;
         }
 
         private const BindingFlags VAny = BindingFlags.NonPublic | BindingFlags.Instance;
