@@ -114,7 +114,7 @@ namespace MultiLangGen
                         {
                             // On failure, x_Feedback carries the service's reason, and it is shown
                             // to the user.
-                            if (QT.Computer.Th.Tran_Baidu(TextEdit1.Text, TextEdit2.Text, "night出来的：返回的时候有神经紊乱的反应了。", My.Resources.Resources.CLangTE, My.Resources.Resources.CLangS, 0, ref x_TRD_Reslt, ref x_Feedback))
+                            if (Qt.Computer.Th.Tran_Baidu(TextEdit1.Text, TextEdit2.Text, "night出来的：返回的时候有神经紊乱的反应了。", My.Resources.Resources.CLangTE, My.Resources.Resources.CLangS, 0, ref x_TRD_Reslt, ref x_Feedback))
                             {
                                 Interaction.MsgBox(My.Resources.Resources.NOEngineSuccess1 + x_TRD_Reslt, MsgBoxStyle.OkOnly);
                             }
@@ -127,7 +127,7 @@ namespace MultiLangGen
                         }
                     case BasisData.LangEngineInfo.EngineTypeEn.Aliyun:
                         {
-                            if (QT.Computer.Th.Tran_AliyunTran(TextEdit1.Text, TextEdit2.Text, "night出来的：返回的时候有神经紊乱的反应了。", My.Resources.Resources.CLangTE, My.Resources.Resources.CLangS, 0, ref x_TRD_Reslt, ref x_Feedback))
+                            if (Qt.Computer.Th.Tran_AliyunTran(TextEdit1.Text, TextEdit2.Text, "night出来的：返回的时候有神经紊乱的反应了。", My.Resources.Resources.CLangTE, My.Resources.Resources.CLangS, 0, ref x_TRD_Reslt, ref x_Feedback))
                             {
                                 Interaction.MsgBox(My.Resources.Resources.NOEngineSuccess1 + x_TRD_Reslt, MsgBoxStyle.OkOnly);
                             }
@@ -140,7 +140,7 @@ namespace MultiLangGen
                         }
                     case BasisData.LangEngineInfo.EngineTypeEn.Tencent:
                         {
-                            if (QT.Computer.Th.Tran_Tencent(TextEdit1.Text, TextEdit2.Text, "night出来的：返回的时候有神经紊乱的反应了。", My.Resources.Resources.CLangTE, My.Resources.Resources.CLangS, 0, ref x_TRD_Reslt, ref x_Feedback))
+                            if (Qt.Computer.Th.Tran_Tencent(TextEdit1.Text, TextEdit2.Text, "night出来的：返回的时候有神经紊乱的反应了。", My.Resources.Resources.CLangTE, My.Resources.Resources.CLangS, 0, ref x_TRD_Reslt, ref x_Feedback))
                             {
                                 Interaction.MsgBox(My.Resources.Resources.NOEngineSuccess1 + x_TRD_Reslt, MsgBoxStyle.OkOnly);
                             }

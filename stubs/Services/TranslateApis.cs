@@ -1,4 +1,4 @@
-// Stand-in for the three translation APIs QT.Computer.Th calls: Baidu general translation (/api/trans/vip/translate),
+// Stand-in for the three translation APIs Qt.Computer.Th calls: Baidu general translation (/api/trans/vip/translate),
 // Aliyun machine translation TranslateGeneral (RPC, /aliyun/) and Tencent TMT TextTranslate (TC3-HMAC-SHA256, /tencent/).
 // Each checks the request's signature against the id/key the server was started with
 // (--baidu-id --baidu-key --aliyun-id --aliyun-key --tencent-id --tencent-key), answers in that API's own reply format,

@@ -9,7 +9,7 @@ using System.Text;
 using System.Threading;
 using Newtonsoft.Json.Linq;
 
-namespace MultiLangGen.QT.Computer
+namespace MultiLangGen.Qt.Computer
 {
     /// <summary>
     /// 翻译引擎: 百度、阿里、腾讯翻译API. MULTILANGGEN_SERVICES 设置时三者都指向该地址.

@@ -13,7 +13,7 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
-namespace MultiLangGen.QT.DevExpress_
+namespace MultiLangGen.Qt.DevExpress_
 {
     /// <summary>
     /// Same sorted panel as the custom version, but with one 40 px ProgressBarControl per task,

@@ -13,7 +13,7 @@ using System.Linq;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
-namespace MultiLangGen.QT.DevExpress_
+namespace MultiLangGen.Qt.DevExpress_
 {
     /// <summary>
     /// Scrollable table of ShowInfo widgets, one row each. A 300 ms timer reorders the rows.

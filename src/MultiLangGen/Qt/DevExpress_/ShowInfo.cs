@@ -3,7 +3,7 @@ using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 
-namespace MultiLangGen.QT.DevExpress_
+namespace MultiLangGen.Qt.DevExpress_
 {
     /// <summary>
     /// 文件进度: the file's name and its progress, one widget per file of the side list.
