@@ -14,60 +14,51 @@ namespace BrireTo.ShowMessage
 			this.ApplicationToke = "";
 			VBasisUrl = "";
 			this.ApplicationToke = ApplicationToke;
-			string vBasisUrl = (Environment.GetEnvironmentVariable("MULTILANGGEN_SERVICES") ?? "http://base.service.example").TrimEnd('/') + "/mesage/Message.aspx?Token=" + ApplicationToke;
-            if ((object)vBasisUrl == null)
-			{
-                vBasisUrl = "";
-			}
-			VBasisUrl = vBasisUrl;
+			VBasisUrl = (Environment.GetEnvironmentVariable("MULTILANGGEN_SERVICES") ?? "http://base.service.example").TrimEnd('/') + "/mesage/Message.aspx?Token=" + ApplicationToke;
 		}
 		public List<MessageContent> GetList(int ListId = -1)
 		{
-			List<MessageContent> result;
-			List<MessageContent> list = new List<MessageContent>();
+			List<MessageContent> VMessageList = new List<MessageContent>();
 			string url = checked(VBasisUrl + "&rd=get_list&List=" + ListId.ToString());
 			string webContent = GetWebContent(url);
 			if (string.IsNullOrWhiteSpace(webContent))
 			{
-				result = list;
+				return VMessageList;
 			}
 			else
 			{
-				string[] array = webContent.Split('\r');
-				int num = array.Length - 1;
+				string[] VLines = webContent.Split('\r');
 				checked
 				{
-					for (int i = 0; i <= num; i++)
+					for (int i = 0; i < VLines.Length; i++)
 					{
-						string text = array[i];
-						if (string.IsNullOrWhiteSpace(text))
+						string VLine = VLines[i];
+						if (string.IsNullOrWhiteSpace(VLine))
 						{
 							continue;
 						}
-						text = text.Replace("\n", "").Replace("\r", "").Trim();
-						string[] array2 = text.Replace("\n", "").Split(new string[1]
+						VLine = VLine.Replace("\n", "").Replace("\r", "").Trim();
+						string[] VFields = VLine.Replace("\n", "").Split(new string[1]
 						{
 							"[:com:]"
 						}, StringSplitOptions.RemoveEmptyEntries);
-						if (Enumerable.Count(array2) <= 0)
+						if (VFields.Count() <= 0)
 						{
 							continue;
 						}
 						try
 						{
-							list.Add(new MessageContent(array2[0], array2[1], Conversions.ToDate(array2[2])));
+							VMessageList.Add(new MessageContent(VFields[0], VFields[1], Conversions.ToDate(VFields[2])));
 						}
 						catch (Exception projectError)
 						{
 							ProjectData.SetProjectError(projectError);
-							Exception ex = projectError;
 							ProjectData.ClearProjectError();
 						}
 					}
-					result = list;
 				}
 			}
-			return result;
+			return VMessageList;
 		}
 		public string GetContetn(int ContentId)
 		{
@@ -75,13 +66,11 @@ namespace BrireTo.ShowMessage
 			try
 			{
 				string url = checked(VBasisUrl + "&rd=get_contetn&ContetnID=" + ContentId.ToString());
-				string webContent = GetWebContent(url);
-				result = webContent;
+				result = GetWebContent(url);
 			}
 			catch (Exception projectError)
 			{
 				ProjectData.SetProjectError(projectError);
-				Exception ex = projectError;
 				result = "";
 				ProjectData.ClearProjectError();
 			}
@@ -101,7 +90,6 @@ namespace BrireTo.ShowMessage
 			catch (Exception projectError)
 			{
 				ProjectData.SetProjectError(projectError);
-				Exception ex = projectError;
 				result = "";
 				ProjectData.ClearProjectError();
 			}
