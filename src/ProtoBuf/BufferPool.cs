@@ -9,10 +9,9 @@ namespace ProtoBuf
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static void Flush()
         {
-			int i = 0;
 			checked
 			{
-				for (; i < BufferPool.pool.Length; i++)
+				for (int i = 0; i < BufferPool.pool.Length; i++)
 				{
 					System.Threading.Interlocked.Exchange(ref BufferPool.pool[i], null);
 				}
@@ -37,7 +36,7 @@ namespace ProtoBuf
 						return (byte[])result;
 					}
 				}
-				return new byte[1024];
+				return new byte[BufferLength];
 			}
 		}
 
@@ -46,21 +45,21 @@ namespace ProtoBuf
 		{
 			checked
 			{
-				int num = buffer.Length * 2;
-				if (num < toFitAtLeastBytes)
+				int newLength = buffer.Length * 2;
+				if (newLength < toFitAtLeastBytes)
 				{
-					num = toFitAtLeastBytes;
+					newLength = toFitAtLeastBytes;
 				}
-				byte[] array = new byte[num];
+				byte[] newBuffer = new byte[newLength];
 				if (copyBytes > 0)
 				{
-					Helpers.BlockCopy(buffer, copyFromIndex, array, 0, copyBytes);
+					Helpers.BlockCopy(buffer, copyFromIndex, newBuffer, 0, copyBytes);
 				}
-				if (buffer.Length == 1024)
+				if (buffer.Length == BufferLength)
 				{
 					ReleaseBufferToPool(ref buffer);
 				}
-				buffer = array;
+				buffer = newBuffer;
 			}
 		}
 
@@ -69,7 +68,7 @@ namespace ProtoBuf
 		{
 			if (buffer != null)
 			{
-				if (buffer.Length == 1024)
+				if (buffer.Length == BufferLength)
 				{
 					checked
 					{
