@@ -645,7 +645,7 @@ namespace BrireTo
         Window VUserSharedWindows = null;
         private void UserUserSharedInfoThreadHandler(object State)
         {
-            int VVVVS = Environment.TickCount;
+            int VStartTick = Environment.TickCount;
 
             DataInfo UserInfo = (DataInfo)State;
 
@@ -660,7 +660,7 @@ namespace BrireTo
                 VUserInfo.ErrorInfo = "解析服务端返回的信息出错";
             }
 
-            if ((Environment.TickCount - VVVVS) <= 1200) System.Threading.Thread.Sleep(1200);
+            if ((Environment.TickCount - VStartTick) <= 1200) System.Threading.Thread.Sleep(1200);
 
             if (VUserSharedWindows != null)
             { VUserSharedWindows.Dispatcher.Invoke(VMethod, VUserInfo); }
