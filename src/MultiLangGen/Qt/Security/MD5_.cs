@@ -23,30 +23,27 @@ namespace MultiLangGen.Qt.Security
 				throw new Exception(StringType.FromInteger(7840));
 			}
 			MD5CryptoServiceProvider mD5CryptoServiceProvider = new MD5CryptoServiceProvider();
-			string text = "";
+			string VHash = "";
 			try
 			{
 				// Encoding.Default is the machine's ANSI code page, so non-ASCII text can hash
 				// differently on machines with different code pages.
-				text = BitConverter.ToString(mD5CryptoServiceProvider.ComputeHash(Encoding.Default.GetBytes(EncryptString))).Replace(StringType.FromInteger(7922), "");
+				VHash = BitConverter.ToString(mD5CryptoServiceProvider.ComputeHash(Encoding.Default.GetBytes(EncryptString))).Replace(StringType.FromInteger(7922), "");
 			}
 			catch (ArgumentException argumentException)
 			{
 				ProjectData.SetProjectError(argumentException);
-				ArgumentException ex = argumentException;
-				throw ex;
+				throw argumentException;
 			}
 			catch (CryptographicException cryptographicException)
 			{
 				ProjectData.SetProjectError(cryptographicException);
-				CryptographicException ex2 = cryptographicException;
-				throw ex2;
+				throw cryptographicException;
 			}
 			catch (Exception exception)
 			{
 				ProjectData.SetProjectError(exception);
-				Exception ex3 = exception;
-				throw ex3;
+				throw exception;
 			}
 			finally
 			{
@@ -54,7 +51,7 @@ namespace MultiLangGen.Qt.Security
 				// paths.
 				mD5CryptoServiceProvider.Clear();
 			}
-			return text;
+			return VHash;
 		}
 
 		// Generates an MD5 hash with a specified character length.
@@ -64,61 +61,54 @@ namespace MultiLangGen.Qt.Security
 			// ASCIIEncoding turns every non-ASCII character into '?', so texts that differ only in
 			// such characters produce the same hash.
 			byte[] bytes = new ASCIIEncoding().GetBytes(content);
-			byte[] array = ((HashAlgorithm)CryptoConfig.CreateFromName(StringType.FromInteger(7928))).ComputeHash(bytes);
-			string text = "";
-			int num = cortysize;
-			int num2;
-			switch (num)
+			byte[] VDigest = ((HashAlgorithm)CryptoConfig.CreateFromName(StringType.FromInteger(7928))).ComputeHash(bytes);
+			string VHex = "";
+			int VIndex;
+			switch (cortysize)
 			{
 				// The 16-character form takes bytes 4 to 11 of the 16-byte digest: 8 bytes give 16
 				// hex characters.
 				case 16:
-					num2 = 4;
+					VIndex = 4;
 					while (true)
 					{
-						int current = num2;
-						int num3 = 11;
-						if (current > num3)
+						if (VIndex > 11)
 						{
 							break;
 						}
 						// Each byte becomes two lowercase hex digits, padded with a leading zero,
 						// so byte 0x0A gives "0a".
-						text += Conversion.Hex(array[num2]).PadLeft(2, '0').ToLower();
-						num2++;
+						VHex += Conversion.Hex(VDigest[VIndex]).PadLeft(2, '0').ToLower();
+						VIndex++;
 					}
 					break;
 				case 32:
-					num2 = 0;
+					VIndex = 0;
 					while (true)
 					{
-						int current = num2;
-						int num3 = 15;
-						if (current > num3)
+						if (VIndex > 15)
 						{
 							break;
 						}
-						text += Conversion.Hex(array[num2]).PadLeft(2, '0').ToLower();
-						num2++;
+						VHex += Conversion.Hex(VDigest[VIndex]).PadLeft(2, '0').ToLower();
+						VIndex++;
 					}
 					break;
 				// Any size other than 16 falls back to the full 32-character digest.
 				default:
-					num2 = 0;
+					VIndex = 0;
 					while (true)
 					{
-						int current = num2;
-						int num3 = 15;
-						if (current > num3)
+						if (VIndex > 15)
 						{
 							break;
 						}
-						text += Conversion.Hex(array[num2]).PadLeft(2, '0').ToLower();
-						num2++;
+						VHex += Conversion.Hex(VDigest[VIndex]).PadLeft(2, '0').ToLower();
+						VIndex++;
 					}
 					break;
 			}
-			return text;
+			return VHex;
 		}
 		// Generates an MD5 hash. with 2 times calculate
 		[MethodImpl(MethodImplOptions.NoInlining)]
@@ -126,22 +116,21 @@ namespace MultiLangGen.Qt.Security
 		{
 			// The fixed salt is part of the hash. Changing it changes every stored value produced
 			// by this method.
-			string str2 = ("0§d#&" + "dia4#-ji" + "ng@bull" + "s-and-e" + "yes" + "#12");
+			string VSalt = ("0§d#&" + "dia4#-ji" + "ng@bull" + "s-and-e" + "yes" + "#12");
 			MD5CryptoServiceProvider mD5CryptoServiceProvider = new MD5CryptoServiceProvider();
 
 			try
 			{
 				// The hex digest of the input is joined with the hex digest of the salt, and that
 				// joined text is hashed again.
-				string s3 = BitConverter.ToString(mD5CryptoServiceProvider.ComputeHash(Encoding.Default.GetBytes(argInput))).Replace(StringType.FromInteger(7922), "") + BitConverter.ToString(mD5CryptoServiceProvider.ComputeHash(Encoding.Default.GetBytes(str2))).Replace(StringType.FromInteger(7922), "");
-				return BitConverter.ToString(mD5CryptoServiceProvider.ComputeHash(Encoding.Default.GetBytes(s3))).Replace(StringType.FromInteger(7922), "");
+				string VJoinedHex = BitConverter.ToString(mD5CryptoServiceProvider.ComputeHash(Encoding.Default.GetBytes(argInput))).Replace(StringType.FromInteger(7922), "") + BitConverter.ToString(mD5CryptoServiceProvider.ComputeHash(Encoding.Default.GetBytes(VSalt))).Replace(StringType.FromInteger(7922), "");
+				return BitConverter.ToString(mD5CryptoServiceProvider.ComputeHash(Encoding.Default.GetBytes(VJoinedHex))).Replace(StringType.FromInteger(7922), "");
 			}
 			finally
 			{
-				IDisposable disposable = mD5CryptoServiceProvider;
-				if (disposable != null)
+				if (mD5CryptoServiceProvider != null)
 				{
-					disposable.Dispose();
+					mD5CryptoServiceProvider.Dispose();
 				}
 			}
 
@@ -157,25 +146,24 @@ namespace MultiLangGen.Qt.Security
 			{
 				// FileShare.Read lets other readers open the file while it is hashed, but blocks
 				// writers.
-				IDisposable disposable = new System.IO.FileStream(argFilePath, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.Read);
+				System.IO.FileStream VStream = new System.IO.FileStream(argFilePath, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.Read);
 				try
 				{
-					return BitConverter.ToString(mD5CryptoServiceProvider.ComputeHash((System.IO.Stream)disposable)).Replace(StringType.FromInteger(7922), "");
+					return BitConverter.ToString(mD5CryptoServiceProvider.ComputeHash(VStream)).Replace(StringType.FromInteger(7922), "");
 				}
 				finally
 				{
-					if (disposable != null)
+					if (VStream != null)
 					{
-						disposable.Dispose();
+						VStream.Dispose();
 					}
 				}
 			}
 			finally
 			{
-				IDisposable disposable = mD5CryptoServiceProvider;
-				if (disposable != null)
+				if (mD5CryptoServiceProvider != null)
 				{
-					disposable.Dispose();
+					mD5CryptoServiceProvider.Dispose();
 				}
 			}
 		}
