@@ -114,8 +114,7 @@ namespace MultiLangGen.Qt.DevExpress_
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Process_App(string VKey, int VValue)
         {
-            ProgressBarControl entry = this.VSort[VKey];
-            ProgressBarControl progressBarControl = entry;
+            ProgressBarControl progressBarControl = this.VSort[VKey];
             // A checked addition: an Int32 overflow throws OverflowException instead of wrapping.
             progressBarControl.Position = checked(progressBarControl.Position + VValue);
         }
@@ -140,49 +139,49 @@ namespace MultiLangGen.Qt.DevExpress_
                 {
                     // Bars at or above Maximum get keys from minus the count downward, so
                     // completed tasks sink below all running ones.
-                    int num = -(this.VWidgetView.Documents.Count);
+                    int VDoneKey = -(this.VWidgetView.Documents.Count);
                     SortedDictionary<int, Document> SortedDictionary = new SortedDictionary<int, Document>();
                     Document document;
 
                     foreach (var UControl in VWidgetView.Documents)
                     {
                         document = (DevExpress.XtraBars.Docking2010.Views.Widget.Document)UControl;
-                        int num2 = ((ProgressBarControl)document.Control).Position;
+                        int VSortKey = ((ProgressBarControl)document.Control).Position;
                         // Two bars at the same Position cannot share a key, so the later one is
                         // moved one lower. For example, with two bars at 5, the second gets 4.
-                        while (SortedDictionary.ContainsKey(num2))
+                        while (SortedDictionary.ContainsKey(VSortKey))
                         {
-                            num2--;
+                            VSortKey--;
                         }
 
                         // A bar counts as complete when its own Position reaches Maximum, even
                         // when a tie shifted its key below Maximum.
                         if (((ProgressBarControl)document.Control).Position >= ((ProgressBarControl)document.Control).Properties.Maximum)
                         {
-                            SortedDictionary.Add(num, document);
-                            num -= 1;
+                            SortedDictionary.Add(VDoneKey, document);
+                            VDoneKey -= 1;
                         }
                         else
                         {
-                            SortedDictionary.Add(num2, document);
+                            SortedDictionary.Add(VSortKey, document);
                         }
                     }
                     VWidgetView.BeginUpdateAnimation();
 
-                    int num3 = 0;
+                    int VRowIndex = 0;
                     // Reverse walks keys from largest to smallest and assigns rows 0, 1, 2 in that
                     // order.
                     foreach (var UPair in SortedDictionary.Reverse())
                     {
-                        UPair.Value.RowIndex = num3;
-                        num3++;
+                        UPair.Value.RowIndex = VRowIndex;
+                        VRowIndex++;
                     }
                 }
-                catch (Exception ex2)
+                catch (Exception ex)
                 {
                     // Any failure skips this reorder. The next tick tries again with fresh
                     // positions.
-                    ProjectData.SetProjectError(ex2);
+                    ProjectData.SetProjectError(ex);
                     ProjectData.ClearProjectError();
                 }
                 VWidgetView.EndUpdateAnimation();

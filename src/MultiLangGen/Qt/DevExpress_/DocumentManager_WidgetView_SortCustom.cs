@@ -126,46 +126,46 @@ namespace MultiLangGen.Qt.DevExpress_
                     // Finished tasks get keys starting at minus the document count and counting
                     // down. They sort below every unfinished task and keep the order in which they
                     // were met.
-                    int num = -(this.VWidgetView.Documents.Count);
+                    int VDoneKey = -(this.VWidgetView.Documents.Count);
                     SortedDictionary<int, Document> SortedDictionary = new SortedDictionary<int, Document>();
                     Document document;
 
                     foreach (var UControl in VWidgetView.Documents)
                     {
                         document = (DevExpress.XtraBars.Docking2010.Views.Widget.Document)UControl;
-                        int num2 = ((ShowInfo)document.Control).VCurrent;
+                        int VSortKey = ((ShowInfo)document.Control).VCurrent;
                         // Equal progress values are stepped down until the key is free, so ties
                         // keep the order in which they were met.
-                        while (SortedDictionary.ContainsKey(num2))
+                        while (SortedDictionary.ContainsKey(VSortKey))
                         {
-                            num2--;
+                            VSortKey--;
                         }
 
                         if (((ShowInfo)document.Control).VCurrent >= ((ShowInfo)document.Control).VCount)
                         {
-                            SortedDictionary.Add(num, document);
-                            num -= 1;
+                            SortedDictionary.Add(VDoneKey, document);
+                            VDoneKey -= 1;
                         }
                         else
                         {
-                            SortedDictionary.Add(num2, document);
+                            SortedDictionary.Add(VSortKey, document);
                         }
                     }
                     // Row changes are batched so they animate as one update.
                     VWidgetView.BeginUpdateAnimation();
 
-                    int num3 = 0;
+                    int VRowIndex = 0;
                     // Highest key first: the furthest-along unfinished task gets row 0, and
                     // finished tasks go last.
                     foreach (var UPair in SortedDictionary.Reverse())
                     {
-                        UPair.Value.RowIndex = num3;
-                        num3++;
+                        UPair.Value.RowIndex = VRowIndex;
+                        VRowIndex++;
                     }
                 }
-                catch (Exception ex2)
+                catch (Exception ex)
                 {
-                    ProjectData.SetProjectError(ex2);
+                    ProjectData.SetProjectError(ex);
                     ProjectData.ClearProjectError();
                 }
                 // EndUpdateAnimation sits outside the try, so it runs even when building the order
