@@ -27,12 +27,12 @@ namespace MultiLangGen.Qt.Serialization
             MemoryStream mem = new();
             js.WriteObject(mem, VObject);
             mem.Position = 0;
-            byte[] By = new byte[(int)(mem.Length - 1L + 1)];
+            byte[] By = new byte[(int)mem.Length];
             mem.Read(By, 0, (int)mem.Length);
-            String V;
-            V = UTF8Encoding.UTF8.GetString(By);
+            String VJson;
+            VJson = UTF8Encoding.UTF8.GetString(By);
             mem.Close();
-            return V;
+            return VJson;
         }
         /// <summary>
         /// Json 反序列化至對象。
@@ -67,7 +67,7 @@ namespace MultiLangGen.Qt.Serialization
             MemoryStream Mem = new();
             Formatter.Serialize(Mem, Vobject);
             Mem.Position = 0;
-            byte[] By = new byte[(int)(Mem.Length - 1L + 1)];
+            byte[] By = new byte[(int)Mem.Length];
             Mem.Read(By, 0, (int)Mem.Length);
             return Convert.ToBase64String(By);
         }
@@ -100,19 +100,19 @@ namespace MultiLangGen.Qt.Serialization
         public static string XmlSerialization(object VObject, List<string> Vlist)       // 序列化對象
         {
             XmlAttributeOverrides Overrides = new();
-            foreach (var V in Vlist)
+            foreach (var VMember in Vlist)
             {
                 var Attrs = new XmlAttributes();
                 Attrs.XmlIgnore = true;
-                Attrs.XmlElements.Add(new XmlElementAttribute(V));
-                Overrides.Add(VObject.GetType(), V, Attrs);
+                Attrs.XmlElements.Add(new XmlElementAttribute(VMember));
+                Overrides.Add(VObject.GetType(), VMember, Attrs);
             }
             XmlSerializer Ser = new(VObject.GetType(), Overrides);
 
             MemoryStream Mem = new();
             Ser.Serialize(Mem, VObject);
             Mem.Position = 0;
-            byte[] By = new byte[(int)(Mem.Length - 1L + 1)];
+            byte[] By = new byte[(int)Mem.Length];
             Mem.Read(By, 0, By.Length);
             return UTF8Encoding.UTF8.GetString(By);
 
@@ -130,12 +130,12 @@ namespace MultiLangGen.Qt.Serialization
             MemoryStream mem = new();
             Ser.Serialize(mem, VObject);
             mem.Position = 0;
-            byte[] By = new byte[(int)(mem.Length - 1L + 1)];
+            byte[] By = new byte[(int)mem.Length];
             mem.Read(By, 0, By.Length);
-            string V;
-            V = UTF8Encoding.UTF8.GetString(By);
+            string VXml;
+            VXml = UTF8Encoding.UTF8.GetString(By);
             mem.Close();
-            return V;
+            return VXml;
         }
 
         /// <summary>
@@ -151,9 +151,7 @@ namespace MultiLangGen.Qt.Serialization
             MemoryStream Mem = new();
             Mem.Write(By, 0, By.Length);
             Mem.Position = 0;
-            object BackObject;
-            BackObject = Ser.Deserialize(Mem);
-            return BackObject;
+            return Ser.Deserialize(Mem);
         }
 
         /// <summary>
@@ -167,7 +165,7 @@ namespace MultiLangGen.Qt.Serialization
             MemoryStream Mem = new();
             Ser.WriteObject(Mem, VObject);
             Mem.Position = 0;
-            byte[] By = new byte[(int)(Mem.Length - 1L + 1)];
+            byte[] By = new byte[(int)Mem.Length];
             Mem.Read(By, 0, By.Length);
             return UTF8Encoding.UTF8.GetString(By);
         }
@@ -186,9 +184,7 @@ namespace MultiLangGen.Qt.Serialization
             MemoryStream Mem = new();
             Mem.Write(By, 0, By.Length);
             Mem.Position = 0;
-            object BackObject;
-            BackObject = Ser.ReadObject(Mem);
-            return BackObject;
+            return Ser.ReadObject(Mem);
         }
 
         /// <summary>
@@ -202,11 +198,9 @@ namespace MultiLangGen.Qt.Serialization
             MemoryStream Mem = new();
             Vimage.Save(Mem, ImageFormat.Jpeg);
             Mem.Position = 0;
-            byte[] By = new byte[(int)(Mem.Length - 1L + 1)];
+            byte[] By = new byte[(int)Mem.Length];
             Mem.Read(By, 0, (int)Mem.Length);
-            string V;
-            V = Convert.ToBase64String(By);
-            return V;
+            return Convert.ToBase64String(By);
         }
 
 
