@@ -164,8 +164,7 @@ namespace MultiLangGen.Qt.Config
         {
             get
             {
-                var _xml = this._xml;
-                return _xml;
+                return this._xml;
             }
             set
             {

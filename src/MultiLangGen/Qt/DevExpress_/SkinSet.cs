@@ -57,10 +57,10 @@ namespace MultiLangGen.Qt.DevExpress_
 
 
                 //去註冊表獲取皮膚下標
-                int i2 = RegRed();
+                int SkinIndex = RegRed();
 
                 //皮膚賦值
-                string Skin = DevExpress.Skins.SkinManager.Default.Skins[i2].SkinName;
+                string Skin = DevExpress.Skins.SkinManager.Default.Skins[SkinIndex].SkinName;
                 DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(Skin);
 
 
@@ -99,7 +99,7 @@ namespace MultiLangGen.Qt.DevExpress_
                 int Skincount = DevExpress.Skins.SkinManager.Default.Skins.Count;
                 for (int i = 1; i <= Skincount; i++)
                 {
-                    this.VCombox.Properties.Items.Add("皮膚" + Conversion.Int(i));
+                    this.VCombox.Properties.Items.Add("皮膚" + i);
                 }
                 int SkinIndex = RegRed();
                 InitialCombox_IsUpdate = false;
@@ -135,7 +135,6 @@ namespace MultiLangGen.Qt.DevExpress_
                 if (!InitialCombox_IsUpdate)
                     return;
                 DevExpress.XtraEditors.ComboBoxEdit item = (DevExpress.XtraEditors.ComboBoxEdit)sender;
-                int itemsel = item.SelectedIndex;
                 RegSet(item.SelectedIndex);
                 DevExpress.LookAndFeel.UserLookAndFeel.Default.SetSkinStyle(DevExpress.Skins.SkinManager.Default.Skins[this.RegRed()].SkinName);
 
