@@ -132,15 +132,15 @@ namespace MultiLangGen.Qt.Computer
                     return "";
                 }
             }
-            string str_bak = "";
+            string strValue = "";
             // A value that exists is returned through ToString. An absent value yields an empty
             // string, the same as a missing key.
             if (!(Information.IsNothing(my_regKey.GetValue(ItemName))))
             {
-                str_bak = my_regKey.GetValue(ItemName).ToString();
+                strValue = my_regKey.GetValue(ItemName).ToString();
             }
             if (ProjectName.Split(new string[] { "\\" }, StringSplitOptions.RemoveEmptyEntries).Count() > 1) my_regKey.Close();
-            return str_bak;
+            return strValue;
         }
 
         /// <summary>
@@ -227,22 +227,22 @@ namespace MultiLangGen.Qt.Computer
         {
             // With the default argument both registry views are searched. With false only the view
             // chosen by process bitness is searched.
-            object objReadvalue = GetALLBitRegistryKey(RegisterFallPath);
-            ((IDisposable)objReadvalue)?.Dispose();
+            object objKey = GetALLBitRegistryKey(RegisterFallPath);
+            ((IDisposable)objKey)?.Dispose();
             if (IsX86_X64synVerfiction)
             {
-                objReadvalue = GetALLBitRegistryKey(RegisterFallPath);
+                objKey = GetALLBitRegistryKey(RegisterFallPath);
             }
             else
             {
-                objReadvalue = GetBitRegistryKey(RegisterFallPath);
+                objKey = GetBitRegistryKey(RegisterFallPath);
             }
 
             // Existence means a key could be opened. The value is not read, and the key handle is
             // closed here.
-            if (!(Information.IsNothing(objReadvalue)))
+            if (!(Information.IsNothing(objKey)))
             {
-                ((IDisposable)objReadvalue).Dispose();
+                ((IDisposable)objKey).Dispose();
                 return true;
             }
             else
