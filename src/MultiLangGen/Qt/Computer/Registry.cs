@@ -479,27 +479,27 @@ namespace MultiLangGen.Qt.Computer
         /// <returns>成功：True；失败：False</returns>
         public static bool SetALLBitRegistryValue(string RegisterPath, string ValueName, object Value, RegistryValueKind KeyValueType = RegistryValueKind.String)
         {
-            dynamic ReadValue = null;
+            dynamic Succeeded = null;
             // The second view is written only when the first write returns false, which happens
             // only when the base key or CreateSubKey yields null. A successful first write never
             // touches the other view.
             if (!Environment.Is64BitProcess)
             {
-                ReadValue = Set32BitRegistryValue(RegisterPath, ValueName, Value, KeyValueType);
-                if ((System.Convert.ToBoolean(!ReadValue) && Environment.Is64BitOperatingSystem))
+                Succeeded = Set32BitRegistryValue(RegisterPath, ValueName, Value, KeyValueType);
+                if ((System.Convert.ToBoolean(!Succeeded) && Environment.Is64BitOperatingSystem))
                 {
-                    ReadValue = Set64BitRegistryValue(RegisterPath, ValueName, Value, KeyValueType);
+                    Succeeded = Set64BitRegistryValue(RegisterPath, ValueName, Value, KeyValueType);
                 }
             }
             else if (Environment.Is64BitOperatingSystem)
             {
-                ReadValue = Set64BitRegistryValue(RegisterPath, ValueName, Value, KeyValueType);
-                if (System.Convert.ToBoolean(!ReadValue))
+                Succeeded = Set64BitRegistryValue(RegisterPath, ValueName, Value, KeyValueType);
+                if (System.Convert.ToBoolean(!Succeeded))
                 {
-                    ReadValue = Set32BitRegistryValue(RegisterPath, ValueName, Value, KeyValueType);
+                    Succeeded = Set32BitRegistryValue(RegisterPath, ValueName, Value, KeyValueType);
                 }
             }
-            return System.Convert.ToBoolean(ReadValue);
+            return System.Convert.ToBoolean(Succeeded);
         }
 
         /// <summary>
@@ -511,26 +511,26 @@ namespace MultiLangGen.Qt.Computer
         /// <remarks>用于应用程序升级，这样可以避免键值重名带来的错误</remarks>
         public static bool DeleteALLBitRegistryValue(string RegisterPath, string ValueName)
         {
-            dynamic ReadValue = null;
+            dynamic Succeeded = null;
             // The fallback runs only when the first call returns false, which means the key is
             // missing in that view. The value is therefore removed from at most one view.
             if (!Environment.Is64BitProcess)
             {
-                ReadValue = Delete32BitRegistryValue(RegisterPath, ValueName);
-                if ((System.Convert.ToBoolean(!ReadValue) && Environment.Is64BitOperatingSystem))
+                Succeeded = Delete32BitRegistryValue(RegisterPath, ValueName);
+                if ((System.Convert.ToBoolean(!Succeeded) && Environment.Is64BitOperatingSystem))
                 {
-                    ReadValue = Delete64BitRegistryValue(RegisterPath, ValueName);
+                    Succeeded = Delete64BitRegistryValue(RegisterPath, ValueName);
                 }
             }
             else if (Environment.Is64BitOperatingSystem)
             {
-                ReadValue = Delete64BitRegistryValue(RegisterPath, ValueName);
-                if (System.Convert.ToBoolean(!ReadValue))
+                Succeeded = Delete64BitRegistryValue(RegisterPath, ValueName);
+                if (System.Convert.ToBoolean(!Succeeded))
                 {
-                    ReadValue = Delete32BitRegistryValue(RegisterPath, ValueName);
+                    Succeeded = Delete32BitRegistryValue(RegisterPath, ValueName);
                 }
             }
-            return System.Convert.ToBoolean(ReadValue);
+            return System.Convert.ToBoolean(Succeeded);
         }
 
         /// <summary>
@@ -569,26 +569,26 @@ namespace MultiLangGen.Qt.Computer
         /// <returns>成功：True；失败：False</returns>
         public static bool DeleteALLBitRegistryKey(string RegisterPath)
         {
-            dynamic ReadValue = null;
+            dynamic Succeeded = null;
             // The other view is tried only when the key is missing in the first. A key present in
             // both views is deleted from one of them only.
             if (!Environment.Is64BitProcess)
             {
-                ReadValue = Delete32BitRegistryKey(RegisterPath);
-                if ((Convert.ToBoolean(!ReadValue) && Environment.Is64BitOperatingSystem))
+                Succeeded = Delete32BitRegistryKey(RegisterPath);
+                if ((Convert.ToBoolean(!Succeeded) && Environment.Is64BitOperatingSystem))
                 {
-                    ReadValue = Delete64BitRegistryKey(RegisterPath);
+                    Succeeded = Delete64BitRegistryKey(RegisterPath);
                 }
             }
             else if (Environment.Is64BitOperatingSystem)
             {
-                ReadValue = Delete64BitRegistryKey(RegisterPath);
-                if (Convert.ToBoolean(!ReadValue))
+                Succeeded = Delete64BitRegistryKey(RegisterPath);
+                if (Convert.ToBoolean(!Succeeded))
                 {
-                    ReadValue = Delete32BitRegistryKey(RegisterPath);
+                    Succeeded = Delete32BitRegistryKey(RegisterPath);
                 }
             }
-            return System.Convert.ToBoolean(ReadValue);
+            return System.Convert.ToBoolean(Succeeded);
         }
 
         /// <summary>
