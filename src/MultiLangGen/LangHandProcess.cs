@@ -234,8 +234,7 @@ namespace MultiLangGen
             }
             catch (Exception ex)
             {
-                var argvLog1 = vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21128);
-                Module1.Mlog.WriteLog(argvLog1, ref ex);
+                Module1.Mlog.WriteLog(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21128), ref ex);
             }
         }
 
@@ -249,7 +248,7 @@ namespace MultiLangGen
                 {
                     case 1:
                         {
-                            var TProc = VDocManager_Custom.Process_Add(FilePath, VCount, 0);
+                            VDocManager_Custom.Process_Add(FilePath, VCount, 0);
                             break;
                         }
 
@@ -275,37 +274,36 @@ namespace MultiLangGen
                             {
                                 var engineButton = new SimpleButton();
                                 {
-                                    var withBlock = engineButton;
-                                    withBlock.Margin = new Padding(3, 0, 0, 3);
-                                    withBlock.Size = new Size(XtraUserControl3.Size.Width - 6, TRowsS);
+                                    engineButton.Margin = new Padding(3, 0, 0, 3);
+                                    engineButton.Size = new Size(XtraUserControl3.Size.Width - 6, TRowsS);
                                     // Engine types other than these three get a button with no
                                     // image, text or Tag.
                                     switch (Item.EngineType)
                                     {
                                         case LangEngineInfo.EngineTypeEn.Baidu:
                                             {
-                                                withBlock.ImageOptions.Image = My.Resources.Resources.ico_baidu;
-                                                withBlock.Tag = Item;
-                                                withBlock.Text = vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21160);
+                                                engineButton.ImageOptions.Image = My.Resources.Resources.ico_baidu;
+                                                engineButton.Tag = Item;
+                                                engineButton.Text = vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21160);
                                                 break;
                                             }
                                         case LangEngineInfo.EngineTypeEn.Aliyun:
                                             {
-                                                withBlock.ImageOptions.Image = My.Resources.Resources.Ico_ali;
-                                                withBlock.Tag = Item;
-                                                withBlock.Text = vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21204);
+                                                engineButton.ImageOptions.Image = My.Resources.Resources.Ico_ali;
+                                                engineButton.Tag = Item;
+                                                engineButton.Text = vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21204);
                                                 break;
                                             }
                                         case LangEngineInfo.EngineTypeEn.Tencent:
                                             {
-                                                withBlock.ImageOptions.Image = My.Resources.Resources.ico_ten;
-                                                withBlock.Tag = Item;
-                                                withBlock.Text = vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21182);
+                                                engineButton.ImageOptions.Image = My.Resources.Resources.ico_ten;
+                                                engineButton.Tag = Item;
+                                                engineButton.Text = vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21182);
                                                 break;
                                             }
                                     }
 
-                                    withBlock.ImageOptions.ImageToTextAlignment = ImageAlignToText.LeftCenter;
+                                    engineButton.ImageOptions.ImageToTextAlignment = ImageAlignToText.LeftCenter;
                                 }
 
                                 WidgetView3.Rows.Add(new RowDefinition());
@@ -850,8 +848,7 @@ namespace MultiLangGen
             }
             catch (System.Exception ex)
             {
-                var EEx = ex;
-                Module1.Mlog.WriteLog("生成多语言-过程中出现异常！", ref EEx);
+                Module1.Mlog.WriteLog("生成多语言-过程中出现异常！", ref ex);
                 VInfo.VIsSucceed = false;
                 VInfo.VErrorInfo = "生成文件出错:" + VInfo.SavePath + "  " + ex.Message;
                 if (VIsClose == false) Invoke(new GenResourcesReturn_(GenResourcesReturn__), new object[] { 2, VInfo });
@@ -1002,8 +999,7 @@ namespace MultiLangGen
         }
         catch (Exception EX)
         {
-            Exception LocalEXLog = EX;
-            Module1.Mlog.WriteLog("开始生成图片资源失败", ref LocalEXLog);
+            Module1.Mlog.WriteLog("开始生成图片资源失败", ref EX);
         }
     }
 
@@ -1020,9 +1016,7 @@ namespace MultiLangGen
                 [MethodImpl(MethodImplOptions.NoInlining)]
                 get
                 {
-                    string VContetnRet = default;
-                    VContetnRet = _VContetn;
-                    return VContetnRet;
+                    return _VContetn;
                 }
 
                 [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1136,15 +1130,12 @@ namespace MultiLangGen
         [MethodImpl(MethodImplOptions.NoInlining)]
         private DataTable VCharPieCreate()
         {
-            DataTable VReturn;
-
             var vDataTable = new DataTable(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21772));
             vDataTable.Columns.Add(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21788), typeof(string));
             vDataTable.Columns.Add(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(18106), typeof(string));
             vDataTable.Columns.Add(vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(12902), typeof(int));
 
-            VReturn = vDataTable;
-            return VReturn;
+            return vDataTable;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -1185,13 +1176,7 @@ namespace MultiLangGen
                     VLine.Add(vStrNow, 1);
                 else
                 {
-                    // This chain of aliases amounts to VLine[vStrNow] = VLine[vStrNow] + 1.
-                    var argsource = VLine;
-                    var argindex = vStrNow;
-                    string argkey = argindex;
-                    var argtarget = argsource;
-                    string argkey1 = argkey;
-                    argtarget[argkey1] = Conversions.ToInteger(argsource[argkey] + 1);
+                    VLine[vStrNow] = VLine[vStrNow] + 1;
                 }
             }
 
