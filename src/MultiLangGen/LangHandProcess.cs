@@ -269,13 +269,13 @@ namespace MultiLangGen
                             // The panel height is split evenly across engines, for example 300 / 3
                             // − 6 = 94. With no engines the division gives infinity and the
                             // checked cast throws into the catch.
-                            int TRowsS = checked((int)Math.Round((double)XtraUserControl3.Size.Height / Module1.MLangEngineList.Count - 6d));
+                            int TRowHeight = checked((int)Math.Round((double)XtraUserControl3.Size.Height / Module1.MLangEngineList.Count - 6d));
                             foreach (LangEngineInfo Item in Module1.MLangEngineList)
                             {
                                 var engineButton = new SimpleButton();
                                 {
                                     engineButton.Margin = new Padding(3, 0, 0, 3);
-                                    engineButton.Size = new Size(XtraUserControl3.Size.Width - 6, TRowsS);
+                                    engineButton.Size = new Size(XtraUserControl3.Size.Width - 6, TRowHeight);
                                     // Engine types other than these three get a button with no
                                     // image, text or Tag.
                                     switch (Item.EngineType)
@@ -476,12 +476,12 @@ namespace MultiLangGen
 
                                 // Only the first chart row whose first column equals the file path
                                 // is updated. Column 2 holds the running count.
-                                int addrInt1 = VCharPieTable.Rows.Count - 1;
-                                for (int addrLoop1 = 0; addrLoop1 <= addrInt1; addrLoop1++)
+                                int VLastRow = VCharPieTable.Rows.Count - 1;
+                                for (int VRowIndex = 0; VRowIndex <= VLastRow; VRowIndex++)
                                 {
-                                    if (Operators.ConditionalCompareObjectEqual(VCharPieTable.Rows[addrLoop1][0], Info.FilePath, false))
+                                    if (Operators.ConditionalCompareObjectEqual(VCharPieTable.Rows[VRowIndex][0], Info.FilePath, false))
                                     {
-                                        VCharPieTable.Rows[addrLoop1][2] = VHandlerDoc[Info.FilePath].CurrentCount;
+                                        VCharPieTable.Rows[VRowIndex][2] = VHandlerDoc[Info.FilePath].CurrentCount;
                                         break;
                                     }
                                 }
@@ -644,14 +644,14 @@ namespace MultiLangGen
 					if (!VCustomTh.ContainsKey(item.LangName))
 					{
 						VCustomTh.Add(item.LangName, new System.Collections.Generic.Dictionary<string, string>());
-						foreach (DataLangContent item1 in item.DataLangContent)
+						foreach (DataLangContent VLangContent in item.DataLangContent)
 						{
-							if (VCustomTh[item.LangName].ContainsKey(item1.SourcesContent))
+							if (VCustomTh[item.LangName].ContainsKey(VLangContent.SourcesContent))
 							{
 							}
 							else
 							{
-								VCustomTh[item.LangName].Add(item1.SourcesContent, item1.CustomContent);
+								VCustomTh[item.LangName].Add(VLangContent.SourcesContent, VLangContent.CustomContent);
 							}
 						}
 					}
@@ -665,19 +665,19 @@ namespace MultiLangGen
 				VHandlerDoc = new System.Collections.Generic.Dictionary<string, ThInfo>();
 				vThCountCurrent = 0;
 				vThCount = 0;
-				string[] VFilPatList2 = Module1.MAppConfigSet.LangGenLang.Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
+				string[] VGenLangList = Module1.MAppConfigSet.LangGenLang.Split(new string[] { "," }, StringSplitOptions.RemoveEmptyEntries);
 				var VResxList = LanguageGen.GetProjectAllResxXmlFileName(Module1.MAppConfigSet.SourcesProjectFilePath);
 				System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<string>> VFilPatInfoList = new System.Collections.Generic.Dictionary<string, System.Collections.Generic.List<string>>();
-				foreach (string hf in VFilPatList2)
+				foreach (string VLang in VGenLangList)
 				{
 					System.Collections.Generic.List<string> FilPatInfoList = new System.Collections.Generic.List<string>();
-					foreach (var item2 in VResxList)
+					foreach (var VResx in VResxList)
 					{
-						string VLangFile = Module1.MAppConfigSet.LangProjectDir + "\\" + hf + "\\" + item2.ResxFileName;
+						string VLangFile = Module1.MAppConfigSet.LangProjectDir + "\\" + VLang + "\\" + VResx.ResxFileName;
 						if (System.IO.File.Exists(VLangFile)) FilPatInfoList.Add(VLangFile);
 						else AddErrorInfo.Add(new VOptionInfoInfo_(VLangFile + "未同步，所以不作处理。"));
 					}
-					VFilPatInfoList.Add(hf, FilPatInfoList);
+					VFilPatInfoList.Add(VLang, FilPatInfoList);
 					vFileCount = checked(vFileCount + FilPatInfoList.Count);
 				}
 				Application.DoEvents();
@@ -696,7 +696,7 @@ namespace MultiLangGen
 				{
 					i = checked(i + 1);
 					int c = 0;
-					foreach (string item1 in item.Value)
+					foreach (string VLangFile in item.Value)
 					{
 						if (VIsClose)
 						{
@@ -706,47 +706,47 @@ namespace MultiLangGen
 						var thNodeList = new System.Collections.Generic.List<XmlNode>();
 						var _ThInfo = new ThInfo();
 						_ThInfo.XmlDoc = new XmlDocument();
-						_ThInfo.XmlDoc.LoadXml(System.IO.File.ReadAllText(item1, Encoding.UTF8));
+						_ThInfo.XmlDoc.LoadXml(System.IO.File.ReadAllText(VLangFile, Encoding.UTF8));
 						thNodeList = BasisData.GetXmlList(ref _ThInfo.XmlDoc);
 						_ThInfo.Count = thNodeList.Count;
-						VHandlerDoc.Add(item1, _ThInfo);
+						VHandlerDoc.Add(VLangFile, _ThInfo);
 						vThCount = checked(vThCount + thNodeList.Count);
 						System.Collections.Generic.List<ThInfoTh> _ThInfoThLis = new System.Collections.Generic.List<ThInfoTh>();
-						foreach (XmlNode item2 in thNodeList)
+						foreach (XmlNode VNode in thNodeList)
 						{
 							if (VIsClose)
 							{
 								return;
 							}
 							var _ThInfoTh = new ThInfoTh();
-							_ThInfoTh.FilePath = item1;
-							_ThInfoTh.XmlNode = item2;
-						_ThInfoTh.XmlNodeInnerText = item2.InnerText;
+							_ThInfoTh.FilePath = VLangFile;
+							_ThInfoTh.XmlNode = VNode;
+						_ThInfoTh.XmlNodeInnerText = VNode.InnerText;
 						_ThInfoTh.VSourcesLang = Module1.MAppConfigSet.LangSourcesLang;
 						_ThInfoTh.VTagLang = item.Key;
 						VHandlerList.Add(_ThInfoTh);
 						_ThInfoThLis.Add(_ThInfoTh);
 						}
 						Application.DoEvents();
-						AddInfo(1, "文件【" + item1.Replace(Module1.MAppConfigSet.LangProjectDir, "") + "】处理完成，正在处理资源...");
+						AddInfo(1, "文件【" + VLangFile.Replace(Module1.MAppConfigSet.LangProjectDir, "") + "】处理完成，正在处理资源...");
 						Application.DoEvents();
 						if (thNodeList.Count > 0)
 						{
-							VCharPieTable.Rows.Add(new object[] { item1, System.IO.Path.GetFileNameWithoutExtension(item1), 0 });
+							VCharPieTable.Rows.Add(new object[] { VLangFile, System.IO.Path.GetFileNameWithoutExtension(VLangFile), 0 });
 							Application.DoEvents();
 							VProcess = 1;
-							AddProcessDoc(ref VProcess, item1, thNodeList.Count);
+							AddProcessDoc(ref VProcess, VLangFile, thNodeList.Count);
 							Application.DoEvents();
 							VProcess = 2;
-							AddProcessDoc(ref VProcess, item1, thNodeList.Count);
+							AddProcessDoc(ref VProcess, VLangFile, thNodeList.Count);
 							Application.DoEvents();
-							foreach (ThInfoTh item2 in _ThInfoThLis)
+							foreach (ThInfoTh VThInfoTh in _ThInfoThLis)
 							{
 								if (VIsClose)
 								{
 									return;
 								}
-								ThreadPool.QueueUserWorkItem(new WaitCallback(o => VHandler_((ThInfoTh)o)), item2);
+								ThreadPool.QueueUserWorkItem(new WaitCallback(o => VHandler_((ThInfoTh)o)), VThInfoTh);
 								Application.DoEvents();
 							}
 						}
@@ -774,12 +774,12 @@ namespace MultiLangGen
 				}
 				else
 				{
-					int MinWorkerThread = 0;
-					int CurWorkerThread = 0;
+					int CompletionPortThread = 0;
+					int AvailableWorkerThread = 0;
 					int MaxWorkerThread = 0;
-					ThreadPool.GetAvailableThreads(out CurWorkerThread, out MinWorkerThread);
-					ThreadPool.GetMaxThreads(out MaxWorkerThread, out MinWorkerThread);
-					if (CurWorkerThread == MaxWorkerThread && (vThCount == vThCountCurrent && VThIsResoucesBind == false))
+					ThreadPool.GetAvailableThreads(out AvailableWorkerThread, out CompletionPortThread);
+					ThreadPool.GetMaxThreads(out MaxWorkerThread, out CompletionPortThread);
+					if (AvailableWorkerThread == MaxWorkerThread && (vThCount == vThCountCurrent && VThIsResoucesBind == false))
 					{
 						VThIsResoucesBind = true;
 						Timer2.Enabled = false;
@@ -882,8 +882,8 @@ namespace MultiLangGen
                             VOperCurrentCount++;
                             // Math.Round rounds halves to even, so 1 of 8 jobs gives 12.5, which
                             // shows as 12%.
-                            int Cbk = (int)Math.Round(VOperCurrentCount / (double)VOperTemCount * 100);
-                            AddInfo(2, Cbk + "%，生成完成" + Path.GetFileName(VInfo.SavePath));
+                            int VPercent = (int)Math.Round(VOperCurrentCount / (double)VOperTemCount * 100);
+                            AddInfo(2, VPercent + "%，生成完成" + Path.GetFileName(VInfo.SavePath));
                             // DoEvents can run queued Invoke calls back into this handler on the
                             // same thread, and the lock does not block them because that thread
                             // already holds it.
