@@ -93,10 +93,10 @@ namespace MultiLangGen
         {
             // Location is set on Load because a value set earlier can be replaced when the form is
             // shown.
-            Location = VTem;
+            Location = VLocation;
         }
 
-        private System.Drawing.Point VTem = new System.Drawing.Point();
+        private System.Drawing.Point VLocation = new System.Drawing.Point();
 
         /// <summary>
         /// 操作进度条
@@ -111,12 +111,12 @@ namespace MultiLangGen
             InitializeComponent();
             // The position is worked out in the constructor, after InitializeComponent has set
             // this form's size, and applied later in Load.
-            VTem = VParent.Location;
+            VLocation = VParent.Location;
             // Centres this window over the parent and raises it 20 pixels. Example: parent at
             // (100,100) sized 800x600 and this form 400x100 gives (100+400-200, 100+300-50-20) =
             // (300,330).
-            VTem = new System.Drawing.Point(Convert.ToInt32(Math.Round(VTem.X + (double)Conversion.Int(VParent.Size.Width / 2d) - (double)Conversion.Int(Size.Width / 2d))),
-                                            Convert.ToInt32(Math.Round(VTem.Y + (double)Conversion.Int(VParent.Size.Height / 2d) - (double)Conversion.Int(Size.Height / 2d))) - 20 );
+            VLocation = new System.Drawing.Point(Convert.ToInt32(Math.Round(VLocation.X + Conversion.Int(VParent.Size.Width / 2d) - Conversion.Int(Size.Width / 2d))),
+                                            Convert.ToInt32(Math.Round(VLocation.Y + Conversion.Int(VParent.Size.Height / 2d) - Conversion.Int(Size.Height / 2d))) - 20 );
             
         }
 
