@@ -112,23 +112,23 @@ namespace MultiLangGen
             [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler eventHandler, eventHandler1, eventHandler2;
-                eventHandler = new System.EventHandler(SimpleButton1_Click);
-                eventHandler1 = new System.EventHandler(SimpleButton1_MouseEnter);
-                eventHandler2 = new System.EventHandler(SimpleButton1_MouseLeave);
+                EventHandler value_Click, value_MouseEnter, value_MouseLeave;
+                value_Click = new System.EventHandler(SimpleButton1_Click);
+                value_MouseEnter = new System.EventHandler(SimpleButton1_MouseEnter);
+                value_MouseLeave = new System.EventHandler(SimpleButton1_MouseLeave);
                 if (_SimpleButton1 != null)
                 {
-                    _SimpleButton1.Click -= eventHandler;
-                    _SimpleButton1.MouseEnter -= eventHandler1;
-                    _SimpleButton1.MouseLeave -= eventHandler2;
+                    _SimpleButton1.Click -= value_Click;
+                    _SimpleButton1.MouseEnter -= value_MouseEnter;
+                    _SimpleButton1.MouseLeave -= value_MouseLeave;
                 }
 
                 _SimpleButton1 = value;
                 if (_SimpleButton1 != null)
                 {
-                    _SimpleButton1.Click += eventHandler;
-                    _SimpleButton1.MouseEnter += eventHandler1;
-                    _SimpleButton1.MouseLeave += eventHandler2;
+                    _SimpleButton1.Click += value_Click;
+                    _SimpleButton1.MouseEnter += value_MouseEnter;
+                    _SimpleButton1.MouseLeave += value_MouseLeave;
                 }
             }
         }
@@ -145,23 +145,23 @@ namespace MultiLangGen
             [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler eventHandler, eventHandler1, eventHandler2;
-                eventHandler = new System.EventHandler(SimpleButton2_Click);
-                eventHandler1 = new System.EventHandler(SimpleButton2_MouseEnter);
-                eventHandler2 = new System.EventHandler(SimpleButton2_MouseLeave);
+                EventHandler value_Click, value_MouseEnter, value_MouseLeave;
+                value_Click = new System.EventHandler(SimpleButton2_Click);
+                value_MouseEnter = new System.EventHandler(SimpleButton2_MouseEnter);
+                value_MouseLeave = new System.EventHandler(SimpleButton2_MouseLeave);
                 if (_SimpleButton2 != null)
                 {
-                    _SimpleButton2.Click -= eventHandler;
-                    _SimpleButton2.MouseEnter -= eventHandler1;
-                    _SimpleButton2.MouseLeave -= eventHandler2;
+                    _SimpleButton2.Click -= value_Click;
+                    _SimpleButton2.MouseEnter -= value_MouseEnter;
+                    _SimpleButton2.MouseLeave -= value_MouseLeave;
                 }
 
                 _SimpleButton2 = value;
                 if (_SimpleButton2 != null)
                 {
-                    _SimpleButton2.Click += eventHandler;
-                    _SimpleButton2.MouseEnter += eventHandler1;
-                    _SimpleButton2.MouseLeave += eventHandler2;
+                    _SimpleButton2.Click += value_Click;
+                    _SimpleButton2.MouseEnter += value_MouseEnter;
+                    _SimpleButton2.MouseLeave += value_MouseLeave;
                 }
             }
         }
