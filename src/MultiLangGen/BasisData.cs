@@ -48,8 +48,7 @@ namespace MultiLangGen
             {
                 get
                 {
-                    var ReturnValue = _VPropertyFull;
-                    return ReturnValue;
+                    return _VPropertyFull;
                 }
 
                 set
@@ -64,8 +63,7 @@ namespace MultiLangGen
             {
                 get
                 {
-                    var ReturnValue = _VPropertyName;
-                    return ReturnValue;
+                    return _VPropertyName;
                 }
 
                 set
@@ -80,8 +78,7 @@ namespace MultiLangGen
             {
                 get
                 {
-                    var ReturnValue = _VTypeFullName;
-                    return ReturnValue;
+                    return _VTypeFullName;
                 }
 
                 set
@@ -96,8 +93,7 @@ namespace MultiLangGen
             {
                 get
                 {
-                    var ReturnValue = _VTypeName;
-                    return ReturnValue;
+                    return _VTypeName;
                 }
 
                 set
@@ -112,8 +108,7 @@ namespace MultiLangGen
             {
                 get
                 {
-                    var ReturnValue = _VModeIndex;
-                    return ReturnValue;
+                    return _VModeIndex;
                 }
 
                 set
@@ -155,9 +150,8 @@ namespace MultiLangGen
 
                 set
                 {
-                    string VValue = value;
                     // An unknown mode string is ignored, and VModeIndex keeps its previous value.
-                    switch (VValue)
+                    switch (value)
                     {
                         case "归零":
                             {
@@ -188,8 +182,7 @@ namespace MultiLangGen
             {
                 get
                 {
-                    var ReturnValue = _VPropertyFull;
-                    return ReturnValue;
+                    return _VPropertyFull;
                 }
 
                 set
@@ -204,8 +197,7 @@ namespace MultiLangGen
             {
                 get
                 {
-                    var ReturnValue = _VPropertyName;
-                    return ReturnValue;
+                    return _VPropertyName;
                 }
 
                 set
@@ -220,8 +212,7 @@ namespace MultiLangGen
             {
                 get
                 {
-                    var ReturnValue = _VTypeFullName;
-                    return ReturnValue;
+                    return _VTypeFullName;
                 }
 
                 set
@@ -236,8 +227,7 @@ namespace MultiLangGen
             {
                 get
                 {
-                    var ReturnValue = _VTypeName;
-                    return ReturnValue;
+                    return _VTypeName;
                 }
 
                 set
@@ -252,8 +242,7 @@ namespace MultiLangGen
             {
                 get
                 {
-                    var ReturnValue = _VMode;
-                    return ReturnValue;
+                    return _VMode;
                 }
 
                 set
