@@ -313,19 +313,18 @@ namespace MultiLangGen
         public bool IsAllowHandler(ref System.Xml.XPath.XPathNavigator VXPathElement)
         {
             var VTemp = new UseLangInfo_();
-            string vProperty = "";
+            string vFullName = "";
             {
-                var w = VTemp;
-                w.VPropertyFull = VXPathElement.GetAttribute("name", "");
-                vProperty = w.VPropertyFull;
+                VTemp.VPropertyFull = VXPathElement.GetAttribute("name", "");
+                vFullName = VTemp.VPropertyFull;
                 // When the name has no dot, IndexOf returns -1 and the substring starts at 0, so
                 // the whole name is kept. The type name is only trimmed when it is not blank;
                 // otherwise it keeps the empty string set by the constructor.
-                w.VPropertyName = vProperty.Substring(vProperty.IndexOf(".") + 1, vProperty.Length - vProperty.IndexOf(".") - 1);
-                w.VTypeFullName = VXPathElement.GetAttribute("type", "");
-                vProperty = w.VTypeFullName;
-                if (!string.IsNullOrWhiteSpace(vProperty))
-                    w.VTypeName = vProperty.Substring(vProperty.IndexOf(".") + 1, vProperty.Length - vProperty.IndexOf(".") - 1);
+                VTemp.VPropertyName = vFullName.Substring(vFullName.IndexOf(".") + 1, vFullName.Length - vFullName.IndexOf(".") - 1);
+                VTemp.VTypeFullName = VXPathElement.GetAttribute("type", "");
+                vFullName = VTemp.VTypeFullName;
+                if (!string.IsNullOrWhiteSpace(vFullName))
+                    VTemp.VTypeName = vFullName.Substring(vFullName.IndexOf(".") + 1, vFullName.Length - vFullName.IndexOf(".") - 1);
             }
             var Collection = new XPCollection(new DevExpress.Xpo.Session(), typeof(UseLangInfo), DevExpress.Data.Filtering.CriteriaOperator.Parse(
                 "VPropertyName = ? and VTypeName = ?", VTemp.VPropertyName, VTemp.VTypeName));
@@ -347,8 +346,8 @@ namespace MultiLangGen
             foreach (UseLangInfo VItem in VSynUseSoucresTypeInfoList)
                 vHashSet.Add(VItem.VPropertyName + VItem.VTypeName);
 
-            string[] Rows, Temp;
-            Temp = new string[0];
+            string[] Rows, Columns;
+            Columns = new string[0];
             Rows = VContent.Split(new string[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries);
             foreach (string VItem in Rows)
             {
@@ -357,28 +356,27 @@ namespace MultiLangGen
                 // with two columns (no type) is read as property then mode. A row with three or
                 // more is read as property, type, then mode, and anything past the third column is
                 // ignored.
-                Temp = VItem.Split(new string[] { "|" }, StringSplitOptions.RemoveEmptyEntries);
-                if (Temp.Count() <= 0)
+                Columns = VItem.Split(new string[] { "|" }, StringSplitOptions.RemoveEmptyEntries);
+                if (Columns.Count() <= 0)
                     continue;
-                var PropertyName = Temp[0].Trim();
+                var PropertyName = Columns[0].Trim();
                 var TypeName = "";
-                if (Temp.Count() > 2)
-                    TypeName = Temp[1].Trim();
+                if (Columns.Count() > 2)
+                    TypeName = Columns[1].Trim();
                 // HashSet.Add returns false for a key it already holds. Because of this, rows
                 // already stored in the database are skipped, and so are repeats inside the same
                 // input. The key is the property name followed directly by the type name.
                 if (!vHashSet.Add(PropertyName + TypeName))
                     continue;
-                var InfoClass = new UseLangInfo();
-                var VInfo = InfoClass;
+                var VInfo = new UseLangInfo();
                 VInfo.VPropertyName = PropertyName;
-                if (Temp.Count() > 2)
+                if (Columns.Count() > 2)
                 {
-                    VInfo.VTypeName = Temp[1].Trim();
-                    VInfo.VMode = Temp[2].Trim();
+                    VInfo.VTypeName = Columns[1].Trim();
+                    VInfo.VMode = Columns[2].Trim();
                 }
-                else if (Temp.Count() > 1)
-                    VInfo.VMode = Temp[1].Trim();
+                else if (Columns.Count() > 1)
+                    VInfo.VMode = Columns[1].Trim();
                 // Each new rule is saved on its own as soon as it is parsed. Rules saved before a
                 // failing row stay in the database.
                 VInfo.Save();
@@ -422,8 +420,7 @@ namespace MultiLangGen
                 }
                 catch (Exception ex)
                 {
-                    Exception ex1 = ex;
-                    Module1.Mlog.WriteLog("枚举XML文件节点出现异常 ", ref ex1);
+                    Module1.Mlog.WriteLog("枚举XML文件节点出现异常 ", ref ex);
                 }
             }
             return SavTempList;
@@ -443,7 +440,6 @@ namespace MultiLangGen
                 }
                 catch (Exception ex)
                 {
-                    Exception ex1 = ex;
                 }
                 VXmlDoc.Save(VSavePath);
             }
@@ -483,8 +479,7 @@ namespace MultiLangGen
             catch (Exception ex)
             {
                 transGetSnkFilePath = false;
-                var ex1 = ex;
-                Module1.Mlog.WriteLog("加载签名文件", ref ex1);
+                Module1.Mlog.WriteLog("加载签名文件", ref ex);
             }
             return transGetSnkFilePath;
         }
@@ -540,9 +535,8 @@ namespace MultiLangGen
             }
             catch (Exception ex)
             {
-                Exception ex1 = ex;
                 Module1.MLangEngineList = new List<LangEngineInfo>();
-                Module1.Mlog.WriteLog("翻译API接口列表", ref ex1);
+                Module1.Mlog.WriteLog("翻译API接口列表", ref ex);
             }
         }
 
@@ -554,9 +548,8 @@ namespace MultiLangGen
             }
             catch (Exception ex)
             {
-                Exception ex1 = ex;
                 Interaction.MsgBox("保存翻译API配置失败.", MsgBoxStyle.OkOnly, "");
-                Module1.Mlog.WriteLog("保存翻译API Config", ref ex1);
+                Module1.Mlog.WriteLog("保存翻译API Config", ref ex);
             }
         }
 
