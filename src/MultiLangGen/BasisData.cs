@@ -289,7 +289,7 @@ namespace MultiLangGen
             if (VXPathElement.Attributes["type"] != null)
             {
                 NodeParentType = VXPathElement.Attributes["type"].Value;
-                if ((NodeParentType).IndexOf(".") > -1)
+                if (NodeParentType.IndexOf(".") > -1)
                     NodeParentType = NodeParentType.Substring(NodeParentType.IndexOf(".") + 1, NodeParentType.Length - NodeParentType.IndexOf(".") - 1);
             }
 
@@ -453,7 +453,7 @@ namespace MultiLangGen
         /// </summary>
         public static bool GetSnkFilePath()
         {
-            bool transGetSnkFilePath = default;
+            bool VKeyReady = default;
             if (!Module1.MAppConfigSet.IsEnabledSng)
             {
                 SnkSngFilePath = "";
@@ -474,31 +474,31 @@ namespace MultiLangGen
                 // The key blob is written to a fresh temp file. SnkSngFilePath then points at that
                 // file instead of the .pfx.
                 File.WriteAllBytes(SnkSngFilePath, blob);
-                transGetSnkFilePath = true;
+                VKeyReady = true;
             }
             catch (Exception ex)
             {
-                transGetSnkFilePath = false;
+                VKeyReady = false;
                 Module1.Mlog.WriteLog("加载签名文件", ref ex);
             }
-            return transGetSnkFilePath;
+            return VKeyReady;
         }
 
         public static bool GetSngInfo(string VProjectFile, ref AppConfigSet vConfig)
         {
-            bool transGetSngInfo = default;
+            bool VIsPfxFile = default;
             XmlDocument doc = new XmlDocument();
             // Setting the resolver to null keeps the loader from fetching external entities or
             // DTDs referenced by the project file.
             doc.XmlResolver = null;
             doc.LoadXml(File.ReadAllText(VProjectFile, Encoding.UTF8));
             XmlNodeList nodes = doc.GetElementsByTagName("SignAssembly");
-            string s;
+            string VSignAssembly;
             if (nodes.Count <= 0)
                 return false;
-            s = nodes[0].InnerText;
+            VSignAssembly = nodes[0].InnerText;
             // This comparison ignores case, so "True" and "TRUE" also enable signing.
-            if (Operators.CompareString((s).ToLower(), "true".ToLower(), false) != 0)
+            if (Operators.CompareString(VSignAssembly.ToLower(), "true", false) != 0)
                 return false;
             var path = Path.GetDirectoryName(VProjectFile);
             nodes = doc.GetElementsByTagName("AssemblyOriginatorKeyFile");
@@ -515,14 +515,14 @@ namespace MultiLangGen
             if (Operators.CompareString(Path.GetExtension(path).ToLower(), ".pfx", false) == 0)
             {
                 vConfig.SngIsPasswordFile = true;
-                transGetSngInfo = true;
+                VIsPfxFile = true;
             }
             else
             {
                 vConfig.SngIsPasswordFile = false;
-                transGetSngInfo = false;
+                VIsPfxFile = false;
             }
-            return transGetSngInfo;
+            return VIsPfxFile;
         }
 
         public static void LangEngineInfo_Read()
