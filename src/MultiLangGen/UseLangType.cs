@@ -516,12 +516,10 @@ namespace MultiLangGen
                 // SetProjectError and ClearProjectError bracket the handler so that Err reflects
                 // this exception only while it is being logged.
                 ProjectData.SetProjectError(ex);
-                var exx = ex;
                 // Errors during load are logged and shown to the user instead of being rethrown,
                 // so the form still opens.
-                Mlog.WriteLog("首次启动-Form_Load模块实例[UseLangType]：通知[执行过程发生异常，操作失败！]。", ref exx);
-                var argprompt = ("通知[执行过程发生异常，操作失败！]。");
-                Interaction.MsgBox(argprompt, MsgBoxStyle.OkOnly, "");
+                Mlog.WriteLog("首次启动-Form_Load模块实例[UseLangType]：通知[执行过程发生异常，操作失败！]。", ref ex);
+                Interaction.MsgBox("通知[执行过程发生异常，操作失败！]。", MsgBoxStyle.OkOnly, "");
                 ProjectData.ClearProjectError();
             }
         }
@@ -543,12 +541,9 @@ namespace MultiLangGen
             {
                 // The clear action runs only while the grid has a selected row, and it asks for
                 // confirmation first.
-                if ((this.GridView2.SelectedRowsCount > 0))
+                if (this.GridView2.SelectedRowsCount > 0)
                 {
-                    var argprompt = ("确定要删除所有用语码表吗？");
-                    var argbuttons = (MsgBoxStyle.YesNo);
-                    var argTitle = "";
-                    if ((Interaction.MsgBox(argprompt, argbuttons, argTitle) == MsgBoxResult.Yes))
+                    if (Interaction.MsgBox("确定要删除所有用语码表吗？", MsgBoxStyle.YesNo, "") == MsgBoxResult.Yes)
                     {
                         // The whole table is emptied in the database directly, bypassing the XPO
                         // session, so the objects already loaded into XColl no longer match the
@@ -565,9 +560,8 @@ namespace MultiLangGen
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var exx = ex;
                 // A failed clear is only logged; the user sees no message.
-                Mlog.WriteLog("首次启动-SimpleButton18_Click 模块实例[UseLangType]：通知[执行删除动作时发生异常，操作失败！]。", ref exx);
+                Mlog.WriteLog("首次启动-SimpleButton18_Click 模块实例[UseLangType]：通知[执行删除动作时发生异常，操作失败！]。", ref ex);
                 ProjectData.ClearProjectError();
             }
         }
@@ -593,7 +587,7 @@ namespace MultiLangGen
             try
             {
                 // Without a selected row nothing is deleted and the caption is left unchanged.
-                if ((this.GridView2.SelectedRowsCount > 0))
+                if (this.GridView2.SelectedRowsCount > 0)
                 {
                     // Session.Delete acts on the focused row, not on every selected row. If XPO
                     // deferred deletion is on for UseLangInfo, this call only marks the object as
@@ -611,10 +605,9 @@ namespace MultiLangGen
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var exx = ex;
                 // A failed delete is only logged, so the grid and caption keep their state from
                 // before the attempt.
-                Mlog.WriteLog("首次启动-SimpleButton15_Click 模块实例[UseLangType]：通知[执行删除动作时发生异常，操作失败！]。", ref exx);
+                Mlog.WriteLog("首次启动-SimpleButton15_Click 模块实例[UseLangType]：通知[执行删除动作时发生异常，操作失败！]。", ref ex);
                 ProjectData.ClearProjectError();
             }
         }
@@ -639,10 +632,10 @@ namespace MultiLangGen
             {
                 var saveFileDialog1 = new SaveFileDialog();
                 saveFileDialog1.Filter = "txt files (*.txt)|*.txt";
-                saveFileDialog1.FileName = (DateTime.Now.ToString("'用语码表.txt'"));
+                saveFileDialog1.FileName = DateTime.Now.ToString("'用语码表.txt'");
 
                 //select the file name
-                if ((saveFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK))
+                if (saveFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
                     //write a text file
                     var options = new TextExportOptions();
@@ -659,10 +652,8 @@ namespace MultiLangGen
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var exx = ex;
-                Mlog.WriteLog("首次启动-SimpleButton13_Click 模块实例[UseLangType]：通知[导出当前发生异常，操作失败！]。", ref exx);
-                var argprompt = ("通知[导出当前发生异常，操作失败！]。");
-                Interaction.MsgBox(argprompt, MsgBoxStyle.OkOnly, "");
+                Mlog.WriteLog("首次启动-SimpleButton13_Click 模块实例[UseLangType]：通知[导出当前发生异常，操作失败！]。", ref ex);
+                Interaction.MsgBox("通知[导出当前发生异常，操作失败！]。", MsgBoxStyle.OkOnly, "");
                 ProjectData.ClearProjectError();
             }
         }
@@ -673,7 +664,7 @@ namespace MultiLangGen
             {
                 var openDlg = new OpenFileDialog();
                 openDlg.Filter = "txt files (*.txt)|*.txt";
-                if ((openDlg.ShowDialog() != System.Windows.Forms.DialogResult.OK))
+                if (openDlg.ShowDialog() != System.Windows.Forms.DialogResult.OK)
                 {
                     // Cancelling the dialog leaves the table untouched.
                     return;
@@ -681,10 +672,9 @@ namespace MultiLangGen
                 // The file is read as UTF-8, the same encoding the export writes, so a file
                 // exported here can be imported again without the text changing.
                 var allText = System.IO.File.ReadAllText(openDlg.FileName, Encoding.UTF8);
-                if ((allText.Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries).Count<string>() <= 0))
+                if (allText.Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries).Count<string>() <= 0)
                 {
-                    var argprompt = ("未查找到数据！");
-                    Interaction.MsgBox(argprompt, MsgBoxStyle.OkOnly, "");
+                    Interaction.MsgBox("未查找到数据！", MsgBoxStyle.OkOnly, "");
                     return;
                 }
                 // The imported text is parsed and stored by BasisData, not through XColl. The
@@ -693,16 +683,13 @@ namespace MultiLangGen
                 this.XColl.Reload();
                 this.GridView2.RefreshData();
 
-                var argprompt1 = ("导入成功");
-                Interaction.MsgBox(argprompt1, MsgBoxStyle.OkOnly, "");
+                Interaction.MsgBox("导入成功", MsgBoxStyle.OkOnly, "");
             }
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var exx = ex;
-                Mlog.WriteLog("首次启动-SimpleButton17_Click 模块实例[UseLangType]：通知[导出当前发生异常，操作失败！]。", ref exx);
-                var argprompt2 = ("通知[导入表格发生异常，操作失败！]。");
-                Interaction.MsgBox(argprompt2, MsgBoxStyle.OkOnly, "");
+                Mlog.WriteLog("首次启动-SimpleButton17_Click 模块实例[UseLangType]：通知[导出当前发生异常，操作失败！]。", ref ex);
+                Interaction.MsgBox("通知[导入表格发生异常，操作失败！]。", MsgBoxStyle.OkOnly, "");
                 ProjectData.ClearProjectError();
             }
         }
