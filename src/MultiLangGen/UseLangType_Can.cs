@@ -190,48 +190,48 @@ namespace MultiLangGen
                 }
 
                 var VGridData_DataSource = new List<UseLangInfo_>();
-                var VCombox = new System.Collections.Generic.HashSet<string>();
+                var VSeenKeys = new System.Collections.Generic.HashSet<string>();
                 string[] VSLang = Module1.MAppConfigSet.LangGenLang.Split(new[] {","}, StringSplitOptions.RemoveEmptyEntries);
-                var GetProjectAllResxXmlFileName_ = LanguageGen.GetProjectAllResxXmlFileName(Module1.MAppConfigSet.SourcesProjectFilePath);
+                var VResxList = LanguageGen.GetProjectAllResxXmlFileName(Module1.MAppConfigSet.SourcesProjectFilePath);
                 VProcess.Properties.ShowTitle = true;
                 // The position is raised before each file, so it reaches Maximum on the last file.
-                VProcess.Properties.Maximum = GetProjectAllResxXmlFileName_.Count;
+                VProcess.Properties.Maximum = VResxList.Count;
                 VProcess.Position = 0;
                 VProcess.Properties.PercentView = false;
                 VProcess.Properties.DisplayFormat.FormatType = DevExpress.Utils.FormatType.Custom;
                 UseLangInfo_ VDataTemp = null;
-                string VPropertyFull;
-                foreach (var v_s in GetProjectAllResxXmlFileName_)
+                string VFullName;
+                foreach (var VResxFile in VResxList)
                 {
                     VProcess.Position += 1;
-                    VProcess.Properties.DisplayFormat.FormatString = "已解析了"+VProcess.Position+"个文件："+Path.GetFileName(v_s.ResxFilePath);
+                    VProcess.Properties.DisplayFormat.FormatString = "已解析了"+VProcess.Position+"个文件："+Path.GetFileName(VResxFile.ResxFilePath);
                     // Lets the progress bar repaint during the scan, which runs synchronously
                     // inside Load.
                     Application.DoEvents();
 
                     var VResxXmlDocument = new XmlDocument();
-                    VResxXmlDocument.Load(v_s.ResxFilePath);
-                    var XPathNodeIterator = VResxXmlDocument.CreateNavigator().Select("root/data");
-                    while (XPathNodeIterator.MoveNext())
+                    VResxXmlDocument.Load(VResxFile.ResxFilePath);
+                    var VNodeIterator = VResxXmlDocument.CreateNavigator().Select("root/data");
+                    while (VNodeIterator.MoveNext())
                     {
                         VDataTemp = new UseLangInfo_();
-                        VPropertyFull ="";
-                        VDataTemp.VPropertyFull = XPathNodeIterator.Current.GetAttribute("name", "");
-                        VPropertyFull = VDataTemp.VPropertyFull;
+                        VFullName ="";
+                        VDataTemp.VPropertyFull = VNodeIterator.Current.GetAttribute("name", "");
+                        VFullName = VDataTemp.VPropertyFull;
                         // Keeps the text after the first ".", as BasisData does. With no ".", IndexOf
                         // gives -1, so the whole name is kept; "button1.Text" becomes "Text".
-                        VDataTemp.VPropertyName = VPropertyFull.Substring(VPropertyFull.IndexOf(".") + 1, VPropertyFull.Length - VPropertyFull.IndexOf(".") - 1);
-                        VDataTemp.VTypeFullName = XPathNodeIterator.Current.GetAttribute("type", "");
-                        VPropertyFull = VDataTemp.VTypeFullName;
-                        if (!string.IsNullOrWhiteSpace(VPropertyFull)) {
+                        VDataTemp.VPropertyName = VFullName.Substring(VFullName.IndexOf(".") + 1, VFullName.Length - VFullName.IndexOf(".") - 1);
+                        VDataTemp.VTypeFullName = VNodeIterator.Current.GetAttribute("type", "");
+                        VFullName = VDataTemp.VTypeFullName;
+                        if (!string.IsNullOrWhiteSpace(VFullName)) {
                             // Keeps the text after the first ".", or the whole value if there is
                             // none. An empty or blank type leaves VTypeName empty.
-                            VDataTemp.VTypeName = VPropertyFull.Substring(VPropertyFull.IndexOf(".") + 1, VPropertyFull.Length - VPropertyFull.IndexOf(".") - 1);
+                            VDataTemp.VTypeName = VFullName.Substring(VFullName.IndexOf(".") + 1, VFullName.Length - VFullName.IndexOf(".") - 1);
                         }
 
                         // HashSet.Add returns false for a key already seen, so only the first
                         // entry with a given name and type text is listed.
-                        if (VCombox.Add(VDataTemp.VPropertyName + VDataTemp.VTypeName)) {
+                        if (VSeenKeys.Add(VDataTemp.VPropertyName + VDataTemp.VTypeName)) {
                             VGridData_DataSource.Add(VDataTemp);
                         }
 
@@ -275,19 +275,19 @@ namespace MultiLangGen
                     }
                 }
 
-                var UseLangInfo = new UseLangInfo();
+                var VNewInfo = new UseLangInfo();
                 foreach (PropertyInfo Info in Dr.GetType().GetProperties()) {
                     // Only properties whose names begin with "v" or "V" are copied onto the new
                     // object.
                     if (Info.Name.Substring(0, 1).ToLower() != "v")
                         continue;
 
-                    UseLangInfo.SetMemberValue(Info.Name, Info.GetValue(Dr));
+                    VNewInfo.SetMemberValue(Info.Name, Info.GetValue(Dr));
                 }
 
                 // Saved before joining the collection, so a failed save adds nothing to the list.
-                UseLangInfo.Save();
-                VFrom.XColl.Add(UseLangInfo);
+                VNewInfo.Save();
+                VFrom.XColl.Add(VNewInfo);
 
                 VFrom.GridView2.RefreshData();
                 // After the refresh the new entry is the last row, so it is scrolled to, selected
