@@ -59,7 +59,6 @@ namespace MultiLangGen.My
             catch (global::System.Exception ex)
             {
                 global::Microsoft.VisualBasic.CompilerServices.ProjectData.SetProjectError(ex);
-                global::System.Exception ex2 = ex;
                 global::Microsoft.VisualBasic.CompilerServices.ProjectData.ClearProjectError();
             }
         }

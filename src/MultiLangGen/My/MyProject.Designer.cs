@@ -15,8 +15,7 @@ namespace MultiLangGen.My
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                global::MultiLangGen.My.MyComputer computer = MyProject.m_ComputerObjectProvider.GetInstance;
-                return computer;
+                return MyProject.m_ComputerObjectProvider.GetInstance;
             }
         }
 
@@ -30,8 +29,7 @@ namespace MultiLangGen.My
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                global::MultiLangGen.My.MyApplication application = MyProject.m_AppObjectProvider.GetInstance;
-                return application;
+                return MyProject.m_AppObjectProvider.GetInstance;
             }
         }
 
@@ -45,8 +43,7 @@ namespace MultiLangGen.My
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                global::Microsoft.VisualBasic.ApplicationServices.User user = MyProject.m_UserObjectProvider.GetInstance;
-                return user;
+                return MyProject.m_UserObjectProvider.GetInstance;
             }
         }
 
@@ -58,8 +55,7 @@ namespace MultiLangGen.My
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                global::MultiLangGen.My.MyProject.MyForms forms = MyProject.m_MyFormsObjectProvider.GetInstance;
-                return forms;
+                return MyProject.m_MyFormsObjectProvider.GetInstance;
             }
         }
 
@@ -114,32 +110,28 @@ namespace MultiLangGen.My
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public override bool Equals(object o)
             {
-                bool result = base.Equals(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(o));
-                return result;
+                return base.Equals(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(o));
             }
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public override int GetHashCode()
             {
-                int result = base.GetHashCode();
-                return result;
+                return base.GetHashCode();
             }
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             internal new global::System.Type GetType()
             {
-                global::System.Type result = typeof(global::MultiLangGen.My.MyProject.MyForms);
-                return result;
+                return typeof(global::MultiLangGen.My.MyProject.MyForms);
             }
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             public override string ToString()
             {
-                string result = base.ToString();
-                return result;
+                return base.ToString();
             }
 
             [global::System.ThreadStatic()]
@@ -446,8 +438,7 @@ namespace MultiLangGen.My
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
             get
             {
-                global::MultiLangGen.My.MyProject.MyWebServices webServices = MyProject.m_MyWebServicesObjectProvider.GetInstance;
-                return webServices;
+                return MyProject.m_MyWebServicesObjectProvider.GetInstance;
             }
         }
 
@@ -496,8 +487,7 @@ namespace MultiLangGen.My
             [global::System.Diagnostics.DebuggerStepThrough()]
             public override bool Equals(object o)
             {
-                bool result = base.Equals(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(o));
-                return result;
+                return base.Equals(global::System.Runtime.CompilerServices.RuntimeHelpers.GetObjectValue(o));
             }
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -506,8 +496,7 @@ namespace MultiLangGen.My
             [global::System.Diagnostics.DebuggerHidden()]
             public override int GetHashCode()
             {
-                int result = base.GetHashCode();
-                return result;
+                return base.GetHashCode();
             }
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -516,8 +505,7 @@ namespace MultiLangGen.My
             [global::System.Diagnostics.DebuggerHidden()]
             internal new global::System.Type GetType()
             {
-                global::System.Type result = typeof(global::MultiLangGen.My.MyProject.MyWebServices);
-                return result;
+                return typeof(global::MultiLangGen.My.MyProject.MyWebServices);
             }
 
             [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
@@ -526,8 +514,7 @@ namespace MultiLangGen.My
             [global::System.Diagnostics.DebuggerStepThrough()]
             public override string ToString()
             {
-                string result = base.ToString();
-                return result;
+                return base.ToString();
             }
         }
 
