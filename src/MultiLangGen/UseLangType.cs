@@ -509,7 +509,7 @@ namespace MultiLangGen
                 // The caption of the first column shows the row count followed by "条". With 5
                 // stored entries it reads "5条". It is set here, after a single delete and by
                 // UseLangType_Can after an add; it is not updated after clear or import.
-                this.GridView2.Columns[0].Caption = Strings.LCase(GridView2.RowCount.ToString()) + "条";
+                this.GridView2.Columns[0].Caption = GridView2.RowCount.ToString() + "条";
             }
             catch (Exception ex)
             {
@@ -599,7 +599,7 @@ namespace MultiLangGen
                     this.GridView2.RefreshData();
                     // The first column's caption shows the row count again after a delete. For
                     // example, 12 remaining rows give "12条".
-                    this.GridView2.Columns[0].Caption = Strings.LCase(GridView2.RowCount.ToString()) + "条";
+                    this.GridView2.Columns[0].Caption = GridView2.RowCount.ToString() + "条";
                 }
             }
             catch (Exception ex)
