@@ -232,12 +232,11 @@ namespace MultiLangGen
                     ProgressBarControl1.Position = ((100));
                 }
             }
-            catch (Exception ex1)
+            catch (Exception ex)
             {
-                ProjectData.SetProjectError(ex1);
-                Exception ex = ex1;
+                ProjectData.SetProjectError(ex);
                 Module1.Mlog.WriteLog("ResSyn.ProjectResxSynLangProject", ref ex);
-                var ignore = Interaction.MsgBox("读取环境出错:" + ex.Message, MsgBoxStyle.OkOnly);
+                Interaction.MsgBox("读取环境出错:" + ex.Message, MsgBoxStyle.OkOnly);
                 ProjectData.ClearProjectError();
             }
         }
@@ -251,7 +250,6 @@ namespace MultiLangGen
         {
             try
             {
-                string CA = System.IO.File.ReadAllText(VSourcesFile, Encoding.UTF8);
                 XmlDocument X = new XmlDocument();
                 X.LoadXml(File.ReadAllText(VSourcesFile, Encoding.UTF8));
                 AddInfo("开始同步:" + VSourcesFile);
@@ -289,7 +287,6 @@ namespace MultiLangGen
                 ProgressBarControl1.Properties.Maximum = ResxXmlNodeList.Count;
                 ProgressBarControl1.Position = ((0));
                 BasisData.UseLangInfo VRInfo = null;
-                XmlNode RN = null;
                 foreach (XmlNode VNode in ResxXmlNodeList)
                 {
                     XmlNode N = VNode;
@@ -353,10 +350,9 @@ namespace MultiLangGen
                                 }
                         }
                     }
-                    catch (Exception exx)
+                    catch (Exception ex)
                     {
-                        ProjectData.SetProjectError(exx);
-                        Exception ex = exx;
+                        ProjectData.SetProjectError(ex);
                         AddErrorInfo(Path.GetFileName(VSourcesFile) + @"元素:" + N.Attributes[@"name"].Value + @"CARRES" + ex.Message);
                         ProjectData.ClearProjectError();
                     }
@@ -371,15 +367,13 @@ namespace MultiLangGen
                 catch (Exception ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    Exception exx = ex;
-                    AddErrorInfo(Path.GetFileName(VSourcesFile) + "文件保存失败:" + exx.Message);
+                    AddErrorInfo(Path.GetFileName(VSourcesFile) + "文件保存失败:" + ex.Message);
                     ProjectData.ClearProjectError();
                 }
             }
-            catch (Exception ex1)
+            catch (Exception ex)
             {
-                ProjectData.SetProjectError(ex1);
-                Exception ex = ex1;
+                ProjectData.SetProjectError(ex);
                 AddErrorInfo(Path.GetFileName(VSourcesFile) + "文件处理失败:" + ex.Message);
                 Module1.Mlog.WriteLog("MultiLangGen.ResSyn.ResxXmlFileSyn", ref ex);
                 ProjectData.ClearProjectError();
@@ -412,8 +406,7 @@ namespace MultiLangGen
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex1 = ex;
-                Module1.Mlog.WriteLog("ProcessForm.导出TxtToolStripMenuItem_Click", ref ex1);
+                Module1.Mlog.WriteLog("ProcessForm.导出TxtToolStripMenuItem_Click", ref ex);
                 Interaction.MsgBox("出现错误-有可能表格中没有数据", MsgBoxStyle.OkOnly);
                 ProjectData.ClearProjectError();
             }
@@ -439,8 +432,7 @@ namespace MultiLangGen
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                Exception ex1 = ex;
-                Module1.Mlog.WriteLog("ProcessForm.导出XLSToolStripMenuItem_Click", ref ex1);
+                Module1.Mlog.WriteLog("ProcessForm.导出XLSToolStripMenuItem_Click", ref ex);
                 Interaction.MsgBox("出现错误-有可能表格中没有数据", MsgBoxStyle.OkOnly);
                 ProjectData.ClearProjectError();
             }
@@ -465,10 +457,9 @@ namespace MultiLangGen
                 // AddInfo appends to while that file is current.
                 GridControl2.DataSource = ((VListInfo)ListBoxControl1.SelectedItem).VCurrentList;
             }
-            catch (Exception exx)
+            catch (Exception ex)
             {
-                ProjectData.SetProjectError(exx);
-                Exception ex = exx;
+                ProjectData.SetProjectError(ex);
                 ProjectData.ClearProjectError();
             }
         }
