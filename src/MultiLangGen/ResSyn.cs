@@ -255,13 +255,13 @@ namespace MultiLangGen
                 AddInfo("开始同步:" + VSourcesFile);
                 // 同步之前会把ResX文件元素谓词保存一份
                 List<XmlNode> ResxXmlNodeList = new List<XmlNode>();
-                bool AA = false;
+                bool VNoneMoved = false;
                 // Removing a child while enumerating ChildNodes breaks the enumeration. Each
                 // removal therefore restarts the scan, and the loop ends after a pass that removes
                 // nothing.
-                while (!(AA == true))
+                while (!(VNoneMoved == true))
                 {
-                    AA = true;
+                    VNoneMoved = true;
                     foreach (XmlNode N in X.DocumentElement.ChildNodes)
                     {
                         if ((N.Name == "resheader" || N.Name == "data"))
@@ -271,11 +271,11 @@ namespace MultiLangGen
                             // 移除待同步文件元素节
                             X.DocumentElement.RemoveChild(N);
                             // 移除点 重新保存新的
-                            AA = false;
+                            VNoneMoved = false;
                             break;
                         }
                     }
-                    if (AA)
+                    if (VNoneMoved)
                         break;
                 }
                 // 获取标签文件data元素节
@@ -332,8 +332,8 @@ namespace MultiLangGen
                                         // AppendChild requires a node owned by X. ImportNode makes
                                         // a deep copy owned by X.
                                         M = X.ImportNode(M, true);
-                                        var AB = LanguageGen.ResxXmlFileSyn_GetetAttr(ref M, false);
-                                        LanguageGen.ResxXmlFileSyn_AddSetAttr(ref M, AB);
+                                        var VIsTranslated = LanguageGen.ResxXmlFileSyn_GetetAttr(ref M, false);
+                                        LanguageGen.ResxXmlFileSyn_AddSetAttr(ref M, VIsTranslated);
 
                                         LanguageGen.ResxXmlFileSyn_AddSoucesAttr(ref M);
                                         X.DocumentElement.AppendChild(M);
@@ -385,8 +385,8 @@ namespace MultiLangGen
         {
             try
             {
-                var mm = (ToolStripMenuItem)sender;
-                var owner = (ContextMenuStrip)mm.Owner;
+                var menuItem = (ToolStripMenuItem)sender;
+                var owner = (ContextMenuStrip)menuItem.Owner;
                 // Both grids use ContextMenuStrip1, so the target grid is taken from the control
                 // the menu was opened on.
                 var grid = (GridControl)owner.SourceControl;
@@ -396,11 +396,11 @@ namespace MultiLangGen
                 savefile.FileName = DateAndTime.Now.ToString("yyyy_MM_dd-hh_mm_ss");
                 if ((savefile.ShowDialog() == System.Windows.Forms.DialogResult.OK))
                 {
-                    TextExportOptions au = new TextExportOptions();
-                    au.Encoding = System.Text.Encoding.UTF8;
+                    TextExportOptions options = new TextExportOptions();
+                    options.Encoding = System.Text.Encoding.UTF8;
                     // The grids have a single column, so no separator is needed.
-                    au.Separator = "";
-                    view.ExportToText(savefile.FileName, au);
+                    options.Separator = "";
+                    view.ExportToText(savefile.FileName, options);
                 }
             }
             catch (Exception ex)
@@ -416,8 +416,8 @@ namespace MultiLangGen
         {
             try
             {
-                var mm = (ToolStripMenuItem)sender;
-                var owner = (ContextMenuStrip)mm.Owner;
+                var menuItem = (ToolStripMenuItem)sender;
+                var owner = (ContextMenuStrip)menuItem.Owner;
                 var grid = (GridControl)owner.SourceControl;
                 var view = (GridView)grid.DefaultView;
                 SaveFileDialog savefile = new SaveFileDialog();
@@ -425,8 +425,8 @@ namespace MultiLangGen
                 savefile.FileName = DateAndTime.Now.ToString("yyyy_MM_dd-hh_mm_ss");
                 if ((savefile.ShowDialog() == System.Windows.Forms.DialogResult.OK))
                 {
-                    XlsExportOptions au = new XlsExportOptions();
-                    view.ExportToXls(savefile.FileName, au);
+                    XlsExportOptions options = new XlsExportOptions();
+                    view.ExportToXls(savefile.FileName, options);
                 }
             }
             catch (Exception ex)
