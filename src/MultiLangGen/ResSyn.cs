@@ -86,8 +86,8 @@ namespace MultiLangGen
                 if ((!CheckEdit1.Checked))
                 {
                     GridView1.RefreshData();
-                    GridView1.TopRowIndex = ((checked(GridView1.RowCount - 1)));
-                    GridView1.FocusedRowHandle = ((checked(GridView1.RowCount - 1)));
+                    GridView1.TopRowIndex = checked(GridView1.RowCount - 1);
+                    GridView1.FocusedRowHandle = checked(GridView1.RowCount - 1);
                 }
             }
             catch (Exception ex)
@@ -105,8 +105,8 @@ namespace MultiLangGen
                 if ((!CheckEdit1.Checked))
                 {
                     GridView2.RefreshData();
-                    GridView2.TopRowIndex = ((checked(GridView2.RowCount - 1)));
-                    GridView2.FocusedRowHandle = ((checked(GridView2.RowCount - 1)));
+                    GridView2.TopRowIndex = checked(GridView2.RowCount - 1);
+                    GridView2.FocusedRowHandle = checked(GridView2.RowCount - 1);
                 }
             }
             catch (Exception ex)
@@ -125,8 +125,8 @@ namespace MultiLangGen
             ListBoxControl1.Items.Add(VL);
             // Setting SelectedIndex raises SelectedIndexChanged, which binds GridControl2 to this
             // entry's list. The caller must assign the new VCurrentList before calling this.
-            ListBoxControl1.TopIndex = ((checked(ListBoxControl1.Items.Count - 1)));
-            ListBoxControl1.SelectedIndex = ((checked(ListBoxControl1.Items.Count - 1)));
+            ListBoxControl1.TopIndex = checked(ListBoxControl1.Items.Count - 1);
+            ListBoxControl1.SelectedIndex = checked(ListBoxControl1.Items.Count - 1);
         }
 
 
@@ -140,7 +140,7 @@ namespace MultiLangGen
             // 初始化
             ProgressBarControl1.Properties.Maximum = 100;
             ProgressBarControl1.Properties.Minimum = 0;
-            ProgressBarControl1.Position = ((100));
+            ProgressBarControl1.Position = 100;
             ProgressBarControl1.Properties.PercentView = true;
             ProgressBarControl1.Properties.DisplayFormat.FormatType = global::DevExpress.Utils.FormatType.Custom;
             // The empty brackets are filled with the current language and file name for each pair.
@@ -187,7 +187,7 @@ namespace MultiLangGen
                 int VPCount;
                 // Total number of steps, for example 5 resource files × 3 languages = 15. An
                 // overflow throws and lands in the catch below.
-                VPCount = ((checked(VSourcesResxXmlInfoFileList.Count*LL.Count())));
+                VPCount = checked(VSourcesResxXmlInfoFileList.Count*LL.Count());
                 int VP = 0;
                 foreach (LanguageGen.GetProjectAllResxXmlFileName_Info VResxXmlInfo in VSourcesResxXmlInfoFileList)
                 {
@@ -214,7 +214,7 @@ namespace MultiLangGen
                             Directory.CreateDirectory(Path.GetDirectoryName(VLFile));
                         }
                         VP = checked(VP + 1);
-                        VProcess.Position = ((checked(VProcess.Position + 1)));
+                        VProcess.Position = checked(VProcess.Position + 1);
                         // For example, step 4 of 15 gives 26.67, which shows as 27%. Math.Round
                         // rounds halves to even, so 2.5 shows as 2.
                         int VBFHB = checked((int)Math.Round(((double)VP) / ((double)VPCount) * 100)); // 百分比
@@ -229,7 +229,7 @@ namespace MultiLangGen
                 if (CheckEdit1.Checked)
                 {
                     ProgressBarControl1.Properties.Maximum = 100;
-                    ProgressBarControl1.Position = ((100));
+                    ProgressBarControl1.Position = 100;
                 }
             }
             catch (Exception ex)
@@ -285,14 +285,14 @@ namespace MultiLangGen
                 AddInfo("获取到标签文件元素节数:" + VTagResxXmlNodeList.Count.ToString());
                 // The bar restarts for each file and counts the removed nodes.
                 ProgressBarControl1.Properties.Maximum = ResxXmlNodeList.Count;
-                ProgressBarControl1.Position = ((0));
+                ProgressBarControl1.Position = 0;
                 BasisData.UseLangInfo VRInfo = null;
                 foreach (XmlNode VNode in ResxXmlNodeList)
                 {
                     XmlNode N = VNode;
                     if (CheckEdit1.Checked == false)
                     {
-                        ProgressBarControl1.Position = ((checked(ProgressBarControl1.Position + 1)));
+                        ProgressBarControl1.Position = checked(ProgressBarControl1.Position + 1);
                         Application.DoEvents();
                     }
                     try
