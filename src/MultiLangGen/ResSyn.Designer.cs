@@ -103,19 +103,19 @@ namespace MultiLangGen
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::DevExpress.XtraEditors.CustomItemTemplateEventHandler obj = ListBoxControl1_CustomItemTemplate;
-                global::System.EventHandler value2 = ListBoxControl1_SelectedIndexChanged;
+                global::DevExpress.XtraEditors.CustomItemTemplateEventHandler templateHandler = ListBoxControl1_CustomItemTemplate;
+                global::System.EventHandler selectedIndexHandler = ListBoxControl1_SelectedIndexChanged;
                 if (this._ListBoxControl1 != null)
                 {
-                    this._ListBoxControl1.CustomItemTemplate -= obj;
-                    this._ListBoxControl1.SelectedIndexChanged -= value2;
+                    this._ListBoxControl1.CustomItemTemplate -= templateHandler;
+                    this._ListBoxControl1.SelectedIndexChanged -= selectedIndexHandler;
                 }
 
                 this._ListBoxControl1 = value;
                 if (this._ListBoxControl1 != null)
                 {
-                    this._ListBoxControl1.CustomItemTemplate += obj;
-                    this._ListBoxControl1.SelectedIndexChanged += value2;
+                    this._ListBoxControl1.CustomItemTemplate += templateHandler;
+                    this._ListBoxControl1.SelectedIndexChanged += selectedIndexHandler;
                 }
             }
         }
@@ -236,16 +236,16 @@ namespace MultiLangGen
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.Windows.Forms.PaintEventHandler obj = PanelControl2_Paint;
+                global::System.Windows.Forms.PaintEventHandler handler = PanelControl2_Paint;
                 if (this._PanelControl2 != null)
                 {
-                    this._PanelControl2.Paint -= obj;
+                    this._PanelControl2.Paint -= handler;
                 }
 
                 this._PanelControl2 = value;
                 if (this._PanelControl2 != null)
                 {
-                    this._PanelControl2.Paint += obj;
+                    this._PanelControl2.Paint += handler;
                 }
             }
         }
@@ -336,16 +336,16 @@ namespace MultiLangGen
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler obj = 导出TxtToolStripMenuItem_Click;
+                global::System.EventHandler handler = 导出TxtToolStripMenuItem_Click;
                 if (this._导出TxtToolStripMenuItem != null)
                 {
-                    this._导出TxtToolStripMenuItem.Click -= obj;
+                    this._导出TxtToolStripMenuItem.Click -= handler;
                 }
 
                 this._导出TxtToolStripMenuItem = value;
                 if (this._导出TxtToolStripMenuItem != null)
                 {
-                    this._导出TxtToolStripMenuItem.Click += obj;
+                    this._导出TxtToolStripMenuItem.Click += handler;
                 }
             }
         }
@@ -361,16 +361,16 @@ namespace MultiLangGen
             [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set
             {
-                global::System.EventHandler obj = 导出XLSToolStripMenuItem_Click;
+                global::System.EventHandler handler = 导出XLSToolStripMenuItem_Click;
                 if (this._导出XLSToolStripMenuItem != null)
                 {
-                    this._导出XLSToolStripMenuItem.Click -= obj;
+                    this._导出XLSToolStripMenuItem.Click -= handler;
                 }
 
                 this._导出XLSToolStripMenuItem = value;
                 if (this._导出XLSToolStripMenuItem != null)
                 {
-                    this._导出XLSToolStripMenuItem.Click += obj;
+                    this._导出XLSToolStripMenuItem.Click += handler;
                 }
             }
         }
@@ -691,8 +691,8 @@ namespace MultiLangGen
             // 
             // GridControl2.EmbeddedNavigator
             // 
-            object value = resources.GetObject("resource");
-            GridControl2.EmbeddedNavigator.Margin = (global::System.Windows.Forms.Padding)(value == null ? new global::System.Windows.Forms.Padding() : value);
+            object navigatorMargin = resources.GetObject("resource");
+            GridControl2.EmbeddedNavigator.Margin = (global::System.Windows.Forms.Padding)(navigatorMargin == null ? new global::System.Windows.Forms.Padding() : navigatorMargin);
             GridControl2.MainView = GridView2;
             GridControl2.Name = "GridControl2";
             GridControl2.ViewCollection.AddRange(new global::DevExpress.XtraGrid.Views.Base.BaseView[] { GridView2 });
@@ -739,8 +739,8 @@ namespace MultiLangGen
             // 
             // GridControl1.EmbeddedNavigator
             // 
-            value = resources.GetObject("resource1");
-            GridControl1.EmbeddedNavigator.Margin = (global::System.Windows.Forms.Padding)(value == null ? new global::System.Windows.Forms.Padding() : value);
+            navigatorMargin = resources.GetObject("resource1");
+            GridControl1.EmbeddedNavigator.Margin = (global::System.Windows.Forms.Padding)(navigatorMargin == null ? new global::System.Windows.Forms.Padding() : navigatorMargin);
             GridControl1.MainView = GridView1;
             GridControl1.Name = "GridControl1";
             GridControl1.ViewCollection.AddRange(new global::DevExpress.XtraGrid.Views.Base.BaseView[] { GridView1 });
