@@ -601,8 +601,8 @@ namespace MultiLangGen
                     string mDir = Module1.MAppConfigSet.LangProjectDir + @"\" + mLangInfo.TwoLetterISOLanguageName + @"\";
                     string[] Files;
                     Files = Directory.GetFiles(mDir, "*.resx", SearchOption.AllDirectories);
-                    foreach (var File in Files)
-                        ListBoxControl2.Items.Add(File.Replace(mDir, ""));
+                    foreach (var mFile in Files)
+                        ListBoxControl2.Items.Add(mFile.Replace(mDir, ""));
                     if (ListBoxControl2.Items.Count > 0)
                     {
                         ListBoxControl2.SelectedIndex = 0;
@@ -650,13 +650,10 @@ namespace MultiLangGen
                             case 1:
                                 {
                                     var addShowInfo = new ShowInfo();
-                                    {
-                                        var withBlock = addShowInfo;
-                                        withBlock.Key = xNode.Attributes["name"].Value;
-                                        withBlock.Value = xNode.InnerText.Replace("\r\n", "").Trim();
-                                        withBlock.VSoures = HttpUtility.HtmlDecode(xNode.Attributes[vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(5126)].Value);
-                                        withBlock.VIsTh = Conversions.ToBoolean(xNode.Attributes["NewAdd"].Value);
-                                    }
+                                    addShowInfo.Key = xNode.Attributes["name"].Value;
+                                    addShowInfo.Value = xNode.InnerText.Replace("\r\n", "").Trim();
+                                    addShowInfo.VSoures = HttpUtility.HtmlDecode(xNode.Attributes[vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(5126)].Value);
+                                    addShowInfo.VIsTh = Conversions.ToBoolean(xNode.Attributes["NewAdd"].Value);
 
                                     Vlist.Add(addShowInfo);
                                     break;
@@ -738,8 +735,8 @@ namespace MultiLangGen
             {
                 var mmItem = (ToolStripMenuItem)sender;
                 var mmSource = (ContextMenuStrip)mmItem.Owner;
-                var mmView = (GridControl)mmSource.SourceControl;
-                GridView mmGridView = (GridView)mmView.DefaultView;
+                var mmGrid = (GridControl)mmSource.SourceControl;
+                GridView mmGridView = (GridView)mmGrid.DefaultView;
                 var saveFileDialog1 = new SaveFileDialog();
                 saveFileDialog1.Filter = "txt files (*.txt)|*.txt|All files (*.*)|*.*";
                 saveFileDialog1.FileName = DateAndTime.Now.ToString("yyyyMMddHHmmss");
@@ -749,11 +746,8 @@ namespace MultiLangGen
                 }
 
                 var txtExportOptions = new DevExpress.XtraPrinting.TextExportOptions();
-                {
-                    var withBlock = txtExportOptions;
-                    withBlock.Encoding = System.Text.Encoding.UTF8;
-                    withBlock.Separator = "---";
-                }
+                txtExportOptions.Encoding = System.Text.Encoding.UTF8;
+                txtExportOptions.Separator = "---";
 
                 mmGridView.ExportToText(saveFileDialog1.FileName, txtExportOptions);
             }
@@ -770,8 +764,8 @@ namespace MultiLangGen
             {
                 var mmItem = (ToolStripMenuItem)sender;
                 var mmSource = (ContextMenuStrip)mmItem.Owner;
-                var mmView = (GridControl)mmSource.SourceControl;
-                GridView mmGridView = (GridView)mmView.DefaultView;
+                var mmGrid = (GridControl)mmSource.SourceControl;
+                GridView mmGridView = (GridView)mmGrid.DefaultView;
                 var saveFileDialog1 = new SaveFileDialog();
                 saveFileDialog1.Filter = "Excel files (*.xls)|*.xls|All files (*.*)|*.*";
                 saveFileDialog1.FileName = DateAndTime.Now.ToString("yyyyMMddHHmmss");
@@ -780,13 +774,10 @@ namespace MultiLangGen
                     return;
                 }
 
-                var XlsExportOptions = new DevExpress.XtraPrinting.XlsExportOptions();
-                {
-                    var withBlock = XlsExportOptions;
-                    withBlock.TextExportMode = DevExpress.XtraPrinting.TextExportMode.Text;
-                }
+                var xlsExportOptions = new DevExpress.XtraPrinting.XlsExportOptions();
+                xlsExportOptions.TextExportMode = DevExpress.XtraPrinting.TextExportMode.Text;
 
-                mmGridView.ExportToXls(saveFileDialog1.FileName, XlsExportOptions);
+                mmGridView.ExportToXls(saveFileDialog1.FileName, xlsExportOptions);
             }
             catch (Exception exP)
             {
