@@ -58,7 +58,7 @@ namespace MultiLangGen
             {
                 // Removes the content rows of every language, not just the selected one; the
                 // language entries themselves stay.
-                XpoDefault.Session.ExecuteNonQuery("TRUNCATE TABLE `DataLangContent`"); ;
+                XpoDefault.Session.ExecuteNonQuery("TRUNCATE TABLE `DataLangContent`");
                 VXpDataLang.Reload();
                 // The grid is rebound to the reloaded language, so it no longer shows the deleted rows.
                 ListBoxControl3_SelectedIndexChanged(ListBoxControl3, EventArgs.Empty);
@@ -168,11 +168,11 @@ namespace MultiLangGen
                     Interaction.MsgBox("Demo version, no more than three languages can be added!", MsgBoxStyle.OkOnly, "");
                     return;
                 }
-                var mFrmSave = new OpenFileDialog();
-                mFrmSave.Filter = "Text files(*.txt)|*.txt|All files(*.*)|*.*";
-                if (mFrmSave.ShowDialog() != DialogResult.OK)
+                var mFrmOpen = new OpenFileDialog();
+                mFrmOpen.Filter = "Text files(*.txt)|*.txt|All files(*.*)|*.*";
+                if (mFrmOpen.ShowDialog() != DialogResult.OK)
                     return;
-                var mData = File.ReadAllLines(mFrmSave.FileName);
+                var mData = File.ReadAllLines(mFrmOpen.FileName);
                 if (mData.Count() <= 0)
                 {
 
