@@ -71,21 +71,18 @@ namespace MultiLangGen
             ComboBoxEdit1.Properties.Items.Clear();
             ComboBoxEdit2.Properties.Items.Clear();
             var cultures = System.Globalization.CultureInfo.GetCultures(System.Globalization.CultureTypes.NeutralCultures);
+            for (int i = 0; i < cultures.Length; i++)
             {
-                var withBlock = cultures;
-                for (int i = 0, loopTo = withBlock.Length - 1; i <= loopTo; i++)
-                {
-                    var cultureInfo = withBlock[i];
-                    // GetCultures includes the invariant culture, whose Name is empty. It is
-                    // skipped so it cannot be listed as a language.
-                    if (string.IsNullOrEmpty(cultureInfo.Name))
-                        continue;
-                    // Each combo gets its own CultureInfo instances. SelectedItem must be the
-                    // instance from ComboBoxEdit2's own list, so the match below iterates that
-                    // list.
-                    ComboBoxEdit1.Properties.Items.Add(new System.Globalization.CultureInfo(cultureInfo.Name));
-                    ComboBoxEdit2.Properties.Items.Add(new System.Globalization.CultureInfo(cultureInfo.Name));
-                }
+                var cultureInfo = cultures[i];
+                // GetCultures includes the invariant culture, whose Name is empty. It is
+                // skipped so it cannot be listed as a language.
+                if (string.IsNullOrEmpty(cultureInfo.Name))
+                    continue;
+                // Each combo gets its own CultureInfo instances. SelectedItem must be the
+                // instance from ComboBoxEdit2's own list, so the match below iterates that
+                // list.
+                ComboBoxEdit1.Properties.Items.Add(new System.Globalization.CultureInfo(cultureInfo.Name));
+                ComboBoxEdit2.Properties.Items.Add(new System.Globalization.CultureInfo(cultureInfo.Name));
             }
 
             if (ComboBoxEdit1.Properties.Items.Count > 0)
@@ -123,7 +120,6 @@ namespace MultiLangGen
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var ex1 = ex;
                 ProjectData.ClearProjectError();
             }
         }
@@ -144,7 +140,6 @@ namespace MultiLangGen
             catch (Exception ex)
             {
                 ProjectData.SetProjectError(ex);
-                var ex1 = ex;
                 ProjectData.ClearProjectError();
             }
         }
@@ -152,37 +147,34 @@ namespace MultiLangGen
         [MethodImpl(MethodImplOptions.NoInlining)]
         private void LangInfo()
         {
+            FlowLayoutPanel1.Controls.Clear();
+            // RemoveEmptyEntries keeps an empty or trailing-comma LangGenLang from producing a
+            // blank culture.
+            var cultureNamesArray = Module1.MAppConfigSet.LangGenLang.Split(new[] { "," }, StringSplitOptions.RemoveEmptyEntries);
+            for (int i = 0; i < cultureNamesArray.Length; i++)
             {
-                var withBlock = FlowLayoutPanel1;
-                withBlock.Controls.Clear();
-                // RemoveEmptyEntries keeps an empty or trailing-comma LangGenLang from producing a
-                // blank culture.
-                var cultureNamesArray = Module1.MAppConfigSet.LangGenLang.Split(new[] { "," }, StringSplitOptions.RemoveEmptyEntries);
-                for (int i = 0, loopTo = cultureNamesArray.Length - 1; i <= loopTo; i++)
-                {
-                    string cultureString = cultureNamesArray[i];
-                    var simpleButton = new DevExpress.XtraEditors.SimpleButton();
-                    simpleButton.ImageOptions.Image = My.Resources.Resources.replace_16x16;
-                    simpleButton.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
-                    // Each entry must be a culture name CultureInfo accepts, or the constructor
-                    // throws and the form fails to build. Spaces around commas are trimmed.
-                    var cultureInfo = new System.Globalization.CultureInfo(cultureString.Trim());
-                    simpleButton.Text = cultureInfo.DisplayName + " (" + cultureInfo.Name + ")";
-                    simpleButton.ToolTip = simpleButton.Text + @"
+                string cultureString = cultureNamesArray[i];
+                var simpleButton = new DevExpress.XtraEditors.SimpleButton();
+                simpleButton.ImageOptions.Image = My.Resources.Resources.replace_16x16;
+                simpleButton.ImageOptions.ImageToTextAlignment = DevExpress.XtraEditors.ImageAlignToText.LeftCenter;
+                // Each entry must be a culture name CultureInfo accepts, or the constructor
+                // throws and the form fails to build. Spaces around commas are trimmed.
+                var cultureInfo = new System.Globalization.CultureInfo(cultureString.Trim());
+                simpleButton.Text = cultureInfo.DisplayName + " (" + cultureInfo.Name + ")";
+                simpleButton.ToolTip = simpleButton.Text + @"
 （双击删除语言）";
-                    simpleButton.Padding = new System.Windows.Forms.Padding(5);
-                    simpleButton.Margin = new System.Windows.Forms.Padding(3, 3, 3, 1);
-                    simpleButton.Size = new Size(147, 31);
-                    // The Tag holds the CultureInfo. SimpleButton3_Click and SimpleButton4_Click
-                    // cast every panel child's Tag back to CultureInfo, so only such buttons may
-                    // be added to this panel.
-                    simpleButton.Tag = cultureInfo;
-                    simpleButton.DoubleClick += VButtonMouseDoubleClickRemover;
-                    FlowLayoutPanel1.Controls.Add(simpleButton);
-                }
-
-                GroupControl1.Text = @"语言列表（已设置语言数量：" + FlowLayoutPanel1.Controls.Count.ToString() + ")";
+                simpleButton.Padding = new System.Windows.Forms.Padding(5);
+                simpleButton.Margin = new System.Windows.Forms.Padding(3, 3, 3, 1);
+                simpleButton.Size = new Size(147, 31);
+                // The Tag holds the CultureInfo. SimpleButton3_Click and SimpleButton4_Click
+                // cast every panel child's Tag back to CultureInfo, so only such buttons may
+                // be added to this panel.
+                simpleButton.Tag = cultureInfo;
+                simpleButton.DoubleClick += VButtonMouseDoubleClickRemover;
+                FlowLayoutPanel1.Controls.Add(simpleButton);
             }
+
+            GroupControl1.Text = @"语言列表（已设置语言数量：" + FlowLayoutPanel1.Controls.Count.ToString() + ")";
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -258,75 +250,71 @@ namespace MultiLangGen
             }
 
             var langStr = "";
+            foreach (Control vButton in FlowLayoutPanel1.Controls)
             {
-                var withBlock = FlowLayoutPanel1;
-                foreach (Control vButton in withBlock.Controls)
-                {
-                    var culture = (System.Globalization.CultureInfo)vButton.Tag;
-                    // Only the two-letter code is stored, while LangInfo reads back full culture
-                    // names. Two cultures with the same two-letter code are stored twice.
-                    langStr = langStr + culture.TwoLetterISOLanguageName + ",";
-                }
+                var culture = (System.Globalization.CultureInfo)vButton.Tag;
+                // Only the two-letter code is stored, while LangInfo reads back full culture
+                // names. Two cultures with the same two-letter code are stored twice.
+                langStr = langStr + culture.TwoLetterISOLanguageName + ",";
+            }
 
-                // This drops the trailing comma. The count check above keeps langStr non-empty, so
-                // Substring never gets a negative length. Example: "en,fr," becomes "en,fr".
-                langStr = langStr.Substring(0, langStr.Length - 1);
-                Module1.MAppConfigSet.LangGenLang = langStr;
-                try
-                {
-                    // With no source language selected, this return leaves the whole save handler
-                    // before the signing fields and SaveConfig, not just this block.
-                    if (ComboBoxEdit2.SelectedIndex <= -1)
-                    {
-                        return;
-                    }
-
-                    Module1.MAppConfigSet.LangSourcesLang = ((System.Globalization.CultureInfo)ComboBoxEdit2.SelectedItem).TwoLetterISOLanguageName;
-                }
-                catch (Exception ex)
-                {
-                    ProjectData.SetProjectError(ex);
-                    var ex1 = ex;
-                    ProjectData.ClearProjectError();
-                }
-
-                if (CheckEdit2.Checked)
-                {
-                    My.MyProject.Forms.Main.SimpleButton3.Enabled = true;
-                    My.MyProject.Forms.Main.SimpleButton3.ToolTip = @"本功能已启用，可添加自定义翻译项或更改自定义翻译项。";
-                }
-                else
-                {
-                    My.MyProject.Forms.Main.SimpleButton3.Enabled = false;
-                    My.MyProject.Forms.Main.SimpleButton3.ToolTip = @"本功能未启用，请在【系统设置】中进行启用。";
-                }
-
-                // These must be written before VerificationCer, which reads them from
-                // MAppConfigSet and not from the controls.
-                Module1.MAppConfigSet.IsEnabledSng = ToggleSwitch1.IsOn;
-                Module1.MAppConfigSet.SngFilePath = TextEdit4.Text;
-                Module1.MAppConfigSet.SngFilePassword = TextEdit5.Text;
-                if (TextEdit5.Enabled)
-                {
-                    Module1.MAppConfigSet.SngIsPasswordFile = true;
-                }
-                else
-                {
-                    Module1.MAppConfigSet.SngIsPasswordFile = false;
-                }
-
-                // LangGenLang, LangSourcesLang and the Sng fields are already in MAppConfigSet at
-                // this point. Only SaveConfig and the form closing are skipped when the check
-                // fails.
-                if (!VerificationCer())
+            // This drops the trailing comma. The count check above keeps langStr non-empty, so
+            // Substring never gets a negative length. Example: "en,fr," becomes "en,fr".
+            langStr = langStr.Substring(0, langStr.Length - 1);
+            Module1.MAppConfigSet.LangGenLang = langStr;
+            try
+            {
+                // With no source language selected, this return leaves the whole save handler
+                // before the signing fields and SaveConfig, not just this block.
+                if (ComboBoxEdit2.SelectedIndex <= -1)
                 {
                     return;
                 }
 
-                SaveConfig();
-                Interaction.MsgBox("恭喜，已经为您保存成功配置文件信息，您可以使用软件生成翻译文件了！", MsgBoxStyle.OkOnly, "");
-                Close();
+                Module1.MAppConfigSet.LangSourcesLang = ((System.Globalization.CultureInfo)ComboBoxEdit2.SelectedItem).TwoLetterISOLanguageName;
             }
+            catch (Exception ex)
+            {
+                ProjectData.SetProjectError(ex);
+                ProjectData.ClearProjectError();
+            }
+
+            if (CheckEdit2.Checked)
+            {
+                My.MyProject.Forms.Main.SimpleButton3.Enabled = true;
+                My.MyProject.Forms.Main.SimpleButton3.ToolTip = @"本功能已启用，可添加自定义翻译项或更改自定义翻译项。";
+            }
+            else
+            {
+                My.MyProject.Forms.Main.SimpleButton3.Enabled = false;
+                My.MyProject.Forms.Main.SimpleButton3.ToolTip = @"本功能未启用，请在【系统设置】中进行启用。";
+            }
+
+            // These must be written before VerificationCer, which reads them from
+            // MAppConfigSet and not from the controls.
+            Module1.MAppConfigSet.IsEnabledSng = ToggleSwitch1.IsOn;
+            Module1.MAppConfigSet.SngFilePath = TextEdit4.Text;
+            Module1.MAppConfigSet.SngFilePassword = TextEdit5.Text;
+            if (TextEdit5.Enabled)
+            {
+                Module1.MAppConfigSet.SngIsPasswordFile = true;
+            }
+            else
+            {
+                Module1.MAppConfigSet.SngIsPasswordFile = false;
+            }
+
+            // LangGenLang, LangSourcesLang and the Sng fields are already in MAppConfigSet at
+            // this point. Only SaveConfig and the form closing are skipped when the check
+            // fails.
+            if (!VerificationCer())
+            {
+                return;
+            }
+
+            SaveConfig();
+            Interaction.MsgBox("恭喜，已经为您保存成功配置文件信息，您可以使用软件生成翻译文件了！", MsgBoxStyle.OkOnly, "");
+            Close();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -429,7 +417,6 @@ namespace MultiLangGen
                     catch (Exception ex)
                     {
                         ProjectData.SetProjectError(ex);
-                        var ex1 = ex;
                         Interaction.MsgBox("数字签名文件配置错误或为私钥文件。", MsgBoxStyle.OkOnly, "");
                         ProjectData.ClearProjectError();
                         return false;
@@ -453,7 +440,6 @@ namespace MultiLangGen
                 catch (Exception ex)
                 {
                     ProjectData.SetProjectError(ex);
-                    var ex1 = ex;
                     Interaction.MsgBox("数字签名文件配置错误或为私钥文件。", MsgBoxStyle.OkOnly, "");
                     ProjectData.ClearProjectError();
                     return false;
