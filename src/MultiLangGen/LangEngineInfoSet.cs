@@ -39,9 +39,7 @@ namespace MultiLangGen
             }
             catch (Exception ex)
             {
-                var ProDat = ex;
-                // WriteLog takes the exception by ref, so it is passed through a local.
-                Module1.Mlog.WriteLog(Module1.msClassNME, ref ProDat);
+                Module1.Mlog.WriteLog(Module1.msClassNME, ref ex);
                 Interaction.MsgBox(My.Resources.Resources.Msg30, MsgBoxStyle.OkOnly);
                 this.Close();
             }
@@ -83,8 +81,7 @@ namespace MultiLangGen
             }
             catch (Exception ex)
             {
-                var ProDat = ex;
-                Module1.Mlog.WriteLog(Module1.msClassNME, ref ProDat);
+                Module1.Mlog.WriteLog(Module1.msClassNME, ref ex);
                 Interaction.MsgBox(My.Resources.Resources.Msg32, MsgBoxStyle.OkOnly);
                 this.Close();
             }
@@ -155,8 +152,7 @@ namespace MultiLangGen
             }
             catch (Exception ex)
             {
-                var ProDat = ex;
-                Module1.Mlog.WriteLog(Module1.msClassNME, ref ProDat);
+                Module1.Mlog.WriteLog(Module1.msClassNME, ref ex);
                 Interaction.MsgBox(My.Resources.Resources.Msg35, MsgBoxStyle.OkOnly);
             }
         }
