@@ -292,32 +292,32 @@ namespace MultiLangGen
                         return;
                 }
 
-                BasisData.LangEngineInfo tmp = null;
+                BasisData.LangEngineInfo VEngine = null;
                 switch (SelName)
                 {
                     case LangEngineInfoSet.cAliyun:
                         {
-                            tmp = new BasisData.LangEngineInfo(BasisData.LangEngineInfo.EngineTypeEn.Aliyun);
+                            VEngine = new BasisData.LangEngineInfo(BasisData.LangEngineInfo.EngineTypeEn.Aliyun);
                             break;
                         }
 
                     case LangEngineInfoSet.cBaidu:
                         {
-                            tmp = new BasisData.LangEngineInfo(BasisData.LangEngineInfo.EngineTypeEn.Baidu);
+                            VEngine = new BasisData.LangEngineInfo(BasisData.LangEngineInfo.EngineTypeEn.Baidu);
                             break;
                         }
 
                     case LangEngineInfoSet.cTencent:
                         {
-                            tmp = new BasisData.LangEngineInfo(BasisData.LangEngineInfo.EngineTypeEn.Tencent);
+                            VEngine = new BasisData.LangEngineInfo(BasisData.LangEngineInfo.EngineTypeEn.Tencent);
                             break;
                         }
                 }
 
                 var eleTmp = new DevExpress.XtraBars.Navigation.AccordionControlElement();
-                eleTmp.ImageOptions.Image = tmp.EngineImage;
-                eleTmp.Text = tmp.EngineName;
-                eleTmp.Tag = tmp;
+                eleTmp.ImageOptions.Image = VEngine.EngineImage;
+                eleTmp.Text = VEngine.EngineName;
+                eleTmp.Tag = VEngine;
                 eleTmp.Style = DevExpress.XtraBars.Navigation.ElementStyle.Item;
                 eleTmp.HeaderTemplate[DevExpress.XtraBars.Navigation.HeaderElementType.Image].Alignment = DevExpress.XtraBars.Navigation.HeaderElementAlignment.Near;
 
@@ -452,16 +452,16 @@ namespace MultiLangGen
             [MethodImpl(MethodImplOptions.Synchronized | MethodImplOptions.NoInlining)]
             set
             {
-                EventHandler EventHandler = SimpleButton3_Click;
+                EventHandler ClickEventHandler = SimpleButton3_Click;
                 if (_SimpleButton3 != null)
                 {
-                    _SimpleButton3.Click -= EventHandler;
+                    _SimpleButton3.Click -= ClickEventHandler;
                 }
 
                 _SimpleButton3 = value;
                 if (_SimpleButton3 != null)
                 {
-                    _SimpleButton3.Click += EventHandler;
+                    _SimpleButton3.Click += ClickEventHandler;
                 }
             }
         }
