@@ -682,16 +682,16 @@ namespace MultiLangGen {
             [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
             set {
                 var eventHandler = new DevExpress.XtraEditors.Controls.CustomDisplayTextEventHandler(ComboBoxEdit1_CustomDisplayText);
-                var eventHandler1 = new DevExpress.XtraEditors.CustomItemDisplayTextEventHandler(ComboBoxEdit1_Properties_CustomItemDisplayText);
+                var itemDisplayTextHandler = new DevExpress.XtraEditors.CustomItemDisplayTextEventHandler(ComboBoxEdit1_Properties_CustomItemDisplayText);
                 if (_ComboBoxEdit1 != null) {
                     _ComboBoxEdit1.CustomDisplayText -= eventHandler;
-                    _ComboBoxEdit1.Properties.CustomItemDisplayText -= eventHandler1;
+                    _ComboBoxEdit1.Properties.CustomItemDisplayText -= itemDisplayTextHandler;
                 }
 
                 _ComboBoxEdit1 = value;
                 if (_ComboBoxEdit1 != null) {
                     _ComboBoxEdit1.CustomDisplayText += eventHandler;
-                    _ComboBoxEdit1.Properties.CustomItemDisplayText += eventHandler1;
+                    _ComboBoxEdit1.Properties.CustomItemDisplayText += itemDisplayTextHandler;
                 }
             }
         }
@@ -789,16 +789,16 @@ namespace MultiLangGen {
             [MethodImpl(MethodImplOptions.NoInlining | MethodImplOptions.Synchronized)]
             set {
                 var eventHandler = new DevExpress.XtraEditors.Controls.CustomDisplayTextEventHandler(ComboBoxEdit1_CustomDisplayText);
-                var eventHandler1 = new DevExpress.XtraEditors.CustomItemDisplayTextEventHandler(ComboBoxEdit1_Properties_CustomItemDisplayText);
+                var itemDisplayTextHandler = new DevExpress.XtraEditors.CustomItemDisplayTextEventHandler(ComboBoxEdit1_Properties_CustomItemDisplayText);
                 if (_ComboBoxEdit2 != null) {
                     _ComboBoxEdit2.CustomDisplayText -= eventHandler;
-                    _ComboBoxEdit2.Properties.CustomItemDisplayText -= eventHandler1;
+                    _ComboBoxEdit2.Properties.CustomItemDisplayText -= itemDisplayTextHandler;
                 }
 
                 _ComboBoxEdit2 = value;
                 if (_ComboBoxEdit2 != null) {
                     _ComboBoxEdit2.CustomDisplayText += eventHandler;
-                    _ComboBoxEdit2.Properties.CustomItemDisplayText += eventHandler1;
+                    _ComboBoxEdit2.Properties.CustomItemDisplayText += itemDisplayTextHandler;
                 }
             }
         }
