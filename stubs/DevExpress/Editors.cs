@@ -135,8 +135,6 @@ namespace DevExpress.XtraEditors
         protected virtual RepositoryItemCheckEdit CreateProperties() => new RepositoryItemCheckEdit();
         public RepositoryItemCheckEdit Properties { get; }
         public object EditValue { get => Checked; set => Checked = value is bool b ? b : value != null && value != DBNull.Value && Convert.ToBoolean(value); }
-        public event EventHandler EditValueChanged;
-        protected override void OnCheckedChanged(EventArgs e) { base.OnCheckedChanged(e); EditValueChanged?.Invoke(this, e); }
     }
 
     public class ToggleSwitch : CheckEdit
@@ -326,10 +324,7 @@ namespace DevExpress.XtraEditors.TableLayout
         public TableLength Length { get; } = new TableLength();
     }
 
-    public class TableRowDefinition
-    {
-        public TableLength Length { get; } = new TableLength();
-    }
+    public class TableRowDefinition { }
 
     public class TemplatedItemElement
     {
@@ -460,8 +455,6 @@ namespace DevExpress.XtraWaitForm
         public ProgressPanel() { Controls.Add(label); Update2(); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public int BarAnimationElementThickness { get; set; }
-        public string Caption { get => caption; set { caption = value; Update2(); } }
-        public string Description { get => description; set { description = value; Update2(); } }
         public bool ShowCaption { get => showCaption; set { showCaption = value; Update2(); } }
         private void Update2() { label.Text = (showCaption ? caption + Environment.NewLine : "") + description; }
     }

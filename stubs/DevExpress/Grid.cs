@@ -130,8 +130,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class CellValueChangedEventArgs : EventArgs
     {
-        public CellValueChangedEventArgs(int rowHandle, GridColumn column, object value) { RowHandle = rowHandle; Column = column; Value = value; }
-        public int RowHandle { get; }
+        public CellValueChangedEventArgs(GridColumn column, object value) { Column = column; Value = value; }
         public GridColumn Column { get; }
         public object Value { get; }
     }
@@ -183,13 +182,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool EnableAppearanceOddRow { get; set; }
     }
 
-    public class CustomRowCellEditEventArgs : EventArgs
-    {
-        public CustomRowCellEditEventArgs(int rowHandle, GridColumn column, RepositoryItem item) { RowHandle = rowHandle; Column = column; RepositoryItem = item; }
-        public int RowHandle { get; }
-        public GridColumn Column { get; }
-        public RepositoryItem RepositoryItem { get; set; }
-    }
+    public class CustomRowCellEditEventArgs : EventArgs { }
 
     public delegate void CustomRowCellEditEventHandler(object sender, CustomRowCellEditEventArgs e);
 
@@ -227,8 +220,8 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 hooked = gc;
                 gc.Grid.DoubleClick += (s, e) => DoubleClick?.Invoke(this, e);
-                gc.Grid.CellValueChanged += (s, e) => { if (e.RowIndex >= 0) CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(e.RowIndex, ColumnOf(e.ColumnIndex), gc.Grid[e.ColumnIndex, e.RowIndex].Value)); };
-                gc.Grid.CellBeginEdit += (s, e) => { var c = ColumnOf(e.ColumnIndex); CustomRowCellEdit?.Invoke(this, new CustomRowCellEditEventArgs(e.RowIndex, c, c?.ColumnEdit)); };
+                gc.Grid.CellValueChanged += (s, e) => { if (e.RowIndex >= 0) CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(ColumnOf(e.ColumnIndex), gc.Grid[e.ColumnIndex, e.RowIndex].Value)); };
+                gc.Grid.CellBeginEdit += (s, e) => CustomRowCellEdit?.Invoke(this, new CustomRowCellEditEventArgs());
             }
             if (Columns.Count == 0 && gc.DataSource != null)
             {
