@@ -452,10 +452,10 @@ namespace DevExpress.XtraWaitForm
         private readonly Label label = new Label { Dock = DockStyle.Fill, TextAlign = ContentAlignment.MiddleCenter };
         private string caption = "请稍候", description = "正在加载…";
         private bool showCaption = true;
-        public ProgressPanel() { Controls.Add(label); Update2(); }
+        public ProgressPanel() { Controls.Add(label); UpdateLabel(); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public int BarAnimationElementThickness { get; set; }
-        public bool ShowCaption { get => showCaption; set { showCaption = value; Update2(); } }
-        private void Update2() { label.Text = (showCaption ? caption + Environment.NewLine : "") + description; }
+        public bool ShowCaption { get => showCaption; set { showCaption = value; UpdateLabel(); } }
+        private void UpdateLabel() { label.Text = (showCaption ? caption + Environment.NewLine : "") + description; }
     }
 }

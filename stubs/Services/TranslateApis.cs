@@ -24,7 +24,7 @@ namespace Services
             Server.Routes["/tencent/"] = Tencent;
         }
 
-        private static string Q(string Text)
+        private static string JsonString(string Text)
         {
             return HttpUtility.JavaScriptStringEncode(Text ?? "", true);
         }
@@ -59,14 +59,14 @@ namespace Services
                 return "{\"error_code\":\"52003\",\"error_msg\":\"UNAUTHORIZED USER\"}";
             if (P["sign"] != Hex(MD5.Create().ComputeHash(Encoding.UTF8.GetBytes(VId + VText + P["salt"] + Server.Option("baidu-key")))))
                 return "{\"error_code\":\"54001\",\"error_msg\":\"Invalid Sign\"}";
-            string VLines = string.Join(",", VText.Split('\n').Select(L => "{\"src\":" + Q(L) + ",\"dst\":" + Q("[" + P["to"] + "]" + L) + "}"));
-            return "{\"from\":" + Q(P["from"]) + ",\"to\":" + Q(P["to"]) + ",\"trans_result\":[" + VLines + "]}";
+            string VLines = string.Join(",", VText.Split('\n').Select(L => "{\"src\":" + JsonString(L) + ",\"dst\":" + JsonString("[" + P["to"] + "]" + L) + "}"));
+            return "{\"from\":" + JsonString(P["from"]) + ",\"to\":" + JsonString(P["to"]) + ",\"trans_result\":[" + VLines + "]}";
         }
 
         private static string AliyunError(HttpListenerContext Context, int Status, string Code, string Message)
         {
             Context.Response.StatusCode = Status;
-            return "{\"RequestId\":" + Q(Guid.NewGuid().ToString().ToUpperInvariant()) + ",\"HostId\":\"mt.cn-hangzhou.aliyuncs.com\",\"Code\":" + Q(Code) + ",\"Message\":" + Q(Message) + "}";
+            return "{\"RequestId\":" + JsonString(Guid.NewGuid().ToString().ToUpperInvariant()) + ",\"HostId\":\"mt.cn-hangzhou.aliyuncs.com\",\"Code\":" + JsonString(Code) + ",\"Message\":" + JsonString(Message) + "}";
         }
 
         private static string Aliyun(HttpListenerContext Context)
@@ -80,7 +80,7 @@ namespace Services
                 return AliyunError(Context, 400, "SignatureDoesNotMatch", "Specified signature is not matched with our calculation.");
             if (P["Action"] != "TranslateGeneral" || string.IsNullOrEmpty(P["SourceText"]) || string.IsNullOrEmpty(P["TargetLanguage"]))
                 return AliyunError(Context, 400, "InvalidParameter", "The specified parameter is not valid.");
-            return "{\"RequestId\":" + Q(Guid.NewGuid().ToString().ToUpperInvariant()) + ",\"Data\":{\"WordCount\":\"" + P["SourceText"].Length + "\",\"Translated\":" + Q("[" + P["TargetLanguage"] + "]" + P["SourceText"]) + "},\"Code\":\"200\"}";
+            return "{\"RequestId\":" + JsonString(Guid.NewGuid().ToString().ToUpperInvariant()) + ",\"Data\":{\"WordCount\":\"" + P["SourceText"].Length + "\",\"Translated\":" + JsonString("[" + P["TargetLanguage"] + "]" + P["SourceText"]) + "},\"Code\":\"200\"}";
         }
 
         private static string Tencent(HttpListenerContext Context)
@@ -90,7 +90,7 @@ namespace Services
             string VAuth = Context.Request.Headers["Authorization"] ?? "";
             Func<string, string> VPart = N => VAuth.Split(' ', ',').Where(S => S.StartsWith(N + "=")).Select(S => S.Substring(N.Length + 1)).FirstOrDefault() ?? "";
             string[] VCredential = VPart("Credential").Split('/');
-            Func<string, string, string> VError = (C, M) => "{\"Response\":{\"Error\":{\"Code\":" + Q(C) + ",\"Message\":" + Q(M) + "},\"RequestId\":" + Q(VRequestId) + "}}";
+            Func<string, string, string> VError = (C, M) => "{\"Response\":{\"Error\":{\"Code\":" + JsonString(C) + ",\"Message\":" + JsonString(M) + "},\"RequestId\":" + JsonString(VRequestId) + "}}";
             if (VCredential.Length != 4 || VCredential[0] != Server.Option("tencent-id"))
                 return VError("AuthFailure.SecretIdNotFound", "The SecretId is not found, please ensure that your SecretId is correct.");
             string VSigned = VPart("SignedHeaders");
@@ -109,7 +109,7 @@ namespace Services
             string VText = VJson.DocumentElement["SourceText"]?.InnerText, VSource = VJson.DocumentElement["Source"]?.InnerText, VTarget = VJson.DocumentElement["Target"]?.InnerText;
             if (string.IsNullOrEmpty(VText) || string.IsNullOrEmpty(VTarget))
                 return VError("MissingParameter", "The request is missing a required parameter.");
-            return "{\"Response\":{\"TargetText\":" + Q("[" + VTarget + "]" + VText) + ",\"Source\":" + Q(VSource) + ",\"Target\":" + Q(VTarget) + ",\"RequestId\":" + Q(VRequestId) + "}}";
+            return "{\"Response\":{\"TargetText\":" + JsonString("[" + VTarget + "]" + VText) + ",\"Source\":" + JsonString(VSource) + ",\"Target\":" + JsonString(VTarget) + ",\"RequestId\":" + JsonString(VRequestId) + "}}";
         }
     }
 }
