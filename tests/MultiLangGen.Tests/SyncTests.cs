@@ -12,7 +12,7 @@ namespace MultiLangGen.Tests
     /// <summary>资源同步 (ResSyn): the project's resx into one folder per language.</summary>
     public class SyncTests
     {
-        private static readonly string S5126 = vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(5126);
+        private static readonly string VSourcesAttr = vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(5126);
 
         /// <summary>The sample project with rules Text (保留) and Point Location (归零); a schema, a comment and an '&amp;' in Form1.resx.</summary>
         private static string Project()
@@ -83,7 +83,7 @@ namespace MultiLangGen.Tests
                     Assert.Empty(VDoc.GetElementsByTagName("value"));
                     var VLabel = Node(VFile, "label1.Text");
                     Assert.Equal("File & name", VLabel.InnerText);
-                    Assert.Equal("File &amp; name", VLabel.GetAttribute(S5126));
+                    Assert.Equal("File &amp; name", VLabel.GetAttribute(VSourcesAttr));
                     Assert.Equal("False", VLabel.GetAttribute("NewAdd"));
                     Assert.Equal("10, 10", Node(VFile, "button1.Location").InnerText);
                     Assert.Equal("OK", Node(Path.Combine(VLang, L, "Forms", "Form2.resx"), "okButton.Text").InnerText);
@@ -118,7 +118,7 @@ namespace MultiLangGen.Tests
             }
             finally { Close(VForm); }
             var VKept = Node(VFile, "button1.Text");
-            Assert.Equal(new[] { "Ouvrir", "True", "Open" }, new[] { VKept.InnerText, VKept.GetAttribute("NewAdd"), VKept.GetAttribute(S5126) });
+            Assert.Equal(new[] { "Ouvrir", "True", "Open" }, new[] { VKept.InnerText, VKept.GetAttribute("NewAdd"), VKept.GetAttribute(VSourcesAttr) });
             var VReset = Node(VFile, "button1.Location");
             Assert.Equal(new[] { "10, 10", "False" }, new[] { VReset.InnerText, VReset.GetAttribute("NewAdd") });
             Assert.Equal("Save", Node(VFile, "button2.Text").InnerText);
