@@ -220,20 +220,20 @@ namespace MultiLangGen
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obsoleteEvent;
+                EventHandler ClickHandler;
                 // Each setter builds a new delegate, and -= still works on the old control because
                 // delegates compare equal by target and method. Replacing a control therefore
                 // moves the handler to the new one instead of adding it twice.
-                obsoleteEvent = new EventHandler(SimpleButton18_Click);
+                ClickHandler = new EventHandler(SimpleButton18_Click);
                 if (_SimpleButton18 != null)
                 {
-                    _SimpleButton18.Click -= obsoleteEvent;
+                    _SimpleButton18.Click -= ClickHandler;
                 }
 
                 _SimpleButton18 = value;
                 if (_SimpleButton18 != null)
                 {
-                    _SimpleButton18.Click += obsoleteEvent;
+                    _SimpleButton18.Click += ClickHandler;
                 }
             }
         }
@@ -250,17 +250,17 @@ namespace MultiLangGen
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obsoleteEvent;
-                obsoleteEvent = new EventHandler(SimpleButton17_Click);
+                EventHandler ClickHandler;
+                ClickHandler = new EventHandler(SimpleButton17_Click);
                 if (_SimpleButton17 != null)
                 {
-                    _SimpleButton17.Click -= obsoleteEvent;
+                    _SimpleButton17.Click -= ClickHandler;
                 }
 
                 _SimpleButton17 = value;
                 if (_SimpleButton17 != null)
                 {
-                    _SimpleButton17.Click += obsoleteEvent;
+                    _SimpleButton17.Click += ClickHandler;
                 }
             }
         }
@@ -277,17 +277,17 @@ namespace MultiLangGen
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obsoleteEvent;
-                obsoleteEvent = new EventHandler(SimpleButton13_Click);
+                EventHandler ClickHandler;
+                ClickHandler = new EventHandler(SimpleButton13_Click);
                 if (_SimpleButton13 != null)
                 {
-                    _SimpleButton13.Click -= obsoleteEvent;
+                    _SimpleButton13.Click -= ClickHandler;
                 }
 
                 _SimpleButton13 = value;
                 if (_SimpleButton13 != null)
                 {
-                    _SimpleButton13.Click += obsoleteEvent;
+                    _SimpleButton13.Click += ClickHandler;
                 }
             }
         }
@@ -304,17 +304,17 @@ namespace MultiLangGen
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obsoleteEvent;
-                obsoleteEvent = new EventHandler(SimpleButton15_Click);
+                EventHandler ClickHandler;
+                ClickHandler = new EventHandler(SimpleButton15_Click);
                 if (_SimpleButton15 != null)
                 {
-                    _SimpleButton15.Click -= obsoleteEvent;
+                    _SimpleButton15.Click -= ClickHandler;
                 }
 
                 _SimpleButton15 = value;
                 if (_SimpleButton15 != null)
                 {
-                    _SimpleButton15.Click += obsoleteEvent;
+                    _SimpleButton15.Click += ClickHandler;
                 }
             }
         }
@@ -349,21 +349,21 @@ namespace MultiLangGen
             {
                 // Both view handlers are moved together whenever GridView2 is reassigned. This
                 // keeps the old view from still raising events into this form.
-                DevExpress.XtraGrid.Views.Grid.CustomRowCellEditEventHandler obsoleteEvent;
-                obsoleteEvent = new DevExpress.XtraGrid.Views.Grid.CustomRowCellEditEventHandler(GridView2_CustomRowCellEdit);
-                DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler obsoleteEvent1;
-                obsoleteEvent1 = new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(GridView2_CellValueChanged);
+                DevExpress.XtraGrid.Views.Grid.CustomRowCellEditEventHandler CustomRowCellEditHandler;
+                CustomRowCellEditHandler = new DevExpress.XtraGrid.Views.Grid.CustomRowCellEditEventHandler(GridView2_CustomRowCellEdit);
+                DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler CellValueChangedHandler;
+                CellValueChangedHandler = new DevExpress.XtraGrid.Views.Base.CellValueChangedEventHandler(GridView2_CellValueChanged);
                 if (_GridView2 != null)
                 {
-                    _GridView2.CustomRowCellEdit -= obsoleteEvent;
-                    _GridView2.CellValueChanged -= obsoleteEvent1;
+                    _GridView2.CustomRowCellEdit -= CustomRowCellEditHandler;
+                    _GridView2.CellValueChanged -= CellValueChangedHandler;
                 }
 
                 _GridView2 = value;
                 if (_GridView2 != null)
                 {
-                    _GridView2.CustomRowCellEdit += obsoleteEvent;
-                    _GridView2.CellValueChanged += obsoleteEvent1;
+                    _GridView2.CustomRowCellEdit += CustomRowCellEditHandler;
+                    _GridView2.CellValueChanged += CellValueChangedHandler;
                 }
             }
         }
@@ -460,17 +460,17 @@ namespace MultiLangGen
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler obsoleteEvent;
-                obsoleteEvent = new EventHandler(SimpleButton1_Click);
+                EventHandler ClickHandler;
+                ClickHandler = new EventHandler(SimpleButton1_Click);
                 if (_SimpleButton1 != null)
                 {
-                    _SimpleButton1.Click -= obsoleteEvent;
+                    _SimpleButton1.Click -= ClickHandler;
                 }
 
                 _SimpleButton1 = value;
                 if (_SimpleButton1 != null)
                 {
-                    _SimpleButton1.Click += obsoleteEvent;
+                    _SimpleButton1.Click += ClickHandler;
                 }
             }
         }
