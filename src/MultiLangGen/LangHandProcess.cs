@@ -401,7 +401,7 @@ namespace MultiLangGen
 
                     // On success vTxt carries the translation. On failure vErr carries the message
                     // that becomes the result.
-                    TIsHand = Th.Translation_en_zhchs(XmlContent, info.VSourcesLang, info.VTagLang, ref vTxt, ref vErr);
+                    TIsHand = Th.Translation(XmlContent, info.VSourcesLang, info.VTagLang, ref vTxt, ref vErr);
 
                     if (TIsHand)
                     {
@@ -597,8 +597,8 @@ namespace MultiLangGen
 				ArcScaleRangeBarComponent1.Value = 0f;
 				ArcScaleRangeBarComponent1.AnchorValue = 0f;
                 Module1.MLang_Baidu = 0;
-                Module1.MLang_ay = 0;
-                Module1.MLang_tn = 0;
+                Module1.MLang_Aliyun = 0;
+                Module1.MLang_Tencent = 0;
 				WidgetView1.Documents.Clear();
 				WidgetView2.Documents.Clear();
 				WidgetView3.Documents.Clear();
@@ -1223,13 +1223,13 @@ namespace MultiLangGen
 
                         case BasisData.LangEngineInfo.EngineTypeEn.Aliyun:
                             {
-                                ((DevExpress.XtraEditors.SimpleButton)VDocument.Control).Text = vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21864) + Module1.MLang_ay.ToString() + vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(13358);
+                                ((DevExpress.XtraEditors.SimpleButton)VDocument.Control).Text = vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21864) + Module1.MLang_Aliyun.ToString() + vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(13358);
                                 break;
                             }
 
                         case BasisData.LangEngineInfo.EngineTypeEn.Tencent:
                             {
-                                ((DevExpress.XtraEditors.SimpleButton)VDocument.Control).Text = vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21846) + Module1.MLang_tn.ToString() + vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(13358);
+                                ((DevExpress.XtraEditors.SimpleButton)VDocument.Control).Text = vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(21846) + Module1.MLang_Tencent.ToString() + vJiGl01UUJfXfNWas3.DyyVDbaRvM1YfIq9il.KX0HrYNeb(13358);
                                 break;
                             }
                     }

@@ -48,8 +48,8 @@ namespace MultiLangGen
         public static List<BasisData.LangEngineInfo> MLangEngineList = null;
         public static LangHandProcessSet.Mode_ MOptionMode = LangHandProcessSet.Mode_.None;
         public static int MLang_Baidu = 0;
-        public static int MLang_ay = 0;
-        public static int MLang_tn = 0;
+        public static int MLang_Aliyun = 0;
+        public static int MLang_Tencent = 0;
 
 
         #region 登录检测区域

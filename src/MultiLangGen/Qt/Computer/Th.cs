@@ -26,7 +26,7 @@ namespace MultiLangGen.Qt.Computer
         private static int VNext = -1;                                  //轮流使用引擎
 
         // 翻译: 轮流使用已配置(有ID与密钥)的引擎, 返回该引擎的译文或错误
-        public static bool Translation_en_zhchs(string Text, string SourcesLang, string TagLang, ref string Result, ref string Error)
+        public static bool Translation(string Text, string SourcesLang, string TagLang, ref string Result, ref string Error)
         {
             List<BasisData.LangEngineInfo> VList = (Module1.MLangEngineList ?? new List<BasisData.LangEngineInfo>())
                 .Where(E => !string.IsNullOrWhiteSpace(E.EngineUseId) && !string.IsNullOrWhiteSpace(E.EngineUseKey)).ToList();
@@ -42,10 +42,10 @@ namespace MultiLangGen.Qt.Computer
                     Interlocked.Increment(ref Module1.MLang_Baidu);
                     return Tran_Baidu(VEngine.EngineUseId, VEngine.EngineUseKey, Text, TagLang, SourcesLang, 0, ref Result, ref Error);
                 case BasisData.LangEngineInfo.EngineTypeEn.Aliyun:
-                    Interlocked.Increment(ref Module1.MLang_ay);
+                    Interlocked.Increment(ref Module1.MLang_Aliyun);
                     return Tran_AliyunTran(VEngine.EngineUseId, VEngine.EngineUseKey, Text, TagLang, SourcesLang, 0, ref Result, ref Error);
                 case BasisData.LangEngineInfo.EngineTypeEn.Tencent:
-                    Interlocked.Increment(ref Module1.MLang_tn);
+                    Interlocked.Increment(ref Module1.MLang_Tencent);
                     return Tran_Tencent(VEngine.EngineUseId, VEngine.EngineUseKey, Text, TagLang, SourcesLang, 0, ref Result, ref Error);
             }
             Error = VEngine.EngineName;
