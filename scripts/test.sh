@@ -7,6 +7,7 @@ dotnet build tests/MultiLangGen.Tests/MultiLangGen.Tests.csproj -c Debug -nologo
 dotnet build stubs/Services/Services.csproj -c Debug -nologo -v q
 out=tests/MultiLangGen.Tests/bin/Debug/net48
 cd "$out"
+rm -f results.xml
 rc=0
 MONO_IOMAP=all timeout 2400 xvfb-run -a -s "-screen 0 1280x1024x24" mono xunit.console.exe MultiLangGen.Tests.dll -noshadow -xml results.xml "$@" || rc=$?
 python3 -c "import xml.etree.ElementTree as E; a=E.parse('results.xml').getroot().find('assembly'); t=int(a.get('total')); f=int(a.get('failed'))+int(a.get('errors')); s=int(a.get('skipped')); print(f'{t-f-s} passed, {f} failed, {s} skipped')" || rc=1
