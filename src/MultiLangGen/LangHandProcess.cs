@@ -310,9 +310,8 @@ namespace MultiLangGen
                                 var Wdoc = (Document)WidgetView3.AddDocument(engineButton);
                                 Wdoc.Caption = FilePath;
                                 Wdoc.Width = XtraUserControl3.Size.Width - 6;
-                                // The document height divides by the engine count, as the button's
-                                // does. A height of 300 with three engines gives 94.
-                                Wdoc.Height = checked((int)Math.Round((double)XtraUserControl3.Size.Height / Module1.MLangEngineList.Count - 6d));
+                                // The document is as high as its button. A height of 300 with three engines gives 94.
+                                Wdoc.Height = TRowHeight;
                                 Wdoc.ControlName = Item.EngineName;
                                 WidgetView3.Documents.Add(Wdoc);
                             }
