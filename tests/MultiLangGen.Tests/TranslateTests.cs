@@ -6,7 +6,6 @@ using System.Reflection;
 using System.Resources;
 using System.Windows.Forms;
 using System.Xml;
-using DevExpress.Data.Filtering;
 using DevExpress.Xpo;
 using MultiLangGen.Qt.Computer;
 using Xunit;
@@ -31,9 +30,7 @@ namespace MultiLangGen.Tests
             string VLangDir = Path.Combine(Path.GetDirectoryName(VProject), "Lang");
             VConfig = new AppConfigSet { SourcesProjectFilePath = VProject, LangProjectDir = VLangDir, LangGenLang = "en,fr", LangSourcesLang = "zh", LangGenVersion = "1.0.0.0", IsCustomLang = true };
             VEngines = new List<BasisData.LangEngineInfo> { new BasisData.LangEngineInfo { EngineType = BasisData.LangEngineInfo.EngineTypeEn.Baidu, EngineName = "百度", EngineUseId = VId, EngineUseKey = VEngineKey } };
-            var VRule = new XPCollection(new Session(), typeof(BasisData.UseLangInfo), CriteriaOperator.Parse("VPropertyName = ? and VTypeName = ?", "Text", "")).Cast<BasisData.UseLangInfo>().FirstOrDefault() ?? new BasisData.UseLangInfo { VPropertyName = "Text" };
-            VRule.VModeIndex = 1;
-            VRule.Save();
+            Ui.Rule("Text", "", 1);
             foreach (var VOld in new XPCollection(typeof(DataLangContent)).Cast<DataLangContent>().ToList()) VOld.Session.Delete(VOld);     // no corpus but a test's own
             foreach (string L in new[] { "en", "fr" })
                 foreach (var VResx in LanguageGen.GetProjectAllResxXmlFileName(VProject))
