@@ -252,8 +252,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             var cols = VisibleColumns.Where(c => c.SummaryItem.SummaryType == DevExpress.Data.SummaryItemType.Count || c.SummaryItem.SummaryType == DevExpress.Data.SummaryItemType.Max).ToList();
             GridControl.Footer.Visible = OptionsView.ShowFooter && cols.Count > 0;
+            var props = ListBindingHelper.GetListItemProperties(GridControl.DataSource);
             GridControl.Footer.Text = string.Join("    ", cols.Select(c => c.HeaderText + ": " + (c.SummaryItem.SummaryType == DevExpress.Data.SummaryItemType.Count ? RowCount.ToString()
-                : Convert.ToString(Enumerable.Range(0, RowCount).Select(i => ListBindingHelper.GetListItemProperties(GridControl.DataSource).Find(c.FieldName, true)?.GetValue(Data[i])).Where(v => v != null).OrderBy(v => v, Comparer<object>.Default).LastOrDefault()))));
+                : Convert.ToString(Enumerable.Range(0, RowCount).Select(i => props.Find(c.FieldName, true)?.GetValue(Data[i])).Where(v => v != null).OrderBy(v => v, Comparer<object>.Default).LastOrDefault()))));
         }
 
         private bool OnUi(Action a)
